@@ -1,0 +1,43 @@
+using melsalia.nvi;
+
+namespace Sydavel.Proxy
+{
+    /// <summary>
+    /// Maps person-linked annotation sentences into annotation entities.
+    /// </summary>
+    public static class SBILehdarliSerh
+    {
+        /// <summary>
+        /// ZeminHisseId is accepted but not assigned to the result.
+        /// </summary>
+        internal static SerhBE Translate(srvClient.KisiSBILehdarli from, long ZeminHisseId, IslemTip islemTip)
+        {
+            SerhBE sonuc = new SerhBE();
+            sonuc.IslemSahip = islemTip;
+            sonuc.Cumle = from.SBICumle;
+            sonuc.SablonAd = from.SablonAd;
+            sonuc.TesisIslem = IslemDetayTranslator.Translate(from);
+            return sonuc;
+
+        }
+
+        /// <summary>
+        /// Returns null rather than an empty array when there is no input, so callers must check
+        /// for null.
+        /// </summary>
+        internal static SerhBE[] Translate(srvClient.KisiSBILehdarli[] from, long ZeminHisseId, IslemTip islemTip)
+        {
+            if (from != null && from.Length > 0)
+            {
+                SerhBE[] s = new SerhBE[from.Length];
+                int i = 0;
+                foreach (var item in from)
+                {
+                    s[i++] = Translate(item, ZeminHisseId, islemTip);
+                }
+                return s;
+            }
+            return null;
+        }
+    }
+}
