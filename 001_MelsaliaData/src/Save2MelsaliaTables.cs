@@ -3,7 +3,6 @@ using Netcad.Data;
 using Netcad.Data.Filtering;
 using Maks.Proxy;
 using Maks.Data;
-using Melsalia.Data.Helpers;
 using melsalia.nvi;
 
 namespace Melsalia.Data

@@ -5,7 +5,6 @@ using Netcad.Data;
 using Netcad.Data.Filtering;
 using Maks.Proxy;
 using Maks.Data;
-using Melsalia.Data.Helpers;
 using melsalia.nvi;
 
 namespace Melsalia.Data
@@ -339,7 +338,7 @@ namespace Melsalia.Data
                     Step++;
 
                     // This is the last level; the result is not used further.
-                    var bbolum = GeoBBolumHedefDB.Save(new BBolumBE { IcKapiNo = CSBMAdi, Kod = uavtID }, melsaliaKapiObjectId, chkAdyoksaEkle);
+                    GeoBBolumHedefDB.Save(new BBolumBE { IcKapiNo = CSBMAdi, Kod = uavtID }, melsaliaKapiObjectId, chkAdyoksaEkle);
 
                 }
 

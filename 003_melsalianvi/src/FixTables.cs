@@ -491,7 +491,7 @@ namespace melsalia.nvi
 				}
 				row["ZeminID"] = z.ZeminID;
 				// Any code other than Anatasinmaz is labelled as an independent unit.
-				row["ZeminTip"] = z.ZeminTip == (int)ZeminTip.Anatasinmaz ? "Ana Taşınmaz" : "Bağımsız Bölüm";
+				row["ZeminTip"] = z.ZeminTip == (int)ZeminTip.AnaTasinmaz ? "Ana Taşınmaz" : "Bağımsız Bölüm";
 				// Every row carries the chosen person's ID, which links it to the single Kisi row.
 				row["ID"] = ile.ID;
 				row["HisseDurum"] = z.HisseDurum;

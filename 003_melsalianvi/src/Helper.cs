@@ -435,7 +435,7 @@ namespace melsalia.nvi
 
         }
 
-        public static string GetDescription(Enum value)
+        public static string GetDescription(this Enum value)
         {
             DescriptionAttribute[] attrs = (DescriptionAttribute[])value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
 
@@ -985,7 +985,7 @@ namespace melsalia.nvi
             return dt;
         }
 
-        public static string ExceptionToString(Exception exc)
+        public static string ExceptionToString(this Exception exc)
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(DateTime.Now + " ");

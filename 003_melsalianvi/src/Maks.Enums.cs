@@ -64,6 +64,16 @@ namespace melsalia.nvi
         IslemZemin = 0,
         IslemHisse,
         IslemKisi,
+        /// <summary>
+        /// Names the land-registry clients use: parcel-level transactions are IslemZemin,
+        /// share-level ones (liens on a share included) IslemHisse.
+        /// </summary>
+        Zemin = IslemZemin,
+        Tasinmaz = IslemZemin,
+        Hisse = IslemHisse,
+        ZeminHisse = IslemHisse,
+        Rehin = IslemHisse,
+        RehinHisse = IslemHisse,
     }
 
     public enum KisiTip
@@ -215,6 +225,13 @@ namespace melsalia.nvi
         Hisse = 8,
         Hisse_SBI_Rehin = 16,
         BBolum_TeferruatMuhdesatEklenti = 32,
+        /// <summary>
+        /// Names the land-registry savers use for the bits above.
+        /// </summary>
+        ZeminIslemleri = Zemin_SBI,
+        TaşınmazEkGayrimenkuller = Zemin_TeferruatMuhdesatEklenti,
+        Hisseler = Hisse,
+        HisseleriTesisTerkinIleBirlikte = Hisse_SBI_Rehin,
         TCNodanYerlesimYeriAdresi = 64,
         /// <summary>
         /// Bit 128 is held so that no other option takes it.
@@ -241,14 +258,95 @@ namespace melsalia.nvi
         IfInDatabaseDontCallTapuServices = 1048576,//1Mb
         KisiDetay = 2097152,//2Mb
         Pasif = 4194304,//4Mb
-        RaporSBIRehinsiz = 8388608 //8Mb
+        RaporSBIRehinsiz = 8388608, //8Mb
+        /// <summary>
+        /// Names the land-registry clients use for the bits above: what each one fetches shows
+        /// which bit it is (parcel transactions 2, appurtenances and structures 4, shareholders 8,
+        /// share transactions and liens 16, unit annexes 32, owner addresses 64, MEGSIS parcel
+        /// 8192). The names that switch to "all states" (durum 0) are Pasif.
+        /// </summary>
+        Islem = Zemin_SBI,
+        Serh_ = Zemin_SBI,
+        SerhVeBeyanlar = Zemin_SBI,
+        Teferruat = Zemin_TeferruatMuhdesatEklenti,
+        AnaTasinma = Zemin_TeferruatMuhdesatEklenti,
+        MuhdesatBeratKabul = Zemin_TeferruatMuhdesatEklenti,
+        Malik = Hisse,
+        Hissedar = Hisse,
+        HissedarMalik = Hisse,
+        KatMaliki = Hisse,
+        ZeminHissedar = Hisse,
+        HisseIslem = Hisse_SBI_Rehin,
+        KisininHisseDetay = Hisse_SBI_Rehin,
+        HisseServitut__Irtifak__Rehin = Hisse_SBI_Rehin,
+        Ek = BBolum_TeferruatMuhdesatEklenti,
+        Donati = BBolum_TeferruatMuhdesatEklenti,
+        Eklentiler = BBolum_TeferruatMuhdesatEklenti,
+        EklentiVeTeferruat = BBolum_TeferruatMuhdesatEklenti,
+        TeferruatEklenti = BBolum_TeferruatMuhdesatEklenti,
+        KisiAdres = TCNodanYerlesimYeriAdresi,
+        MalikAdresi = TCNodanYerlesimYeriAdresi,
+        TapuKaydiOzet = KMRapordaAnaSBIGorunsun,
+        SBIAna = KMRapordaAnaSBIGorunsun,
+        MegsisParsel = parseller,
+        Parsel_ = parseller,
+        TopografikParsel = parseller,
+        Illerlayeri = iller,
+        Ilcelerlayeri = ilceler,
+        Mahallelerlayeri = mahalleler,
+        Adalarlayeri = adalar,
+        Parsellayeri = parseller,
+        Irtifaklayeri = irtifakhaklari,
+        Irtifakhak = irtifakhaklari,
+        Muhdeatlayeri = muhdesatlar,
+        Eklentilayeri = eklentiler,
+        Yapilayeri = yapilar,
+        Tescilharicilayeri = tescilharicialanlar,
+        Ykntlayeri = yerkontrolnoktalari,
+        GucDisi = IfInDatabaseDontCallTapuServices,
+        PasiflerDahil20 = Pasif,
+        KatKaydiGecmisBolumler = Pasif,
+        TarihceDegisim = Pasif,
+        SeriEkle = Pasif,
+        Konumsuz = Pasif,
+        Terk_parsel = Pasif,
+        /// <summary>
+        /// Sözel asks for the land-registry record of each MEGSIS parcel; the local path reads
+        /// that request as bit 1.
+        /// </summary>
+        Sozel = Zemin,
+        AnaZemin = Zemin,
+        /// <summary>
+        /// MEGSIS options that no existing bit covers, on the free bits.
+        /// </summary>
+        TapuZeminRef = 16777216,
+        Koordinatlar = 33554432,
+        Koordinatdakidahiletme = 67108864,
+        MegsisTesisIslem = 134217728,
+        /// <summary>
+        /// Used only by name, as the suffix of recorded MEGSIS file names, so each has its own
+        /// value outside the bits and ToString gives that name back.
+        /// </summary>
+        MegsisIl = -1,
+        MegsisIlce = -2,
+        MegsisMahalle = -3,
+        MegsisAda = -4,
+        MegsisIrtifak = -5,
+        MegsisIrtifakhak = -6,
+        MegsisMuhdesat = -7,
+        MegsisEklenti = -8,
+        MegsisYapi = -9,
+        MegsisTescilharicialan = -10,
+        MegsisYerkontrolnoktasi = -11,
+        MegsisYerKontrolNoktasi = -12,
     }
 
     public enum SourceType
     {
         KPS,
         Page,
-        Maks
+        Maks,
+        SydavelServer
     }
 
     public enum SourceUI
@@ -268,7 +366,25 @@ namespace melsalia.nvi
         IlIlceMahalle,
         ListedenIndir,
         Uavt,
-        Kimlik
+        Kimlik,
+        AdaListeleme,
+        AlanDegisim,
+        BenchMarkTuzelkisiAdindan,
+        General,
+        HasarliTask,
+        HisseListeleme,
+        KisiHisseTasinmazId,
+        KisiTuzelKisiAra,
+        MalikBilgi,
+        O_Filtreli,
+        O_Sorgu,
+        Tasinmaz,
+        TasinmazIndir,
+        TasinmazListeIndir,
+        TasinmazRaporlama,
+        TasinmazRaporlamaFiltreKisi,
+        ZeminBulTasinmazId,
+        ZeminIDIleGetir
     }
 
     /// <summary>
@@ -311,7 +427,43 @@ namespace melsalia.nvi
         GercekKisiIrtifak = 32,
         TuzelKisiSerh = 33,
         TuzelKisiBeyan = 34,
-        TuzelKisiIrtifak = 35
+        TuzelKisiIrtifak = 35,
+        /// <summary>
+        /// Names the land-registry clients use. The offline branch answers 1 (parcel) and 2
+        /// (share) locally. In the legacy switches each name goes to the call of the value it
+        /// shares: the SBI values fetch all annotations of a parcel or person, the others one kind.
+        /// </summary>
+        SerhSorgu = Zemin,
+        MalikaitSerhEtaDon = Zemin,
+        BeyanSorgu = ZeminHisse,
+        MalikaitIslemDon = ZeminHisse,
+        AnaTasinmazMalik = AnaZeminHisse,
+        HisseleriGetir_AnaTasinmaz = AnaZeminHisse,
+        KatTasinmazMalik = KatZeminHisse,
+        TasinmazSerhSorgu = ZeminSBI,
+        ZeminGercekKisiSerhleriniGetir = ZeminSBI,
+        GercekKisiBeyanSorgu = GercekKisiSBI,
+        KisiGercekBeyanGetir = GercekKisiSBI,
+        TuzelKisiBeyanSorgu = TuzelKisiSBI,
+        KisiTuzelBeyanGetir = TuzelKisiSBI,
+        ZeminSerhSorgu = ZeminSerh,
+        ZeminTuzelKisiSerhleriniGetir = ZeminSerh,
+        ZeminBeyanSorgu = ZeminBeyan,
+        ZeminGercekKisiBeyanlariniGetir = ZeminBeyan,
+        ZeminIrtifakSorgu = ZeminIrtifak,
+        ZeminGercekKisiIrtifaklariniGetir = ZeminIrtifak,
+        GercekKisiSerhSorgu = GercekKisiSerh,
+        KisiGercekSerhGetir = GercekKisiSerh,
+        GercekBeyanSorgu = GercekKisiBeyan,
+        KisiGercekToupBeyanGetir = GercekKisiBeyan,
+        GercekKisiIrtifakSorgu = GercekKisiIrtifak,
+        KisiGercekIrtifakGetir = GercekKisiIrtifak,
+        TuzelKisiSerhSorgu = TuzelKisiSerh,
+        KisiTuzelSerhGetir = TuzelKisiSerh,
+        TuzelBeyanSorgu = TuzelKisiBeyan,
+        KisiTuzelToupBeyanGetir = TuzelKisiBeyan,
+        TuzelKisiIrtifakSorgu = TuzelKisiIrtifak,
+        KisiTuzelIrtifakGetir = TuzelKisiIrtifak
     }
 
     public enum TapuDurum
@@ -320,6 +472,7 @@ namespace melsalia.nvi
         Taslak = 1,
         Aktif = 2,
         Pasif = 3,
+        GenelKonumsuz = 4,
     }
 
     public enum TapuHisseOlusumTip
@@ -367,7 +520,18 @@ namespace melsalia.nvi
         NcForwarder = 4,
         TaklitExactCriter = 5,
         TapuAsmx = 6,
-        Kps = 7
+        Kps = 7,
+        /// <summary>
+        /// Names the clients use. The legacy SOAP provider (SydavelOld) is Eski, the srvClient2
+        /// service Yeni, the recorded-XML provider SydavelWebServiceTaklit Taklit.
+        /// </summary>
+        MelsaliaSoap = Eski,
+        Sydavel = Eski,
+        TapuServis2 = Yeni,
+        VeriServisTaklit = Taklit,
+        TAKPAS = Takpas,
+        App = 8,
+        MelsaliaDb = 9
     }
 
     /// <summary>

@@ -92,6 +92,14 @@ namespace melsalia.nvi
             AyarlarSunucu.KpsWsUrl = sourceInformation.KpsWsUrl;
             AyarlarSunucu.MaksWsUrl = sourceInformation.MaksWsUrl;
             AyarlarSunucu.MaksEndPointUrl = sourceInformation.MaksEndPointUrl;
+            // Settings that also carry the provider choice hand it on with the session.
+            var proxy = sourceInformation as ServerProxyProperty;
+            if (proxy != null)
+            {
+                AyarlarSunucu.KurumAsmxIstemcidenKullan = proxy.KurumAsmxIstemcidenKullan;
+                AyarlarSunucu.ServisTip = proxy.ServisTip;
+                AyarlarSunucu.TaklitVeriKaynakServisTip = proxy.TaklitVeriKaynakServisTip;
+            }
         }
 
         public String DefaultErrorMessage { get; set; }

@@ -263,10 +263,10 @@ namespace melsalia.nvi
         public TapuRapor(NcTapuOptions userInfo)
         {
             UserInfo = userInfo;
-            // An SylarelPath longer than one character counts as set. In that case a valid
-            // SablonExcelDizin still wins, and the MODUL\NCTAPU\Rapor\ folder under SylarelPath is
+            // An NetcadPath longer than one character counts as set. In that case a valid
+            // SablonExcelDizin still wins, and the MODUL\NCTAPU\Rapor\ folder under NetcadPath is
             // the fallback.
-            if (UserInfo.SylarelPath != null && UserInfo.SylarelPath.Length > 1)
+            if (UserInfo.NetcadPath != null && UserInfo.NetcadPath.Length > 1)
             {
                 if (!string.IsNullOrEmpty(UserInfo.SablonExcelDizin) && UserInfo.SablonExcelDizin.Length > 1 && System.IO.Directory.Exists(UserInfo.SablonExcelDizin))
                 {
@@ -276,7 +276,7 @@ namespace melsalia.nvi
                 {
                     // The trailing separator matters because template names are later joined to
                     // cvSablonPath with plain string concatenation, not Path.Combine.
-                    cvSablonPath = System.IO.Path.Combine(UserInfo.SylarelPath, @"MODUL\NCTAPU\Rapor\");
+                    cvSablonPath = System.IO.Path.Combine(UserInfo.NetcadPath, @"MODUL\NCTAPU\Rapor\");
                 }
             }
             else if (!string.IsNullOrEmpty(UserInfo.SablonExcelDizin) && UserInfo.SablonExcelDizin.Length > 1 && System.IO.Directory.Exists(UserInfo.SablonExcelDizin))
@@ -287,7 +287,7 @@ namespace melsalia.nvi
             {
                 throw new Exception("Xsl template dizin belirlenemedi.");
             }
-            // This also catches the fallback folder under SylarelPath, which is not checked before
+            // This also catches the fallback folder under NetcadPath, which is not checked before
             // it is chosen.
             if (cvSablonPath != null && !System.IO.Directory.Exists(cvSablonPath))
             {
@@ -842,9 +842,9 @@ namespace melsalia.nvi
                 sonucPath += ".html";
                 OutputFile = sonucPath;
                 System.IO.File.WriteAllText(sonucPath, TransformXMLToHTML(System.IO.File.ReadAllText(writeXmlFileWithPath), System.IO.File.ReadAllText(sablonPath + ".xsl")));
-                // The HTML is opened in the default viewer only when SylarelPath is set. Otherwise
+                // The HTML is opened in the default viewer only when NetcadPath is set. Otherwise
                 // the file is only written, and its path is left in OutputFile.
-                if (UserInfo.SylarelPath != null && UserInfo.SylarelPath.Length > 1)
+                if (UserInfo.NetcadPath != null && UserInfo.NetcadPath.Length > 1)
                 {
                     if (System.IO.File.Exists(sonucPath))
                     {
@@ -855,7 +855,7 @@ namespace melsalia.nvi
             }
 
             //microsoft excel 
-            string nxRepexExe = System.IO.Path.Combine(UserInfo.SylarelPath, "NxRepEx.exe");
+            string nxRepexExe = System.IO.Path.Combine(UserInfo.NetcadPath, "NxRepEx.exe");
             if (!System.IO.File.Exists(nxRepexExe))
             {
                 throw new Exception(nxRepexExe + " bulunamadı.");

@@ -1,4 +1,3 @@
-using melsalia.nvi.Services;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3396,7 +3396,7 @@ namespace Sydavel.Data
         /// Saves zemin records with all their details, in batches of 1000. Each batch runs in its
         /// own transaction, so earlier batches stay committed when a later one fails.
         /// </summary>
-        public void ZeminKaydet(ResultofAnaZemin result, int dahil, long? zeminId, KisiKriter kisiKriter, ISupportProgress bw, bool tasinmaz = true)
+        public void ZeminKaydet(ResultofAnaZemin result, int dahil, long? zeminId = null, KisiKriter kisiKriter = null, ISupportProgress bw = null, bool tasinmaz = true)
         {
             if (db != null && result != null)
             {

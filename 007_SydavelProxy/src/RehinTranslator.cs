@@ -230,7 +230,7 @@ namespace Sydavel.Proxy
                         foreach (var itemAlacakli in item.RehinAlacaklilar)
                         {
                             RehinBE sonuk = new RehinBE();
-                            sonuk.ZeminHisseId = item.HisseID;
+                            sonuk.ZeminHisseId = (long)item.HisseID;
                             sonuk.Derece = item.Derece.ToString();
                             sonuk.Miktar = string.Format("{0:0.00}", item.Miktar); ;
                             sonuk.ParaBirim = item.MiktarBirim;
@@ -256,7 +256,7 @@ namespace Sydavel.Proxy
                     {
 
                         RehinBE sonuk = new RehinBE();
-                        sonuk.ZeminHisseId = item.HisseID;
+                        sonuk.ZeminHisseId = (long)item.HisseID;
                         sonuk.Derece = item.Derece.ToString();
                         sonuk.Miktar = string.Format("{0:0.00}", item.Miktar);
                         sonuk.ParaBirim = item.MiktarBirim;
@@ -334,7 +334,7 @@ namespace Sydavel.Proxy
                         foreach (var itemAlacakli in item.RehinAlacaklilar)
                         {
                             RehinBE sonuk = new RehinBE();
-                            sonuk.ZeminHisseId = item.HisseID;
+                            sonuk.ZeminHisseId = (long)item.HisseID;
                             sonuk.Derece = item.Derece.ToString();
                             sonuk.Miktar = string.Format("{0:0.00}", item.Miktar);
                             sonuk.ParaBirim = item.MiktarBirim;
@@ -357,7 +357,7 @@ namespace Sydavel.Proxy
                     else
                     {
                         RehinBE sonuk = new RehinBE();
-                        sonuk.ZeminHisseId = item.HisseID;
+                        sonuk.ZeminHisseId = (long)item.HisseID;
                         sonuk.Derece = item.Derece.ToString();
                         sonuk.Miktar = string.Format("{0:0.00}", item.Miktar);
                         sonuk.ParaBirim = item.MiktarBirim;

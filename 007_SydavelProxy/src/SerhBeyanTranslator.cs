@@ -107,12 +107,12 @@ namespace Sydavel.Proxy
                 foreach (Sydavel.Proxy.srvTakpas.Hisse h in lehtarlar)
                 {
                     melsalia.nvi.HisseBE hise = new melsalia.nvi.HisseBE();
-                    hise.ID = h.ID;
-                    hise.IstirakNo = h.IstirakNo;
+                    hise.ID = (long)h.ID;
+                    hise.IstirakNo = (long)h.IstirakNo;
                     if (h.Malik != null)
                     {
                         melsalia.nvi.MalikOzet mKisi = new melsalia.nvi.MalikOzet();
-                        mKisi.ID = h.Malik.ID;
+                        mKisi.ID = (long)h.Malik.ID;
                         mKisi.MalikTip = (int)h.Malik.MalikTip;
                         mKisi.OzetBilgi = h.Malik.MalikOzetBilgi;
                         hise.MalikOzetBilgi = mKisi;
@@ -221,12 +221,12 @@ namespace Sydavel.Proxy
                 foreach (Sydavel.Proxy.srvClient2.Hisse h in lehtarlar)
                 {
                     melsalia.nvi.HisseBE hise = new melsalia.nvi.HisseBE();
-                    hise.ID =h.ID;
-                    hise.IstirakNo = h.IstirakNo;
+                    hise.ID =(long)h.ID;
+                    hise.IstirakNo = (long)h.IstirakNo;
                     if(h.Malik != null)
                     {
                         melsalia.nvi.MalikOzet mKisi = new melsalia.nvi.MalikOzet();
-                        mKisi.ID = h.Malik.ID;
+                        mKisi.ID = (long)h.Malik.ID;
                         mKisi.MalikTip = (int)h.Malik.MalikTip;
                         mKisi.OzetBilgi = h.Malik.MalikOzetBilgi;
                         hise.MalikOzetBilgi = mKisi;

@@ -21,13 +21,13 @@ namespace Sydavel.Proxy
                 foreach (var item in lehtarlar)
                 {
                     var ss = new HisseBE();
-                    ss.ID = item.ID;
+                    ss.ID = (long)item.ID;
                     // IstirakNo is cast to long explicitly.
                     ss.IstirakNo = (long)item.IstirakNo;
                     if (item.Malik != null)
                     {
                         var tt = new MalikOzet();
-                        tt.ID = item.Malik.ID;
+                        tt.ID = (long)item.Malik.ID;
                         tt.MalikTip = (int)item.Malik.MalikTip;
                         tt.OzetBilgi = item.Malik.MalikOzetBilgi;
                         ss.MalikOzetBilgi = tt;

@@ -8,7 +8,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using melsalia.nvi;
 using Netcad.Interop.Topology;
 
-using CmsSh = Sydavel.Data.CmsShared;
 using Netcad.Data;
 using Netcad.Data.Filtering;
 using Netcad.Topology;

@@ -23,9 +23,9 @@ namespace Sydavel.Proxy
         public SydavelTaklit(ServerProxyProperty user)
             : base(user)
         {
-            // The trailing separator is kept, but every search below uses
-            // SearchOption.AllDirectories, so response files may sit in any subfolder.
-            mLogSourceDirectory = Path.Combine(Helper.AppFolderPath, "Logged\\");
+            // Every search below uses SearchOption.AllDirectories, so response files may sit in
+            // any subfolder.
+            mLogSourceDirectory = Path.Combine(Helper.AppFolderPath, "Logged");
         }
 
         public SydavelProxyTip ProviderName
@@ -52,7 +52,7 @@ namespace Sydavel.Proxy
                     if (info.Length > 500)
                     {
                         Sydavel.Proxy.srvClient2.TuzelKisi[] sorgu = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.TuzelKisi[]>(info.FullName);
-                        TuzelKisiBE[] org = TuzelKisiTranslator.Translate(sorgu);
+                        TuzelKisiBE[] org = TuzelKisiTranslator.Translate(sorgu, null);
                         result.Kisi.AddRange(org);
 
                         TaklitLog(info.FullName);
@@ -367,7 +367,7 @@ namespace Sydavel.Proxy
 
             if (product != null)
             {
-                TuzelKisiBE[] source = TuzelKisiTranslator.Translate(product);
+                TuzelKisiBE[] source = TuzelKisiTranslator.Translate(product, null);
                 if (source != null && source.Length > 0)
                 {
                     // A successful lookup rewrites BenchMarkTuzelKisiBul.xml. The first person

@@ -59,7 +59,7 @@ namespace Sydavel.Proxy
         /// <summary>
         /// Melsalia Soap Serviste Tek Metod Çağırmak için
         /// </summary>
-        internal ISydavelWebServiceOld srvOld;
+        internal Sydavel.Proxy.wsSydavelOld.wsSydavel srvOld;
         /// <summary>
         /// Vatandaşlık numaralarına KPS den isim çağırmak için
         /// </summary>
@@ -126,7 +126,7 @@ namespace Sydavel.Proxy
                             srv = new SydavelTaklit(srvTmp);
                             break;
                         default:
-                            srv = new SydavelNew(srvTmp);
+                            srv = new Takpas(srvTmp);
                             break;
                     }
                 }
@@ -152,7 +152,7 @@ namespace Sydavel.Proxy
                                 srv = new SydavelTaklit(srvTmp);
                                 break;
                             default:
-                                srv = new SydavelNew(srvTmp);
+                                srv = new Takpas(srvTmp);
                                 break;
                         }
                     }
@@ -391,6 +391,13 @@ namespace Sydavel.Proxy
         /// </summary>        
         public abstract MegsisParselArray GetMegsisParseller(String wellKnownText, String attributeSorgu, int dahil, String trackGuid, String sorguNeden, Netcad.ComponentModel.ISupportProgress prog);
         /// <summary>
+        /// Parcels intersecting a WGS84 polygon, with no attribute filter and no extra data.
+        /// </summary>
+        public MegsisParselArray GetMegsisParseller(String wellKnownText)
+        {
+            return GetMegsisParseller(wellKnownText, "", 0, "", "", null);
+        }
+        /// <summary>
         /// Orijinal tarih attribute mettodlarından boş geliyor
         /// Orijinal durum attribute methodlarından boş geliyor
         /// Nitelik attribute methodlarından boş
@@ -531,17 +538,7 @@ namespace Sydavel.Proxy
                     tConn.Criteria.AddBinaryOperator("ZEMINID", OgcBinaryOperatorType.EqualTo, ZeminId);
                     while (tConn.Read())
                     {
-                        INetcadRow dr = tConn.Current;
-                        MuhdesatBE muhdesat = new MuhdesatBE();
-                        muhdesat.Ad = dr.Get<String>("AD", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        muhdesat.Tanim = dr.Get<String>("TANIM", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        muhdesat.MuhdesatTip = dr.Get<Int32>("MUHDESATTIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        muhdesat.ZeminId = ZeminId;
-                        muhdesat.MDate = Helper.BringDate(dr["M_DATE"]);
-                        muhdesat.TerkinRef = dr.Get<Int64>("TERKINREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        muhdesat.TesisRef = dr.Get<Int64>("TESISREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        muhdesat.TapuBolumDurum = new ParametreBE() { Kod = dr.Get<Int32>("TAPUBOLUMDURUM", DataRowVersion.Default, DataColumnVersion.Original, 0) };
-                        result.Add(muhdesat);
+                        result.Add(MelsaliaMuhdesatRow(tConn.Current, ZeminId));
                     }
                 }
             }
@@ -551,6 +548,21 @@ namespace Sydavel.Proxy
 
             return new MuhdesatBilgi { Muhdesat = result };
         }
+
+        private MuhdesatBE MelsaliaMuhdesatRow(INetcadRow dr, long zeminId)
+        {
+            MuhdesatBE muhdesat = new MuhdesatBE();
+            muhdesat.Ad = dr.Get<String>("AD", DataRowVersion.Default, DataColumnVersion.Original, null);
+            muhdesat.Tanim = dr.Get<String>("TANIM", DataRowVersion.Default, DataColumnVersion.Original, null);
+            muhdesat.MuhdesatTip = dr.Get<Int32>("MUHDESATTIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            muhdesat.ZeminId = zeminId;
+            muhdesat.MDate = Helper.BringDate(dr["M_DATE"]);
+            muhdesat.TerkinRef = dr.Get<Int64>("TERKINREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            muhdesat.TesisRef = dr.Get<Int64>("TESISREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            muhdesat.TapuBolumDurum = new ParametreBE() { Kod = dr.Get<Int32>("TAPUBOLUMDURUM", DataRowVersion.Default, DataColumnVersion.Original, 0) };
+            return muhdesat;
+        }
+
         /// <summary>
         /// Teferruat sorgusu
         /// </summary>                        
@@ -1507,24 +1519,7 @@ namespace Sydavel.Proxy
                     tConn.Criteria.AddBinaryOperator("ZEMINHISSEID", OgcBinaryOperatorType.EqualTo, ZeminHisseId);
                     while (tConn.Read())
                     {
-                        INetcadRow dr = tConn.Current;
-                        RehinBE rehin = new RehinBE();
-                        rehin.RehinAlacakliAd = dr.Get<String>("REHINALACAKLIAD", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.Miktar = dr.Get<String>("REHINMIKTAR", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.Derece = dr.Get<String>("REHINDERECE", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.RehinAlackliKisiTip = dr.Get<Int32>("REHINALACAKLIKISITIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        rehin.ParaBirim = dr.Get<String>("PARABIRIM", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.Sembol = dr.Get<String>("SEMBOL", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.Vade = dr.Get<String>("VADE", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.Faiz = dr.Get<String>("FAIZ", DataRowVersion.Default, DataColumnVersion.Original, null);
-                        rehin.SDFHakki = dr.Get<Boolean>("SDFHAKKI", DataRowVersion.Default, DataColumnVersion.Original, false);
-                        rehin.Sira = dr.Get<Int64>("SIRA", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        rehin.Muteselsil = dr.Get<Boolean>("MUTESELSIL", DataRowVersion.Default, DataColumnVersion.Original, false);
-                        rehin.RehinTip = dr.Get<Int32>("REHINTIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        rehin.KrediTip = dr.Get<Int32>("KREDITIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
-                        rehin.MDate = Helper.BringDate(dr["M_DATE"]);
-                        MelsaliaSetIslem(rehin, dr);
-                        result.Add(rehin);
+                        result.Add(MelsaliaRehin(tConn.Current));
                     }
                 }
             }
@@ -1549,39 +1544,7 @@ namespace Sydavel.Proxy
                     tConn.Criteria.AddBinaryOperator("ZEMINHISSEID", OgcBinaryOperatorType.EqualTo, ZeminHisseId);
                     while (tConn.Read())
                     {
-                        INetcadRow drIslem = tConn.Current;
-                        SBI sbi = (SBI)drIslem.Get<Int32>("SBI", DataRowVersion.Default, DataColumnVersion.Original, 0);
-
-
-                        IslemBE islem = null;
-
-                        if (sbi == SBI.Serh)
-                        {
-                            SerhBE serh = new SerhBE();
-                            serh.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            serh.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            serh.MDate = Helper.BringDate(drIslem["M_DATE"]);
-                            MelsaliaSetIslem(serh, drIslem);
-                            islem = serh;
-                        }
-                        else if (sbi == SBI.Beyan)
-                        {
-                            BeyanBE beyan = new BeyanBE();
-                            beyan.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            beyan.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            beyan.MDate = Helper.BringDate(drIslem["M_DATE"]);
-                            MelsaliaSetIslem(beyan, drIslem);
-                            islem = beyan;
-                        }
-                        else if (sbi == SBI.Irtifak)
-                        {
-                            IrtifakBE irtifak = new IrtifakBE();
-                            irtifak.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            irtifak.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
-                            irtifak.MDate = Helper.BringDate(drIslem["M_DATE"]);
-                            MelsaliaSetIslem(irtifak, drIslem);
-                            islem = irtifak;
-                        }
+                        IslemBE islem = MelsaliaIslem(tConn.Current);
                         if (islem != null)
                             islemResult.Add(islem);
                     }
@@ -1593,6 +1556,67 @@ namespace Sydavel.Proxy
                 return this.srv.GetirSerhBeyan(2, ZeminHisseId, durum, "");
 
             return new IslemBilgi() { Islem = islemResult };
+        }
+
+        private RehinBE MelsaliaRehin(INetcadRow dr)
+        {
+            RehinBE rehin = new RehinBE();
+            rehin.RehinAlacakliAd = dr.Get<String>("REHINALACAKLIAD", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.Miktar = dr.Get<String>("REHINMIKTAR", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.Derece = dr.Get<String>("REHINDERECE", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.RehinAlackliKisiTip = dr.Get<Int32>("REHINALACAKLIKISITIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            rehin.ParaBirim = dr.Get<String>("PARABIRIM", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.Sembol = dr.Get<String>("SEMBOL", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.Vade = dr.Get<String>("VADE", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.Faiz = dr.Get<String>("FAIZ", DataRowVersion.Default, DataColumnVersion.Original, null);
+            rehin.SDFHakki = dr.Get<Boolean>("SDFHAKKI", DataRowVersion.Default, DataColumnVersion.Original, false);
+            rehin.Sira = dr.Get<Int64>("SIRA", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            rehin.Muteselsil = dr.Get<Boolean>("MUTESELSIL", DataRowVersion.Default, DataColumnVersion.Original, false);
+            rehin.RehinTip = dr.Get<Int32>("REHINTIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            rehin.KrediTip = dr.Get<Int32>("KREDITIP", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            rehin.MDate = Helper.BringDate(dr["M_DATE"]);
+            MelsaliaSetIslem(rehin, dr);
+            return rehin;
+        }
+
+        /// <summary>
+        /// One TK_HISSEISLEM row as a serh, beyan or irtifak; other SBI values give null.
+        /// </summary>
+        private IslemBE MelsaliaIslem(INetcadRow drIslem)
+        {
+            SBI sbi = (SBI)drIslem.Get<Int32>("SBI", DataRowVersion.Default, DataColumnVersion.Original, 0);
+
+
+            IslemBE islem = null;
+
+            if (sbi == SBI.Serh)
+            {
+                SerhBE serh = new SerhBE();
+                serh.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
+                serh.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
+                serh.MDate = Helper.BringDate(drIslem["M_DATE"]);
+                MelsaliaSetIslem(serh, drIslem);
+                islem = serh;
+            }
+            else if (sbi == SBI.Beyan)
+            {
+                BeyanBE beyan = new BeyanBE();
+                beyan.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
+                beyan.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
+                beyan.MDate = Helper.BringDate(drIslem["M_DATE"]);
+                MelsaliaSetIslem(beyan, drIslem);
+                islem = beyan;
+            }
+            else if (sbi == SBI.Irtifak)
+            {
+                IrtifakBE irtifak = new IrtifakBE();
+                irtifak.Cumle = drIslem.Get<String>("CUMLE", DataRowVersion.Default, DataColumnVersion.Original, null);
+                irtifak.SablonAd = drIslem.Get<String>("SABLONAD", DataRowVersion.Default, DataColumnVersion.Original, null);
+                irtifak.MDate = Helper.BringDate(drIslem["M_DATE"]);
+                MelsaliaSetIslem(irtifak, drIslem);
+                islem = irtifak;
+            }
+            return islem;
         }
 
         /// <summary>
@@ -1680,6 +1704,185 @@ namespace Sydavel.Proxy
                 }
             }
             return Tesis;
+        }
+
+        /// <summary>
+        /// Parcels saved by TasinmazHareket: ZeminKaydet writes the queried parcel's id into GELDI
+        /// of each main parcel it got back. The direction is not stored, so both directions read
+        /// the same rows.
+        /// </summary>
+        internal ResultofAnaZemin MelsaliaTasinmazHaraket(long zeminId, bool geldi)
+        {
+            ResultofAnaZemin result = new ResultofAnaZemin();
+            if (dbServer != null)
+            {
+                List<Int64> zeminler = new List<Int64>();
+                using (var tConn = dbServer.Tables["TK_TASINMAZ"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("ZEMINTIP", OgcBinaryOperatorType.EqualTo, 0);
+                    tConn.Criteria.AddBinaryOperator("GELDI", OgcBinaryOperatorType.EqualTo, zeminId);
+                    while (tConn.Read())
+                        zeminler.Add(tConn.Current.Get<Int64>("ZEMINID", DataRowVersion.Default, DataColumnVersion.Original, 0));
+                }
+                foreach (var id in zeminler)
+                    result.Result.AddRange(MelsaliaZemin(new MahalliBilesenKod() { ZeminId = id }).Result);
+            }
+
+            if (!UseOld && result.Result.Count == 0 && !IsRunOnServer)
+                return srv.TasinmazHaraket(zeminId, geldi, 0);
+
+            return result;
+        }
+
+        /// <summary>
+        /// Area changes saved by ZeminAlanKaydet under the parcel id.
+        /// </summary>
+        internal AlanBilgi MelsaliaAlanTasinmazIDDen(long tasinmazId, int durum)
+        {
+            List<AlanBE> result = new List<AlanBE>();
+            if (dbServer != null)
+            {
+                using (var tConn = dbServer.Tables["TK_TASINMAZ_ALAN"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("ZEMINID", OgcBinaryOperatorType.EqualTo, tasinmazId);
+                    while (tConn.Read())
+                    {
+                        INetcadRow dr = tConn.Current;
+                        AlanBE alan = new AlanBE();
+                        alan.Yuzolcum = dr.Get<Decimal>("YUZOLCUM", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        alan.TapuBolumDurum = dr.Get<Int32>("TAPUBOLUMDURUM", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        Int64 terkin = dr.Get<Int64>("TERKINREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        if (terkin > 0)
+                            alan.TerkinIslem = GetTerkin(terkin);
+                        Int64 tesis = dr.Get<Int64>("TESISREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        if (tesis > 0)
+                            alan.TesisIslem = GetTesis(tesis);
+                        result.Add(alan);
+                    }
+                }
+            }
+
+            if (!UseOld && result.Count == 0 && !IsRunOnServer)
+                return srv.AlanTasinmazIDDen(tasinmazId, durum, "");
+
+            return new AlanBilgi() { AlanDegisim = result };
+        }
+
+        /// <summary>
+        /// Land-type changes saved by ZeminCinsKaydet, which keys them by the main parcel.
+        /// </summary>
+        internal CinsBilgi MelsaliaCinsTasinmazIDDen(long ZeminId, long anaZeminId, int durum)
+        {
+            List<CinsBE> result = new List<CinsBE>();
+            if (dbServer != null)
+            {
+                using (var tConn = dbServer.Tables["TK_TASINMAZ_CINS"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("ANAZEMINID", OgcBinaryOperatorType.EqualTo, anaZeminId);
+                    while (tConn.Read())
+                    {
+                        INetcadRow dr = tConn.Current;
+                        CinsBE cins = new CinsBE();
+                        cins.ZeminId = dr.Get<Int64>("ZEMINID", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        cins.Aciklama = dr.Get<String>("ACIKLAMA", DataRowVersion.Default, DataColumnVersion.Original, null);
+                        Int64 terkin = dr.Get<Int64>("TERKINREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        if (terkin > 0)
+                            cins.TerkinIslem = GetTerkin(terkin);
+                        Int64 tesis = dr.Get<Int64>("TESISREF", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        if (tesis > 0)
+                            cins.TesisIslem = GetTesis(tesis);
+                        result.Add(cins);
+                    }
+                }
+            }
+
+            if (!UseOld && result.Count == 0 && !IsRunOnServer)
+                return srv.CinsTasinmazIDDen(ZeminId, anaZeminId, durum, "");
+
+            return new CinsBilgi() { CinsDegisim = result };
+        }
+
+        /// <summary>
+        /// Structures of an owner: MuhdesatKaydet writes the owner's registry id into KISIID.
+        /// </summary>
+        internal MuhdesatBilgi MelsaliaMuhdesatMalikIDDen(MahalliBilesenKod sorgu)
+        {
+            MuhdesatBilgi result = new MuhdesatBilgi();
+            if (dbServer != null && sorgu.NcKisiId != null)
+            {
+                using (var tConn = dbServer.Tables["TK_MUHDESAT"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("KISIID", OgcBinaryOperatorType.EqualTo, sorgu.NcKisiId.KisiId.ToString());
+                    while (tConn.Read())
+                    {
+                        Int64 zeminId = tConn.Current.Get<Int64>("ZEMINID", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                        result.Muhdesat.Add(MelsaliaMuhdesatRow(tConn.Current, zeminId));
+                    }
+                }
+            }
+
+            if (!UseOld && result.Muhdesat.Count == 0 && !IsRunOnServer)
+                return srv.MuhdesatMalikIDDen(sorgu);
+
+            return result;
+        }
+
+        /// <summary>
+        /// Mortgages saved by HisseRehinKaydet for the person (KISIID is the person's TK_KISI row).
+        /// </summary>
+        internal KisiIslemBilgi MelsaliaRehinLehtarIDDen(MahalliBilesenKod sorgu)
+        {
+            List<IslemBE> islemler = new List<IslemBE>();
+            String kisiGuid = (dbServer != null && sorgu.NcKisiId != null) ? GetKisiGuid(sorgu.NcKisiId) : null;
+            if (!String.IsNullOrEmpty(kisiGuid))
+            {
+                using (var tConn = dbServer.Tables["TK_HISSEREHIN"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("KISIID", OgcBinaryOperatorType.EqualTo, kisiGuid);
+                    while (tConn.Read())
+                        islemler.Add(MelsaliaRehin(tConn.Current));
+                }
+            }
+
+            if (!UseOld && islemler.Count == 0 && !IsRunOnServer)
+                return srv.RehinLehtarIDDen(sorgu);
+
+            return KisiIslem(sorgu, islemler);
+        }
+
+        /// <summary>
+        /// Serh, beyan and irtifak saved by HisseIslemKaydet for the person.
+        /// </summary>
+        internal KisiIslemBilgi MelsaliaSerhBeyanLehtarIDDen(MahalliBilesenKod sorgu)
+        {
+            List<IslemBE> islemler = new List<IslemBE>();
+            String kisiGuid = (dbServer != null && sorgu.NcKisiId != null) ? GetKisiGuid(sorgu.NcKisiId) : null;
+            if (!String.IsNullOrEmpty(kisiGuid))
+            {
+                using (var tConn = dbServer.Tables["TK_HISSEISLEM"].Clone<INetcadTable>())
+                {
+                    tConn.Criteria.AddBinaryOperator("KISIID", OgcBinaryOperatorType.EqualTo, kisiGuid);
+                    while (tConn.Read())
+                    {
+                        IslemBE islem = MelsaliaIslem(tConn.Current);
+                        if (islem != null)
+                            islemler.Add(islem);
+                    }
+                }
+            }
+
+            if (!UseOld && islemler.Count == 0 && !IsRunOnServer)
+                return srv.SerhBeyanLehtarIDDen(sorgu);
+
+            return KisiIslem(sorgu, islemler);
+        }
+
+        private KisiIslemBilgi KisiIslem(MahalliBilesenKod sorgu, List<IslemBE> islemler)
+        {
+            KisiIslemBilgi result = new KisiIslemBilgi();
+            if (islemler.Count > 0)
+                result.Islemler.Add(new IslemBilgi() { Islem = islemler, KisiId = sorgu.NcKisiId.KisiId, KisiTip = sorgu.NcKisiId.KisiTip });
+            return result;
         }
 
         public abstract KisiBilgi HisseIslemTarihDen(MahalliBilesenKod kriter, DateTime tarih);

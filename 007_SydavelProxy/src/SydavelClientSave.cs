@@ -1,4 +1,4 @@
-using Sylarel.ComponentModel;
+using Netcad.ComponentModel;
 using System.Collections.Generic;
 
 namespace Sydavel.Proxy {
@@ -15,7 +15,7 @@ namespace Sydavel.Proxy {
         /// </summary>
         internal readonly Sydavel.Data.SaveServiceData bcSave;
 
-        public SydavelClientSave(melsalia.nvi.NcTapuOptions user, Sylarel.Data.IDatabase db)
+        public SydavelClientSave(melsalia.nvi.NcTapuOptions user, Netcad.Data.IDatabase db)
             : base(user, db) {
             bcSave = new Sydavel.Data.SaveServiceData(db, user.AyarlarSunucu);
         }
@@ -23,7 +23,7 @@ namespace Sydavel.Proxy {
         /// Same as the other constructor but also passes a UAVT reader to the base class; the save
         /// helper is set up the same way.
         /// </summary>
-        public SydavelClientSave(melsalia.nvi.NcTapuOptions user, Sylarel.Data.IDatabase db, SyneVan.UAVTReader uavt)
+        public SydavelClientSave(melsalia.nvi.NcTapuOptions user, Netcad.Data.IDatabase db, SyneVan.UAVTReader uavt)
             : base(user, uavt, db) {
             bcSave = new Sydavel.Data.SaveServiceData(db, user.AyarlarSunucu);
         }
@@ -363,7 +363,7 @@ namespace Sydavel.Proxy {
         }
 
         /// <summary>
-        /// Downloads map parcels. bw may be null; when set, it is cast to SylarelForm to show
+        /// Downloads map parcels. bw may be null; when set, it is cast to NetcadForm to show
         /// progress, so it has to be that form type.
         /// </summary>
         public override melsalia.nvi.MegsisParselArray GetMegsisParseller(string wellKnownText, string attributeSorgu, int dahil, string trackGuid, string sorguNeden, ISupportProgress bw) {
@@ -387,7 +387,7 @@ namespace Sydavel.Proxy {
             }
             if (result != null && result.ServiceInfo == null) {
                 if (bw != null) {
-                    ((Sylarel.Windows.Forms.SylarelForm)bw).Header.SecondaryText = result.Count + " adet Megsis Parsel kaydı bulundu.";
+                    ((Netcad.Windows.Forms.NetcadForm)bw).Header.SecondaryText = result.Count + " adet Megsis Parsel kaydı bulundu.";
                     // Returns without saving when cancellation is requested, so the caller still
                     // gets the downloaded parcels but the local copy is not updated.
                     if (bw.CancellationPending)
@@ -494,11 +494,11 @@ namespace Sydavel.Proxy {
         /// empty string and the match mode are passed through to SaveKimlik unchanged.
         /// </summary>
         public override melsalia.nvi.KisiListe TCKimlikNodanYerlesimYeriAdresBilgisiSorgula(long[] tckimlikNo, bool bBolumOlustur, bool kimlikIndir, melsalia.nvi.KimlikManuel eslestirim) {
-            var result = kps.TCKimlikNodanYerlesimYeriAdresBilgisiSorgulaCoklu(tckimlikNo);
+            var result = kps.TCKimlikNodanYerlesimYeriAdresBilgisiSorgulaCoklu(tckimlikNo, kimlikIndir);
             if (result.ServiceInfo == null && result.Kisiler.Count > 0) {
                 var kimlik = new SyneVan.MelsaliaKimlik(dbServer, TapuOptions.AyarlarSunucu);
                 var kisiler = result.Kisiler.ToArray();
-                kimlik.SaveKimlik(kisiler, "", bBolumOlustur, eslestirim);
+                kimlik.SaveKimlik(kisiler, "", bBolumOlustur, eslestirim, null);
             }
             return result;
         }

@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Web.Services.Protocols;
 using Sydavel.Proxy.srvClient;
+using TuzelKisi = Sydavel.Proxy.srvClient.TuzelKisi;
 
 namespace Sydavel.Proxy
 {
@@ -45,7 +46,7 @@ namespace Sydavel.Proxy
         credentialCache.Add(new Uri(this.srv.Url), "Basic", networkCredential);
         this.srv.Credentials = (ICredentials) credentialCache;
       }
-      this.bcWfs = new Megsis(user, (SydavelServiceBase) this);
+      this.bcWfs = new Megsis(user, this);
     }
 
     public SydavelProxyTip ProviderName => SydavelProxyTip.Sydavel;
@@ -73,7 +74,7 @@ namespace Sydavel.Proxy
           Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_KisiId={1}_{2}", (object) ReplaceInvalidFileNameChars(((KisiSorguArg) tuzelKisiSorguArg).Ad), (object) ((KisiSorguArg) tuzelKisiSorguArg).ID, (object) "TuzelKisiBul")), (object) through);
           if (through != null)
           {
-            TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(through);
+            TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(through, null);
             if (tuzelKisiBeArray != null && tuzelKisiBeArray.Length != 0)
               kisiBilgi.Kisi.AddRange((IEnumerable<KisiBE>) tuzelKisiBeArray);
             kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) totalMilliseconds;
@@ -246,7 +247,7 @@ namespace Sydavel.Proxy
         }
         if (zeminArray != null)
         {
-          ZeminBE[] allZeminBE = ZeminTranslator.Translate(zeminArray, new long?(Convert.ToInt64(str)));
+          ZeminBE[] allZeminBE = ZeminTranslator.mTranslateEskiServis(zeminArray, Convert.ToInt64(str));
           ResultofAnaZemin result = Convert2AnaAltZeminType(allZeminBE);
           this._mZeminDetay(result, sorgu.Dahil, folder);
           anaZemin1.Result.AddRange((IEnumerable<TmpAnaZemin>) result.Result);
@@ -440,7 +441,7 @@ namespace Sydavel.Proxy
       }
       if (tuzelKisiArray != null)
       {
-        TuzelKisiBE[] source = TuzelKisiTranslator.Translate(tuzelKisiArray);
+        TuzelKisiBE[] source = TuzelKisiTranslator.Translate(tuzelKisiArray, null);
         if (source != null && source.Length != 0)
         {
           string str2 = Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul.xml");

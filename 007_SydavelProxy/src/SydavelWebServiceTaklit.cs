@@ -25,10 +25,9 @@ namespace Sydavel.Proxy
 	    public SydavelWebServiceTaklit(ServerProxyProperty userInf)
             : base(userInf)
         {
-		    // The trailing backslash and the literal folder name matter. TaklitLog swaps "Logged"
-		    // for "Data" in the full path, so renaming this folder changes where the copies are
-		    // written.
-		    mLogSourceDirectory = Path.Combine( Helper.AppFolderPath , "Logged\\");
+		    // The literal folder name matters. TaklitLog swaps "Logged" for "Data" in the full
+		    // path, so renaming this folder changes where the copies are written.
+		    mLogSourceDirectory = Path.Combine( Helper.AppFolderPath , "Logged");
         }
 
         #region ISydavelWebService Members
@@ -209,7 +208,7 @@ namespace Sydavel.Proxy
                             {
                                 TaklitLog(fi.FullName);
                                 var filtered = new MahalliBilesenKod();
-                                var test = Helper.FromXmlPath<Sydavel.Proxy.srvTakpas.Tasinmaz[]>(fi.FullName);
+                                var test = new[] { Helper.FromXmlPath<Sydavel.Proxy.srvTakpas.Tasinmaz>(fi.FullName) };
                                 var left = ZeminTranslator.Translate(test, filtered);
                                 var res = Convert2AnaAltZeminType(left);
                                 _mZeminDetay(res, dahil, "");
@@ -1046,9 +1045,7 @@ namespace Sydavel.Proxy
 
                                 TaklitLog(fi.FullName);
                                 var a = Helper.FromXmlPath<Sydavel.Proxy.srvClient.Serh[]>(fi.FullName);
-                                // Parcel-level translation is called without an IslemTip, unlike
-                                // the share-level calls above.
-                                var left = SerhTranslator.Translate(a, referans);
+                                var left = SerhTranslator.Translate(a, referans, IslemTip.Zemin);
                                 res.Islem.AddRange(left.Islem);
                             }
                         }
@@ -1064,7 +1061,7 @@ namespace Sydavel.Proxy
                             {
                                 TaklitLog(fi.FullName);
                                 var a = Helper.FromXmlPath<Sydavel.Proxy.srvClient.Beyan[]>(fi.FullName);
-                                var left = BeyanTranslator.Translate(a, referans);
+                                var left = BeyanTranslator.Translate(a, referans, IslemTip.Zemin);
                                 res.Islem.AddRange(left.Islem);
                             }
                         }
@@ -1080,7 +1077,7 @@ namespace Sydavel.Proxy
                             {
                                 TaklitLog(fi.FullName);
                                 var a = Helper.FromXmlPath<Sydavel.Proxy.srvClient.Irtifak[]>(fi.FullName);
-                                var left = IrtifakTranslator.Translate(a, referans);
+                                var left = IrtifakTranslator.Translate(a, referans, IslemTip.Zemin);
                                 res.Islem.AddRange(left.Islem);
                             }
                         }

@@ -10,6 +10,9 @@ using System.IO;
 using melsalia.nvi;
 using Netcad.Interop.Topology;
 using Sydavel.Proxy.srvTakpas;
+using TuzelKisi = Sydavel.Proxy.srvTakpas.TuzelKisi;
+using MalikTip = Sydavel.Proxy.srvTakpas.MalikTip;
+using Durum = Sydavel.Proxy.srvTakpas.Durum;
 
 namespace Sydavel.Proxy
 {

@@ -1,6 +1,7 @@
 using System;
 using Sydavel.Proxy.srvClient;
 using melsalia.nvi;
+using TuzelKisi = Sydavel.Proxy.srvClient.TuzelKisi;
 
 namespace Sydavel.Proxy
 {

@@ -64,7 +64,7 @@ namespace Sydavel.Proxy
             sonuc.Il = new IlBE() { Ad = c.Il };
             sonuc.Ilce = new IlceBE() { Ad = c.Ilce };
             sonuc.Kurum = new KurumBE() { Ad = c.Kurum };
-            sonuc.MahKoy = new MahalleBE() { Ad = c.Mahalle, Kod = c.MahalleID };
+            sonuc.MahKoy = new MahalleBE() { Ad = c.Mahalle, Kod = (long)c.MahalleID };
 
             // Caller-supplied codes take priority over anything derived from the service record.
             if (mMahalliBilesenKod != null)
@@ -120,7 +120,7 @@ namespace Sydavel.Proxy
             sonuc.Il = new IlBE() { Ad = c.Il};
             sonuc.Ilce = new IlceBE() { Ad = c.Ilce };
             sonuc.Kurum = new KurumBE() { Ad = c.Kurum };
-            sonuc.MahKoy = new MahalleBE() { Ad = c.Mahalle, Kod = c.MahalleID };
+            sonuc.MahKoy = new MahalleBE() { Ad = c.Mahalle, Kod = (long)c.MahalleID };
 
             if (mMahalliBilesenKod != null)
             {

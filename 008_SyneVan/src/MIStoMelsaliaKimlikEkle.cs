@@ -34,7 +34,7 @@ namespace SyneVan
             XmlDocument document = new XmlDocument();
             // The mapping file is read from the application base directory. Only Table elements
             // whose Database attribute matches the selected source are processed.
-            document.Load(AppDomain.CurrentDomain.BaseDirectory + @"Doc\MIStoMelsalia.xml");
+            document.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Doc\MIStoMelsalia.xml"));
             XmlNodeList xmlTables = document.DocumentElement.SelectNodes("Table");
             if (xmlTables != null)
             {

@@ -70,7 +70,7 @@ namespace SyneVan
             }
             catch (Exception exception1)
             {
-                _currentItem.ErrBilesen = UavtBilesen.IL;
+                _currentItem.ErrBilesen = UavtBilesen.Il;
                 _currentItem.ErrMsg = exception1.ExceptionToString();
             }
             return _currentItem;
@@ -116,7 +116,7 @@ namespace SyneVan
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.ILCE;
+                _currentItem.ErrBilesen = UavtBilesen.Ilce;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;
@@ -155,7 +155,7 @@ namespace SyneVan
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.BUCAK;
+                _currentItem.ErrBilesen = UavtBilesen.Bucak;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;
@@ -190,7 +190,7 @@ namespace SyneVan
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.KOY;
+                _currentItem.ErrBilesen = UavtBilesen.Koy;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;
@@ -228,7 +228,7 @@ namespace SyneVan
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.MAHALLE;
+                _currentItem.ErrBilesen = UavtBilesen.Mahalle;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;
@@ -305,7 +305,7 @@ namespace SyneVan
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.BINA;
+                _currentItem.ErrBilesen = UavtBilesen.Bina;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;
@@ -319,11 +319,11 @@ namespace SyneVan
         {
             try
             {
-                BagimsizBolumBE[] baglar = lLanmetorReader.BinayaBagliBagimsizBolumListesiSorgulaNew(BinaKod);
+                BBolumBE[] baglar = lLanmetorReader.BinayaBagliBagimsizBolumListesiSorgulaNew(BinaKod);
             }
             catch (Exception exception)
             {
-                _currentItem.ErrBilesen = UavtBilesen.HANE;
+                _currentItem.ErrBilesen = UavtBilesen.Hane;
                 _currentItem.ErrMsg = exception.ExceptionToString();
             }
             return _currentItem;

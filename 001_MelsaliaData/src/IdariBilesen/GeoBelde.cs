@@ -1,6 +1,5 @@
 using melsalia.nvi;
 using Maks.Data;
-using Maks.Data.Yapi;
 using Netcad.Data;
 using Netcad.Data.Filtering;
 using System;

@@ -1,5 +1,4 @@
 using melsalia.nvi;
-using Maks.Data.Yapi;
 using Maks.Data.YapiBelgeleri;
 using Netcad.Data;
 using Netcad.Data.Filtering;
@@ -8,9 +7,9 @@ using System;
 namespace Melsalia.Data.YapiBelgeleri
 {
     /// <remarks>
-    /// <seealso cref="Maks.Data.YapiBelgeleri.YapiBelgeleri" />
+    /// <seealso cref="YapiBelgeleri" />
     /// </remarks>
-    public class MelsaliaYapiYanan : Maks.Data.YapiBelgeleri.YapiBelgeleri
+    public class MelsaliaYapiYanan : YapiBelgeleri
     {
         /// <summary>
         /// Key column shared by the main table and its detail tables; detail rows are matched and

@@ -7,7 +7,6 @@ using Netcad.Data.Filtering;
 using melsalia.nvi;
 using System.Collections;
 using System.Data;
-using Melsalia.Data.NviApi;
 using Melsalia.Data.MahalliBilesen;
 using System.Linq;
 using Maks.Data;

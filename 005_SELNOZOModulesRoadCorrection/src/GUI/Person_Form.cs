@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Netcad.Data;
 using Netcad.Data.Filtering;
 using System.Data;
-using SELNOZO.Modules.RoadCorrection.GUI.BBolum_MaksForm;
+using static SELNOZO.Modules.RoadCorrection.GUI.BBolum_MaksForm;
 
 namespace SELNOZO.Modules.RoadCorrection.GUI
 {
