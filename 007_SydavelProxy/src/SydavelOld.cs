@@ -71,7 +71,7 @@ namespace Sydavel.Proxy
           else
             through = this.srv.TuzelKisiBul(args);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_KisiId={1}_{2}", (object) ReplaceInvalidFileNameChars(((KisiSorguArg) tuzelKisiSorguArg).Ad), (object) ((KisiSorguArg) tuzelKisiSorguArg).ID, (object) "TuzelKisiBul")), (object) through);
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_KisiId={1}_{2}", (object) ReplaceInvalidFileNameChars(((KisiSorguArg) tuzelKisiSorguArg).Ad), (object) ((KisiSorguArg) tuzelKisiSorguArg).ID, (object) "TuzelKisiBul.xml")), (object) through);
           if (through != null)
           {
             TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(through, null);
@@ -670,7 +670,7 @@ namespace Sydavel.Proxy
           now1 = DateTime.Now;
           Beyan[] beyanArray = this.srv.ZeminBeyanGetir(args);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          string path = trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 28, (object) durum, (object) "SerhBeyan.xml"));
+          string path = trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 28, (object) durum, (object) "ZeminBeyanGetir.xml"));
           Helper.WriteObject(path, (object) beyanArray);
           if (beyanArray != null)
             intf.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.Zemin));
@@ -691,7 +691,7 @@ namespace Sydavel.Proxy
           now1 = DateTime.Now;
           Irtifak[] irtifakArray = this.srv.ZeminIrtifakGetir(args);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 29, (object) durum, (object) "ZeminSerhGetir.xml")), (object) irtifakArray);
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 29, (object) durum, (object) "ZeminIrtifakGetir.xml")), (object) irtifakArray);
           if (irtifakArray != null)
             intf.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.Zemin));
         }
@@ -774,7 +774,7 @@ namespace Sydavel.Proxy
         try
         {
           ZeminHisseRehinArg args1 = new ZeminHisseRehinArg();
-          args.ZeminHisseId = referans;
+          args1.ZeminHisseId = referans;
           now1 = DateTime.Now;
           Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(args1);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
@@ -861,7 +861,7 @@ namespace Sydavel.Proxy
         try
         {
           ZeminHisseRehinArg args2 = new ZeminHisseRehinArg();
-          args.ZeminHisseId = referans;
+          args2.ZeminHisseId = referans;
           now1 = DateTime.Now;
           Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(args2);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
@@ -1006,7 +1006,7 @@ namespace Sydavel.Proxy
       if (ilArray != null)
       {
         if (ilArray.Length != 0)
-          Helper.WriteObject(folder + "\\IlGetir", (object) ilArray);
+          Helper.WriteObject(folder + "\\IlGetir.xml", (object) ilArray);
         return IlTranslator.Translate(ilArray);
       }
       return (IlBE[]) null;
@@ -1097,7 +1097,7 @@ namespace Sydavel.Proxy
       string trackGuid,
       string sorguNeden)
     {
-      return this.bcWfs.MegsisParsel(wellKnownText, attributeSorgu, dahil, sorguNeden, trackGuid);
+      return this.bcWfs.MegsisParsel(wellKnownText, attributeSorgu, dahil, trackGuid, sorguNeden);
     }
 
     public MegsisAdaArray MegsisAda(

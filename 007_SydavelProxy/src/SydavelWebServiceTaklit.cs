@@ -178,7 +178,7 @@ namespace Sydavel.Proxy
                             if (fi.Length > 500)
                             {
                                 TaklitLog(fi.FullName);
-                                // Mode 1 recordings hold a single Tasinmaz rather than an array.
+                                // Mode 1 and 3 recordings hold a single Tasinmaz rather than an array.
                                 // It is wrapped in a one-element list so the array translator can
                                 // be reused.
                                 var a = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz>(fi.FullName);

@@ -157,24 +157,16 @@ namespace SELNOZO.Forms
         public void Dispose() { }
     }
 
-    /// <summary>
-    /// The company's rule checks. No rule is configured for the tables of the stand-in, so a row
-    /// passes; the messages of a check are kept under its key until RemoveMessageGuid.
-    /// </summary>
+    /// <summary>The company's rule checks. No rule is configured for the stand-in's tables, so a row passes.</summary>
     public static class Validation
     {
-        static readonly Dictionary<string, List<string>> messages = new Dictionary<string, List<string>>();
-
         public static bool Validate(BDataRow row, Table table, ValidationRuleType type, bool showMessages, long handle, string key)
         {
-            if (!messages.ContainsKey(key))
-                messages[key] = new List<string>();
             return true;
         }
 
         public static void RemoveMessageGuid(string key)
         {
-            messages.Remove(key);
         }
     }
 

@@ -1,0 +1,336 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using melsalia.nvi;
+using Sydavel.Proxy;
+using Xunit;
+using Tk = Sydavel.Proxy.srvClient2;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// Recordings for the replay provider (SydavelTaklit, ServisTip App), written under a fresh
+    /// application folder as the providers log their answers: Helper.WriteObject into Logged.
+    /// </summary>
+    internal static class Replay
+    {
+        public const string Session = "S-1010";
+
+        public static string NewAppFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "sydavel-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Logged"));
+            Helper.AppFolderPath = dir;
+            return dir;
+        }
+
+        public static void Record(string name, object answer)
+        {
+            Helper.WriteObject(Path.Combine("Logged", "T2"), DateTime.Now.ToString("HHmmss") + "#15#" + name, answer);
+        }
+
+        /// <summary>A MEGSIS WFS answer as Megsis.WfsDownloadString records it: the parseller table plus SORGU.</summary>
+        public static void RecordMegsis(params string[] adaParselZeminRef)
+        {
+            var ds = new DataSet("FeatureCollection");
+            var t = ds.Tables.Add("parseller");
+            foreach (var c in new[] { "fid", "tapuzeminref", "durum", "adano", "parselno", "kadastroalan", "tapucinsaciklama", "tapucinsid", "tapukimlikno", "tapumahalleref", "sistemkayittarihi", "geom" })
+                t.Columns.Add(c);
+            double x = 32.85;
+            foreach (var item in adaParselZeminRef)
+            {
+                var p = item.Split('/');
+                string gml = string.Format(CultureInfo.InvariantCulture, "<gml:Polygon srsName=\"EPSG:4326\" xmlns:gml=\"http://www.opengis.net/gml\"><gml:outerBoundaryIs><gml:LinearRing><gml:coordinates>{0},39.92 {1},39.92 {1},39.921 {0},39.921 {0},39.92</gml:coordinates></gml:LinearRing></gml:outerBoundaryIs></gml:Polygon>", x, x + 0.001);
+                t.Rows.Add("parseller.9" + p[2], p[2], "3", p[0], p[1], "1500.25", "Arsa", "1", "100000001", "40001", "2024-03-01T10:00:00", gml);
+                x += 0.001;
+            }
+            var sorgu = ds.Tables.Add("SORGU");
+            sorgu.Columns.Add("ATTSORGU");
+            sorgu.Columns.Add("GEOSORGU");
+            sorgu.Columns.Add("START");
+            sorgu.Rows.Add("", "POLYGON ((32.8495 39.9195, 32.8525 39.9195, 32.8525 39.9215, 32.8495 39.9215, 32.8495 39.9195))", "0");
+            Helper.WriteObject(Path.Combine("Logged", "T2"), "101500#420#1#0#12_MegsisParsel.xml", ds);
+        }
+
+        public static NcTapuOptions Options()
+        {
+            var o = new NcTapuOptions();
+            o.AyarlarSunucu.SessionId = Session;
+            o.AyarlarSunucu.UserName = "tapu.kullanici";
+            o.AyarlarSunucu.KurumAsmxIstemcidenKullan = true;
+            o.AyarlarSunucu.ServisTip = SydavelProxyTip.App;
+            return o;
+        }
+
+        public static Tk.Tasinmaz Ana(decimal id, string ada, string parsel)
+        {
+            return new Tk.Tasinmaz { ID = id, AltTasinmazID = id, Tip = Tk.TasinmazTip.AnaTasinmaz, Ada = ada, Parsel = parsel, Mahalle = "Bahçelievler", MahalleID = 40001, Yuzolcum = 1500.25m, Nitelik = "Arsa", TapuBolumDurum = Tk.TapuBolumDurum.Aktif };
+        }
+
+        public static Tk.Tasinmaz Bolum(decimal id, decimal anaId, string no)
+        {
+            var b = Ana(id, "1234", "5");
+            b.Tip = Tk.TasinmazTip.BagimsizBolum;
+            b.AltTasinmazID = anaId;
+            b.Nitelik = "Mesken";
+            b.BagimsizBolum = new Tk.BagimsizBolum { No = no, Kat = "1", Blok = "A" };
+            return b;
+        }
+
+        public static Tk.Hisse[] Hisseler()
+        {
+            return new[] {
+                new Tk.Hisse { ID = 600001, Pay = "1", Payda = "2", TapuBolumDurum = Tk.TapuBolumDurum.Aktif, Malik = new Tk.Malik { ID = 501, MalikTip = Tk.MalikTip.GercekKisi, MalikOzetBilgi = "(SN:501) AYŞE YILMAZ : MEHMET KIZI 10000000146" } },
+                new Tk.Hisse { ID = 600002, Pay = "1", Payda = "2", TapuBolumDurum = Tk.TapuBolumDurum.Aktif, Malik = new Tk.Malik { ID = 502, MalikTip = Tk.MalikTip.TuzelKisi, MalikOzetBilgi = "ÖRNEK İNŞAAT ANONİM ŞİRKETİ" } } };
+        }
+    }
+
+    [Collection("AppFolderPath")]
+    public class SydavelClientTests
+    {
+        const string Alan = "POLYGON ((32.8495 39.9195, 32.8525 39.9195, 32.8525 39.9215, 32.8495 39.9215, 32.8495 39.9195))";
+
+        [Fact]
+        public void Persons_GercekKisiBul_TranslatesTheRecordedPeople()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("TCKimlikNo=10000000146_GercekKisi.xml", new[] {
+                new Tk.GercekKisi { ID = 501, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz" },
+                new Tk.GercekKisi { ID = 502, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz Kaya" } });
+
+            var kisi = new SydavelClient(Replay.Options()).GercekKisiBul(new GercekKisiSorguArg { TCKimlikNo = 10000000146 });
+
+            Assert.Equal(new long[] { 501, 502 }, kisi.Kisi.Select(k => k.ID));
+            Assert.Equal("Yılmaz Kaya", ((GercekKisiBE)kisi.Kisi[1]).Soyadi);
+        }
+
+        [Fact]
+        public void Parcels_ZeminBul_GroupsTheUnitsUnderTheirMainParcel()
+        {
+            Replay.NewAppFolder();
+            int durum = (int)Tk.TapuBolumDurum.Aktif;
+            Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_DURUM=" + durum + "_AnaTasinmaz.xml", new[] { Replay.Ana(7000001, "1234", "5") });
+            Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_BBNO=_DURUM=" + durum + "_BagimsizBolum.xml", new[] { Replay.Bolum(7000011, 7000001, "1"), Replay.Bolum(7000012, 7000001, "2") });
+
+            var result = new SydavelClient(Replay.Options()).ZeminBul(new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", IlkMahalle = 40001, BBNo = "" });
+
+            var ana = Assert.Single(result.Result);
+            Assert.Equal(7000001, ana.ZeminID);
+            Assert.Equal(new long[] { 7000011, 7000012 }, ana.AltZemin.Select(a => a.Data.ZeminID));
+        }
+
+        [Fact]
+        public void Encumbrances_GetirSerhBeyan_TranslatesEachKind()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_IslemTip=1_DURUM=2_SerhBeyan.xml", new[] {
+                new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 81, Tip = Tk.SerhBeyanTip.Serh, Cumle = "Haciz şerhi", Sablon = "Haciz" },
+                new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 82, Tip = Tk.SerhBeyanTip.Beyan, Cumle = "Yönetim planı beyanı", Sablon = "Yönetim" } });
+
+            var islem = new SydavelClient(Replay.Options()).GetirSerhBeyan(1, 7000001, 0, "");
+
+            Assert.IsType<SerhBE>(islem.Islem[0]);
+            Assert.IsType<BeyanBE>(islem.Islem[1]);
+            Assert.Equal("Yönetim planı beyanı", ((BeyanBE)islem.Islem[1]).Cumle);
+        }
+
+        [Fact]
+        public void Details_AlanTasinmazIDDen_GivesTheAreaHistory()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_DURUM=2_AlanTasinmazIDDen.xml", new[] { new Tk.Alan { ID = 1, Yuzolcum = 1600m }, new Tk.Alan { ID = 2, Yuzolcum = 1500.25m } });
+
+            var alan = new SydavelClient(Replay.Options()).AlanTasinmazIDDen(7000001, 0, "");
+
+            Assert.Equal(new[] { 1600m, 1500.25m }, alan.AlanDegisim.Select(a => a.Yuzolcum));
+        }
+
+        [Fact]
+        public void Owners_HisseTasinmazIDDen_GivesTheSharesWithTheirOwners()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+
+            var hisse = new SydavelClient(Replay.Options()).HisseTasinmazIDDen(7000001, 0, 25, "", "");
+
+            Assert.Equal(new long[] { 600001, 600002 }, hisse.Kisi.Select(k => k.ZeminHisseId));
+            Assert.IsType<GercekKisiBE>(hisse.Kisi[0]);
+            Assert.IsType<TuzelKisiBE>(hisse.Kisi[1]);
+        }
+
+        [Fact]
+        public void Save_Owners_AreReadBackOfflineFromTheDatabase()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+            using (var db = new TestDatabase())
+            {
+                var client = new SydavelClientSave(Replay.Options(), db.Db);
+                client.HisseTasinmazIDDen(7000001, 0, 25, "", "");
+                Directory.Delete(Path.Combine(Helper.AppFolderPath, "Logged"), true);
+
+                var offline = client.HisseTasinmazIDDen(7000001, (int)(SorgudaDahilEt.GucDisi | SorgudaDahilEt.Konumsuz), 25, "", "");
+
+                Assert.Equal(new long[] { 600001, 600002 }, offline.Kisi.Select(k => k.ZeminHisseId).OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void Save_OwnersStructures_AreReadBackOfflineByTheOwner()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("KisiId=501_KisiTip=1_MID=40001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_MuhdesatMalikIDDen.xml", new[] {
+                new Tk.Muhdesat { ID = 1, MuhdesatTip = Tk.MuhdesatTip.Bina, Tanim = "Betonarme ev", TapuBolumDurum = Tk.TapuBolumDurum.Aktif },
+                new Tk.Muhdesat { ID = 2, MuhdesatTip = Tk.MuhdesatTip.Agac, Tanim = "Ceviz ağacı", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
+            var sorgu = new MahalliBilesenKod { KisiId = "501", KisiTip = 1, IlkMahalle = 40001, NcKisiId = new KisiKriter { KisiId = 501, KisiTip = 1 } };
+            using (var db = new TestDatabase())
+            {
+                var client = new SydavelClientSave(Replay.Options(), db.Db);
+                client.MuhdesatMalikIDDen(sorgu);
+                Directory.Delete(Path.Combine(Helper.AppFolderPath, "Logged"), true);
+
+                sorgu.Dahil = (int)SorgudaDahilEt.GucDisi;
+                var offline = client.MuhdesatMalikIDDen(sorgu);
+
+                Assert.Equal(new[] { "Betonarme ev", "Ceviz ağacı" }, offline.Muhdesat.Select(m => m.Tanim).OrderBy(t => t, StringComparer.Ordinal));
+            }
+        }
+
+        [Fact]
+        public void Save_Movements_AreReadBackOfflineUnderTheQueriedParcel()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_GeldigiZeminler.xml", new[] { Replay.Ana(6900001, "1234", "1"), Replay.Ana(6900002, "1234", "2") });
+            using (var db = new TestDatabase())
+            {
+                var client = new SydavelClientSave(Replay.Options(), db.Db);
+                Assert.Equal(2, client.TasinmazHareket(7000001, true, 0).Result.Count);
+                Directory.Delete(Path.Combine(Helper.AppFolderPath, "Logged"), true);
+
+                var offline = client.TasinmazHareket(7000001, true, (int)SorgudaDahilEt.GucDisi);
+
+                Assert.Equal(new long[] { 6900001, 6900002 }, offline.Result.Select(z => z.ZeminID).OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void Report_RaporMatbu_FillsTheCheckedParcelsWithoutTouchingTheCallersResult()
+        {
+            Replay.NewAppFolder();
+            int durum = (int)Tk.TapuBolumDurum.Aktif;
+            Replay.Record("ZeminId=7000001_IslemTip=1_DURUM=" + durum + "_SerhBeyan.xml", new[] {
+                new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 81, Tip = Tk.SerhBeyanTip.Serh, Cumle = "Haciz şerhi", Sablon = "Haciz" },
+                new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 82, Tip = Tk.SerhBeyanTip.Irtifak, Cumle = "Geçit hakkı", Sablon = "Geçit" } });
+            Replay.Record("ZeminId=7000001_DURUM=" + durum + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+            var sorgu = new ResultofAnaZemin();
+            sorgu.Result.Add(new TmpAnaZemin { ZeminID = 7000001, Checked = true });
+
+            var rapor = new SydavelClient(Replay.Options()).RaporMatbu(sorgu, "", 0);
+
+            Assert.Equal(2, rapor.Result[0].Islem.Count);
+            Assert.Equal(2, rapor.Result[0].AnaTasinmazHissedar.Count);
+            Assert.Empty(sorgu.Result[0].Islem);
+        }
+
+        [Fact]
+        public void Megsis_GetMegsisParseller_ListsTheRecordedParcelsOfTheArea()
+        {
+            Replay.NewAppFolder();
+            Replay.RecordMegsis("1234/5/7000001", "1234/6/7000002");
+
+            var parseller = new SydavelClient(Replay.Options()).GetMegsisParseller(Alan);
+
+            Assert.Equal(new[] { "5", "6" }, parseller.ServiceData.Select(p => p.PARSELNO));
+            Assert.Equal(7000002, parseller.ServiceData[1].TAPUZEMINREF);
+        }
+
+        [Fact]
+        public void AdministrativeUnits_ComeFromTheShippedListsSortedByName()
+        {
+            Replay.NewAppFolder();
+            var options = Replay.Options();
+            options.UseFixedMahalle = true;
+            var client = new SydavelClient(options);
+
+            Assert.Equal(new[] { "Çankaya", "Keçiören" }, client.IlceGetir(6).Select(i => i.Ad));
+            Assert.Equal(new[] { "Bahçelievler", "Emek" }, client.MahalleGetir(1231).Select(m => m.Ad));
+            Assert.Contains(client.TuzelKisiTipGetir(), t => t.Ad == "Vakıf");
+        }
+
+        [Fact]
+        public void Kps_TCKimlikNodanYerlesimYeriAdresBilgisiSorgula_GivesEachPersonsAddress()
+        {
+            Replay.NewAppFolder();
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using (var server = new KpsService.KpsServer(port, KpsService.KpsVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kps-data.xml"))))
+            {
+                server.Start();
+                var options = Replay.Options();
+                options.AyarlarSunucu.KpsWsUrl = "http://127.0.0.1:" + port + "/";
+
+                var liste = new SydavelClient(options).TCKimlikNodanYerlesimYeriAdresBilgisiSorgula(new[] { 12345678901L, 23456789012L }, false, false, null);
+
+                Assert.Equal(2, liste.Kisiler.Count);
+                Assert.All(liste.Kisiler, k => Assert.StartsWith("KIZILAY MAH.", k.Adres.YerlesimYeriAdresi.AcikAdres));
+            }
+        }
+
+        [Fact]
+        public void Save_GetMegsisParseller_WritesTheParcelsIntoMsParseller()
+        {
+            Replay.NewAppFolder();
+            Replay.RecordMegsis("1234/5/7000001", "1234/6/7000002");
+            using (var db = new TestDatabase())
+            {
+                new SydavelClientSave(Replay.Options(), db.Db).GetMegsisParseller(Alan);
+
+                var rows = db.Db.DataHelper.GetData("SELECT ADANO, PARSELNO, TAPUZEMINREF FROM MS_PARSELLER ORDER BY PARSELNO");
+                Assert.Equal(new[] { "5", "6" }, rows.Rows.Cast<DataRow>().Select(r => r["PARSELNO"].ToString()));
+                Assert.Equal(7000001L, Convert.ToInt64(rows.Rows[0]["TAPUZEMINREF"]));
+            }
+        }
+
+        [Fact]
+        public void Save_AreaHistory_IsReadBackOfflineFromTheDatabase()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("ZeminId=7000001_DURUM=2_AlanTasinmazIDDen.xml", new[] { new Tk.Alan { ID = 1, Yuzolcum = 1600m }, new Tk.Alan { ID = 2, Yuzolcum = 1500.25m } });
+            using (var db = new TestDatabase())
+            {
+                var client = new SydavelClientSave(Replay.Options(), db.Db);
+                client.AlanTasinmazIDDen(7000001, 0, "");
+                Directory.Delete(Path.Combine(Helper.AppFolderPath, "Logged"), true);
+
+                var offline = client.AlanTasinmazIDDen(7000001, (int)SorgudaDahilEt.GucDisi, "");
+
+                Assert.Equal(new[] { 1600m, 1500.25m }, offline.AlanDegisim.Select(a => a.Yuzolcum).OrderByDescending(y => y));
+            }
+        }
+
+        [Fact]
+        public void WithoutSession_NoClientIsBuilt()
+        {
+            Replay.NewAppFolder();
+            var options = Replay.Options();
+            options.AyarlarSunucu.SessionId = "";
+
+            var e = Assert.Throws<Exception>(() => new SydavelClient(options));
+            Assert.Equal("Yetki sunucusundan yetki alınız.", e.Message);
+        }
+
+        [Fact]
+        public void NothingRecorded_GivesEmptyResults()
+        {
+            Replay.NewAppFolder();
+            var client = new SydavelClient(Replay.Options());
+
+            Assert.Empty(client.GetMegsisParseller(Alan).ServiceData);
+            Assert.Empty(client.ZeminBul(new MahalliBilesenKod { AdaNo = "1", ParselNo = "1", IlkMahalle = 40001, BBNo = "" }).Result);
+        }
+    }
+}
