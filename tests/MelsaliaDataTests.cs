@@ -120,9 +120,9 @@ namespace Backend.Tests
                 Sql(db, "insert into GEOMETRY_COLUMNS (TABLE_NAME, SRID) values ('GEOKAPI', 5255), ('YOLORTAHAT', 5255)");
                 Sql(db, "insert into GEOMAHALLE (ADI_NUMARASI, UAVT_KOD) values ('KIZILAY', 9001)");
                 Sql(db, "insert into KOD_YOL_TURU (KOD, ADI, MAKS_KOD) values (10, 'CADDE', 1)");
-                Sql(db, "insert into KOD_MYOLORTAHATYONTUR (KOD, ADI, MAKS_KOD) values (21, 'SAĞ', 1), (22, 'SOL', 2)");
-                Sql(db, "insert into KOD_MBBOLUMKLLNIMTUR (KOD, ADI, MAKS_KOD) values (31, 'KONUT', 1), (32, 'İŞYERİ', 2)");
-                Sql(db, "insert into KOD_MYAPIDURUM (KOD, ADI, MAKS_KOD) values (41, 'MEVCUT', 1)");
+                Sql(db, "insert into KOD_MYOLORTAHATYONTUR (KOD, MAKS_KOD) values (21, 1), (22, 2)");
+                Sql(db, "insert into KOD_MBBOLUMKLLNIMTUR (KOD, MAKS_KOD) values (31, 1), (32, 2)");
+                Sql(db, "insert into KOD_MYAPIDURUM (KOD, MAKS_KOD) values (41, 1)");
                 var currentYol = new MaksHataVerirseDurumunda();
 
                 new GeoYol(db, user).SaveOnDownload(new[] { new cMaksYol { KIMLIKNO = 1001, AD = "ATATÜRK CADDESİ" } }, null, currentYol, null);

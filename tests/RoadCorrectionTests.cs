@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Netcad.Data;
 using Xunit;
 
@@ -30,18 +29,7 @@ INSERT INTO KIMLIK_BBOLUM (KIMLIK_ID, BBOLUM_ID) VALUES (1, 1);";
         static string Run(TestDatabase t, string command, params string[] inputs)
         {
             t.Db.DataHelper.ExecuteNonQuery(Seed);
-            TextWriter old = Console.Out;
-            var output = new StringWriter();
-            Console.SetOut(output);
-            try
-            {
-                Assert.True(HostExample.Host.Run(t.Db, command, inputs));
-            }
-            finally
-            {
-                Console.SetOut(old);
-            }
-            return output.ToString();
+            return t.Run(command, inputs);
         }
 
         static object Scalar(TestDatabase t, string sql)

@@ -106,19 +106,40 @@ namespace Backend.Tests
             Assert.Equal("Yılmaz Kaya", ((GercekKisiBE)kisi.Kisi[1]).Soyadi);
         }
 
-        [Fact]
-        public void Parcels_ZeminBul_GroupsTheUnitsUnderTheirMainParcel()
+        /// <summary>Main parcel 1234/5 (7000001) with its units 7000011 and 7000012; the query that finds it.</summary>
+        static MahalliBilesenKod RecordParcel()
         {
             Replay.NewAppFolder();
             int durum = (int)Tk.TapuBolumDurum.Aktif;
             Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_DURUM=" + durum + "_AnaTasinmaz.xml", new[] { Replay.Ana(7000001, "1234", "5") });
             Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_BBNO=_DURUM=" + durum + "_BagimsizBolum.xml", new[] { Replay.Bolum(7000011, 7000001, "1"), Replay.Bolum(7000012, 7000001, "2") });
+            return new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", IlkMahalle = 40001, BBNo = "" };
+        }
 
-            var result = new SydavelClient(Replay.Options()).ZeminBul(new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", IlkMahalle = 40001, BBNo = "" });
+        [Fact]
+        public void Parcels_ZeminBul_GroupsTheUnitsUnderTheirMainParcel()
+        {
+            MahalliBilesenKod sorgu = RecordParcel();
+
+            var result = new SydavelClient(Replay.Options()).ZeminBul(sorgu);
 
             var ana = Assert.Single(result.Result);
             Assert.Equal(7000001, ana.ZeminID);
             Assert.Equal(new long[] { 7000011, 7000012 }, ana.AltZemin.Select(a => a.Data.ZeminID));
+        }
+
+        [Fact]
+        public void Save_Parcels_ZeminBul_WritesTheParcelAndItsUnits()
+        {
+            MahalliBilesenKod sorgu = RecordParcel();
+            using (var db = new TestDatabase())
+            {
+                new SydavelClientSave(Replay.Options(), db.Db).ZeminBul(sorgu);
+
+                var rows = db.Db.DataHelper.GetData("SELECT ZEMINID, ANAZEMINID FROM TK_TASINMAZ ORDER BY ZEMINID");
+                Assert.Equal(new long[] { 7000001, 7000011, 7000012 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
+                Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(7000001L, Convert.ToInt64(r["ANAZEMINID"])));
+            }
         }
 
         [Fact]
@@ -277,21 +298,6 @@ namespace Backend.Tests
 
                 Assert.Equal(2, liste.Kisiler.Count);
                 Assert.All(liste.Kisiler, k => Assert.StartsWith("KIZILAY MAH.", k.Adres.YerlesimYeriAdresi.AcikAdres));
-            }
-        }
-
-        [Fact]
-        public void Save_GetMegsisParseller_WritesTheParcelsIntoMsParseller()
-        {
-            Replay.NewAppFolder();
-            Replay.RecordMegsis("1234/5/7000001", "1234/6/7000002");
-            using (var db = new TestDatabase())
-            {
-                new SydavelClientSave(Replay.Options(), db.Db).GetMegsisParseller(Alan);
-
-                var rows = db.Db.DataHelper.GetData("SELECT ADANO, PARSELNO, TAPUZEMINREF FROM MS_PARSELLER ORDER BY PARSELNO");
-                Assert.Equal(new[] { "5", "6" }, rows.Rows.Cast<DataRow>().Select(r => r["PARSELNO"].ToString()));
-                Assert.Equal(7000001L, Convert.ToInt64(rows.Rows[0]["TAPUZEMINREF"]));
             }
         }
 

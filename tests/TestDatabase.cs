@@ -16,6 +16,23 @@ namespace Backend.Tests
         public string Path { get; private set; }
         public IDatabase Db { get; private set; }
 
+        /// <summary>Runs the command through the host example on this database and returns what the host wrote.</summary>
+        public string Run(string command, params string[] inputs)
+        {
+            TextWriter old = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                Xunit.Assert.True(HostExample.Host.Run(Db, command, inputs));
+            }
+            finally
+            {
+                Console.SetOut(old);
+            }
+            return output.ToString();
+        }
+
         public void Dispose()
         {
             Db.Dispose();

@@ -9,7 +9,7 @@ namespace Netcad.Interop.Extensions.StringLi
     public enum NC_MessageType
     {
         Information, Error, Warning, Error_Yellow,
-        NCM_INFORM = Information, NCM_ERROR = Error, NCM_WARNING = Warning,
+        NCM_ERROR = Error,
         MT_INFORM = Information, MT_ERROR = Error, MT_ALERT = Warning
     }
 }

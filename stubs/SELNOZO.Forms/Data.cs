@@ -29,14 +29,13 @@ namespace SELNOZO.Forms
     {
         string column;
         object value;
-        OgcComparisonOperator comparison;
         List<object> values;
         Geometry geometry;
         BSpatialOperator spatial;
 
         public static BQuery Generate(string column, object value, OgcComparisonOperator op)
         {
-            return new BQuery { column = column, value = value, comparison = op };
+            return new BQuery { column = column, value = value };
         }
 
         public static BQuery Generate(string column, List<object> values)
@@ -61,7 +60,7 @@ namespace SELNOZO.Forms
             else if (values != null)
                 table.Criteria.AddInOperator(column, values.ToArray());
             else
-                table.Criteria.AddBinaryOperator(column, comparison == OgcComparisonOperator.Like ? OgcBinaryOperatorType.Like : OgcBinaryOperatorType.Equal, value);
+                table.Criteria.AddBinaryOperator(column, OgcBinaryOperatorType.Equal, value);
         }
     }
 
@@ -185,8 +184,7 @@ namespace SELNOZO.Forms
             using (INetcadTable table = GetTable(tableName))
             {
                 string key = KeyColumn(table);
-                table.Criteria.AddBinaryOperator(key, OgcBinaryOperatorType.Equal, KeyValue(row.Objectid));
-                if (!table.Read())
+                if (!Find(table, key, row.Objectid))
                     return false;
                 row.CopyTo(table.Current, key);
                 table.Current.Update();
@@ -200,8 +198,7 @@ namespace SELNOZO.Forms
             using (INetcadTable table = GetTable(tableName))
             {
                 string key = KeyColumn(table);
-                table.Criteria.AddBinaryOperator(key, OgcBinaryOperatorType.Equal, KeyValue(row.Objectid));
-                if (!table.Read())
+                if (!Find(table, key, row.Objectid))
                     return false;
                 table.Current.Delete();
                 table.Update();
@@ -210,10 +207,12 @@ namespace SELNOZO.Forms
             }
         }
 
-        static object KeyValue(string id)
+        /// <summary>Moves the table's cursor to the row whose key is id; false where there is none.</summary>
+        static bool Find(INetcadTable table, string key, string id)
         {
             long n;
-            return long.TryParse(id, out n) ? (object)n : id;
+            table.Criteria.AddBinaryOperator(key, OgcBinaryOperatorType.Equal, long.TryParse(id, out n) ? (object)n : id);
+            return table.Read();
         }
 
         internal static string KeyColumn(INetcadTable table)

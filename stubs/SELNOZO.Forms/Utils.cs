@@ -10,9 +10,9 @@ using Netcad.Interop;
 
 namespace SELNOZO.Forms
 {
-    public enum User_ActionTypes { InsertUserAction, UpdateUserAction, DeleteUserAction, Inserted, Updated, Deleted }
+    public enum User_ActionTypes { InsertUserAction, UpdateUserAction, Updated }
 
-    public enum ValidationRuleType { InsertValidation, UpdateValidation, DeletionValidation }
+    public enum ValidationRuleType { DeletionValidation }
 
     public static class Utils
     {

@@ -118,23 +118,11 @@ namespace Sydavel.Proxy.srvTakpas {
         headerOutput GetirParselNumaralari(headerInput header, decimal mahalleId, string adaNo, out string[] parselNumaralari);
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface ServiceSoapChannel : ServiceSoap, System.ServiceModel.IClientChannel {
-    }
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceSoapClient : System.ServiceModel.ClientBase<ServiceSoap>, ServiceSoap {
         
         public ServiceSoapClient() {
-        }
-        
-        public ServiceSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
         }
         
         public headerOutput GetirAnaTasinmaz(headerInput header, decimal[] mahalleIdleri, string adaNo, string parselNo, TapuBolumDurum durum, out Tasinmaz[] tasinmazlar) {

@@ -15,7 +15,7 @@ namespace Netcad.Data.Filtering
 
     public enum OgcComparisonOperator
     {
-        Eq, EqualTo, Like
+        Eq, EqualTo
     }
 
     public enum OgcGroupOperatorType

@@ -34,8 +34,7 @@ namespace Netcad.Interop.NMath
     public enum PolyLengthMode
     {
         Length2D,
-        PLM_2D = Length2D,
-        Length3D
+        PLM_2D = Length2D
     }
 
     /// <summary>A poly: its vertices in order.</summary>
@@ -56,7 +55,7 @@ namespace Netcad.Interop.NMath
         public void Clear() { Points.Clear(); }
 
         /// <summary>Sums the segment lengths, in the plane into length2D and in space into length3D;
-        /// returns the one the mode asks for.</summary>
+        /// returns the plane length, the only mode there is.</summary>
         public double PolyLength(PolyLengthMode mode, ref double length2D, ref double length3D)
         {
             length2D = 0; length3D = 0;
@@ -67,7 +66,7 @@ namespace Netcad.Interop.NMath
                 length2D += d;
                 length3D += Math.Sqrt(d * d + dz * dz);
             }
-            return mode == PolyLengthMode.Length3D ? length3D : length2D;
+            return length2D;
         }
     }
 
