@@ -92,18 +92,36 @@ namespace Backend.Tests
     {
         const string Alan = "POLYGON ((32.8495 39.9195, 32.8525 39.9195, 32.8525 39.9215, 32.8495 39.9215, 32.8495 39.9195))";
 
-        [Fact]
-        public void Persons_GercekKisiBul_TranslatesTheRecordedPeople()
+        /// <summary>Two people with identity number 10000000146; the query that finds them.</summary>
+        static GercekKisiSorguArg RecordPersons()
         {
             Replay.NewAppFolder();
             Replay.Record("TCKimlikNo=10000000146_GercekKisi.xml", new[] {
                 new Tk.GercekKisi { ID = 501, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz" },
                 new Tk.GercekKisi { ID = 502, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz Kaya" } });
+            return new GercekKisiSorguArg { TCKimlikNo = 10000000146 };
+        }
 
-            var kisi = new SydavelClient(Replay.Options()).GercekKisiBul(new GercekKisiSorguArg { TCKimlikNo = 10000000146 });
+        [Fact]
+        public void Persons_GercekKisiBul_TranslatesTheRecordedPeople()
+        {
+            var kisi = new SydavelClient(Replay.Options()).GercekKisiBul(RecordPersons());
 
             Assert.Equal(new long[] { 501, 502 }, kisi.Kisi.Select(k => k.ID));
             Assert.Equal("Yılmaz Kaya", ((GercekKisiBE)kisi.Kisi[1]).Soyadi);
+        }
+
+        [Fact]
+        public void Save_Persons_GercekKisiBul_WritesThePeopleIntoTkKisi()
+        {
+            GercekKisiSorguArg arg = RecordPersons();
+            using (var db = new TestDatabase())
+            {
+                new SydavelClientSave(Replay.Options(), db.Db).GercekKisiBul(arg);
+
+                var rows = db.Db.DataHelper.GetData("SELECT ID, SOYAD FROM TK_KISI ORDER BY ID");
+                Assert.Equal(new[] { "Yılmaz", "Yılmaz Kaya" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SOYAD"]));
+            }
         }
 
         /// <summary>Main parcel 1234/5 (7000001) with its units 7000011 and 7000012; the query that finds it.</summary>
@@ -142,19 +160,39 @@ namespace Backend.Tests
             }
         }
 
-        [Fact]
-        public void Encumbrances_GetirSerhBeyan_TranslatesEachKind()
+        /// <summary>A şerh and a beyan on parcel 7000001.</summary>
+        static void RecordSerhBeyan()
         {
             Replay.NewAppFolder();
             Replay.Record("ZeminId=7000001_IslemTip=1_DURUM=2_SerhBeyan.xml", new[] {
                 new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 81, Tip = Tk.SerhBeyanTip.Serh, Cumle = "Haciz şerhi", Sablon = "Haciz" },
                 new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 82, Tip = Tk.SerhBeyanTip.Beyan, Cumle = "Yönetim planı beyanı", Sablon = "Yönetim" } });
+        }
+
+        [Fact]
+        public void Encumbrances_GetirSerhBeyan_TranslatesEachKind()
+        {
+            RecordSerhBeyan();
 
             var islem = new SydavelClient(Replay.Options()).GetirSerhBeyan(1, 7000001, 0, "");
 
             Assert.IsType<SerhBE>(islem.Islem[0]);
             Assert.IsType<BeyanBE>(islem.Islem[1]);
             Assert.Equal("Yönetim planı beyanı", ((BeyanBE)islem.Islem[1]).Cumle);
+        }
+
+        [Fact]
+        public void Save_Encumbrances_GetirSerhBeyan_WritesThemUnderTheParcel()
+        {
+            RecordSerhBeyan();
+            using (var db = new TestDatabase())
+            {
+                new SydavelClientSave(Replay.Options(), db.Db).GetirSerhBeyan(1, 7000001, 0, "");
+
+                var rows = db.Db.DataHelper.GetData("SELECT SBI, CUMLE FROM TK_HISSEISLEM ORDER BY SBI");
+                Assert.Equal(new long[] { 0, 1 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["SBI"])));
+                Assert.Equal("Yönetim planı beyanı", rows.Rows[1]["CUMLE"]);
+            }
         }
 
         [Fact]
