@@ -105,7 +105,9 @@ namespace Backend.Tests
         [Fact]
         public void Persons_GercekKisiBul_TranslatesTheRecordedPeople()
         {
-            var kisi = new SydavelClient(Replay.Options()).GercekKisiBul(RecordPersons());
+            GercekKisiSorguArg arg = RecordPersons();
+
+            var kisi = new SydavelClient(Replay.Options()).GercekKisiBul(arg);
 
             Assert.Equal(new long[] { 501, 502 }, kisi.Kisi.Select(k => k.ID));
             Assert.Equal("Yılmaz Kaya", ((GercekKisiBE)kisi.Kisi[1]).Soyadi);
