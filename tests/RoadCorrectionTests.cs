@@ -1,34 +1,19 @@
 using System;
+using System.IO;
 using Netcad.Data;
 using Xunit;
 
 namespace Backend.Tests
 {
-    /// <summary>005's commands as the host example runs them, on a fresh database with two roads.</summary>
+    /// <summary>005's commands as the host example runs them, on a fresh database with the sample roads.</summary>
     [Collection("CAD host")]
     public class RoadCorrectionTests
     {
-        const string Seed = @"
-INSERT INTO GEOYOL (OBJECTID, YOL_ADI, GEO_DURUM) VALUES (1, 'Atatürk Cd.', 1), (2, 'Kısa Sk.', 1);
-INSERT INTO YOLORTAHAT (OBJECTID, MAKS_KOD, YOL_ID, GEO_DURUM, GEOMETRY) VALUES
- (1, 9002, 1, 1, 'LINESTRING (100 0, 200 0)'), (2, 9003, 1, 1, 'LINESTRING (200 0, 200 100)'),
- (3, 9001, 1, 1, 'LINESTRING (0 0, 100 0)'), (4, 9004, 2, 1, 'LINESTRING (0 50, 0 150)'),
- (5, NULL, 2, 1, 'LINESTRING (500 500, 600 500)');
-INSERT INTO YOLORTAHATYON (OBJECTID, TUR_ID, MAHALLE_ID, TANITIMKODU, YOLORTAHAT_ID) VALUES
- (1, 1, 10, 'A-SOL', 3), (2, 2, 11, 'A-SAG', 3), (3, 1, 10, 'B-SOL', 1), (4, 2, 11, 'B-SAG', 1);
-INSERT INTO GEOKAPI (OBJECTID, MAKS_KOD, KAPI_NO, YOLORTAHATYONKIMLIKID, YAPI_ID, YOL_ID, GEO_DURUM, GEOMETRY) VALUES
- (1, 5001, '1', 1, 1, 1, 1, 'POINT (50 10)'), (2, NULL, '2', 4, 2, 1, 1, 'POINT (150 -10)'),
- (3, 5003, '3', 2, 1, 1, 1, 'POINT (30 -10)');
-INSERT INTO KOD_KULLANIM_TURU (KOD, ADI) VALUES (1, 'Konut'), (2, 'İşyeri');
-INSERT INTO BBOLUM (OBJECTID, MAKS_KOD, KAPI_ID, IC_KAPI_NO, KULLANIM_ID, GEO_DURUM) VALUES
- (1, 7001, 1, '1', 1, 1), (2, NULL, 1, '2', 2, 1), (3, NULL, 3, '5', 1, 1);
-INSERT INTO KIMLIK (KIMLIK_ID, ADI, KISI_SOYADI, KISI_TC_KIMLIK_NO) VALUES (1, 'Ayşe', 'Yılmaz', '10000000146');
-INSERT INTO KIMLIK_BBOLUM (KIMLIK_ID, BBOLUM_ID) VALUES (1, 1);";
 
         /// <summary>Runs the command on a seeded database and returns what the host wrote.</summary>
         static string Run(TestDatabase t, string command, params string[] inputs)
         {
-            t.Db.DataHelper.ExecuteNonQuery(Seed);
+            t.Db.DataHelper.ExecuteNonQuery(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "roads.sql")));
             return t.Run(command, inputs);
         }
 
