@@ -51,7 +51,7 @@ namespace Backend.Tests
             sorgu.Columns.Add("GEOSORGU");
             sorgu.Columns.Add("START");
             sorgu.Rows.Add("", "POLYGON ((32.8495 39.9195, 32.8525 39.9195, 32.8525 39.9215, 32.8495 39.9215, 32.8495 39.9195))", "0");
-            Helper.WriteObject(Path.Combine("Logged", "T2"), "101500#420#1#0#12_MegsisParsel.xml", ds);
+            Helper.WriteObject(Path.Combine("Logged", "T2"), "101500#420#1#0#12_parseller.xml", ds);
         }
 
         public static NcTapuOptions Options()

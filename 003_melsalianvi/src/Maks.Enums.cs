@@ -323,22 +323,6 @@ namespace melsalia.nvi
         Koordinatlar = 33554432,
         Koordinatdakidahiletme = 67108864,
         MegsisTesisIslem = 134217728,
-        /// <summary>
-        /// Used only by name, as the suffix of recorded MEGSIS file names, so each has its own
-        /// value outside the bits and ToString gives that name back.
-        /// </summary>
-        MegsisIl = -1,
-        MegsisIlce = -2,
-        MegsisMahalle = -3,
-        MegsisAda = -4,
-        MegsisIrtifak = -5,
-        MegsisIrtifakhak = -6,
-        MegsisMuhdesat = -7,
-        MegsisEklenti = -8,
-        MegsisYapi = -9,
-        MegsisTescilharicialan = -10,
-        MegsisYerkontrolnoktasi = -11,
-        MegsisYerKontrolNoktasi = -12,
     }
 
     public enum SourceType

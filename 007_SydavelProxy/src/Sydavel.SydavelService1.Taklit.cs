@@ -1904,7 +1904,7 @@ namespace Sydavel.Proxy
             // methods below follow the same rule. Which file counts as first depends on the order
             // Directory.GetFiles returns. If no file is large enough, null is returned rather than
             // an empty array, so callers must check for null.
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisAda).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.adalar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -1928,7 +1928,7 @@ namespace Sydavel.Proxy
         public MegsisEklentiArray MegsisEklenti(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisEklentiArray megsisEklentiArray = new MegsisEklentiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisEklenti).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.eklentiler).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -1952,7 +1952,7 @@ namespace Sydavel.Proxy
         public MegsisIlArray MegsisIl(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisIlArray megsisIlArray = new MegsisIlArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisIl).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.iller).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -1976,7 +1976,7 @@ namespace Sydavel.Proxy
         public MegsisMuhdesatArray MegsisMuhdesat(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisMuhdesatArray megsisMuhdesatArray = new MegsisMuhdesatArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisMuhdesat).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.muhdesatlar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -2020,7 +2020,7 @@ namespace Sydavel.Proxy
         public MegsisIlceArray MegsisIlce(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisIlceArray ilceArray = new MegsisIlceArray();
-            string[] megsisIlceList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisIlce).ToString()), SearchOption.AllDirectories);
+            string[] megsisIlceList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.ilceler).ToString()), SearchOption.AllDirectories);
             if (megsisIlceList.Length > 0)
             {
                 foreach (string inputFile in megsisIlceList)
@@ -2105,7 +2105,7 @@ namespace Sydavel.Proxy
                 SorgudaDahilEt sorgudaDahilEt1 = (SorgudaDahilEt)dahil;
                 // Unlike the other layer methods, every matching file above 500 bytes is merged,
                 // and none of them is copied to Data.
-                string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisParsel).ToString()), SearchOption.AllDirectories);
+                string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.parseller).ToString()), SearchOption.AllDirectories);
                 if (array.Length > 0)
                 {
                     string[] array2 = array;
@@ -2160,7 +2160,7 @@ namespace Sydavel.Proxy
         public MegsisTescilharicialanArray MegsisTescilharicialan(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisTescilharicialanArray megsisTescilharicialanArray = new MegsisTescilharicialanArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisTescilharicialan).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.tescilharicialanlar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -2184,7 +2184,7 @@ namespace Sydavel.Proxy
         public MegsisYapiArray MegsisYapi(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisYapiArray megsisYapiArray = new MegsisYapiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisYapi).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yapilar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -2208,7 +2208,7 @@ namespace Sydavel.Proxy
         public MegsisYerkontrolnoktasiArray MegsisYerkontrolnoktasi(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisYerkontrolnoktasiArray megsisYerkontrolnoktasiArray = new MegsisYerkontrolnoktasiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisYerkontrolnoktasi).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yerkontrolnoktalari).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -2245,7 +2245,7 @@ namespace Sydavel.Proxy
         public MegsisIrtifakhakArray MegsisIrtifakhak(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisIrtifakhakArray megsisIrtifakhakArray = new MegsisIrtifakhakArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisIrtifakhak).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.irtifakhaklari).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;
@@ -2269,7 +2269,7 @@ namespace Sydavel.Proxy
         public MegsisMahalleArray MegsisMahalle(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisMahalleArray megsisMahalleArray = new MegsisMahalleArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisMahalle).ToString()), SearchOption.AllDirectories);
+            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.mahalleler).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
                 string[] array2 = array;

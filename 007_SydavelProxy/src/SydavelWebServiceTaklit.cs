@@ -1312,7 +1312,7 @@ namespace Sydavel.Proxy
         /// </summary>
         public MegsisAda[] GetMegsisAda(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisAda), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.adalar), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1337,7 +1337,7 @@ namespace Sydavel.Proxy
 
         public MegsisEklenti[] GetMegsisEklenti(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisEklenti), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.eklentiler), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1360,7 +1360,7 @@ namespace Sydavel.Proxy
 
         public MegsisIl[] GetMegsisIl(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisIl), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.iller), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1382,7 +1382,7 @@ namespace Sydavel.Proxy
 
         public MegsisIrtifakhak[] GetMegsisIrtifakhak(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisIrtifak), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.irtifakhaklari), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1405,7 +1405,7 @@ namespace Sydavel.Proxy
 
         public MegsisMahalle[] GetMegsisMahalle(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisMahalle), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.mahalleler), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1427,7 +1427,7 @@ namespace Sydavel.Proxy
 
         public MegsisMuhdesat[] GetMegsisMuhdesat(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisMuhdesat), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.muhdesatlar), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1611,7 +1611,7 @@ namespace Sydavel.Proxy
         /// </summary>
         private List<MegsisIlce> GetMegsisIlce(string wellKnownText)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisIlce), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.ilceler), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1646,7 +1646,7 @@ namespace Sydavel.Proxy
         private MegsisParsel[] MegsisParsel(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             var res = new List<MegsisParsel>();
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", SorgudaDahilEt.MegsisParsel), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", MegsisSorgudaDahilEt.parseller), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1755,7 +1755,7 @@ namespace Sydavel.Proxy
         private MegsisTescilharicialan[] GetMegsisTescilharicialan(string wellKnownText, string attributeSorgu)
         {
             // The enum name becomes the file suffix, as in the other mapping lookups.
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisTescilharicialan).ToString()), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.tescilharicialanlar).ToString()), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1776,7 +1776,7 @@ namespace Sydavel.Proxy
 
         private MegsisYapi[] GetMegsisYapi(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisYapi).ToString()), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yapilar).ToString()), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
@@ -1797,7 +1797,7 @@ namespace Sydavel.Proxy
 
         private MegsisYerkontrolnoktasi[] GetMegsisYerkontrolnoktasi(string wellKnownText, string attributeSorgu)
         {
-            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (SorgudaDahilEt.MegsisYerKontrolNoktasi).ToString()), SearchOption.AllDirectories);
+            var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yerkontrolnoktalari).ToString()), SearchOption.AllDirectories);
             if (sourceFiles.Length > 0)
             {
                 foreach (var sourceFileName in sourceFiles)
