@@ -52,6 +52,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SydavelWebServiceTaklitReplaysTheSharesTakpasRecorded()
+        {
+            ServerProxyProperty prm = NewAppFolder(SydavelProxyTip.VeriServisTaklit, 3);
+            Record(prm, "ZeminId=501_DURUM=2_HisseTasinmazIDDen.xml", new[] { new Sydavel.Proxy.srvTakpas.Hisse
+            {
+                ID = 600001, TasinmazID = 501, Pay = "1", Payda = "1", TapuBolumDurum = Sydavel.Proxy.srvTakpas.TapuBolumDurum.Aktif,
+                Malik = new Sydavel.Proxy.srvTakpas.Malik { ID = 9, MalikTip = Sydavel.Proxy.srvTakpas.MalikTip.GercekKisi, MalikOzetBilgi = "(SN:9) ALİ VELİ : HASAN OĞLU" }
+            } });
+
+            KisiBilgi k = new SydavelWebServiceTaklit(prm).HisseTasinmazIDDen(501, 0, 25, "");
+
+            Assert.Equal(600001, Assert.Single(k.Kisi).ZeminHisseId);
+        }
+
+        [Fact]
         public void SydavelTaklitReplaysTheRecordingOfTheParcelAsked()
         {
             ServerProxyProperty prm = NewAppFolder(SydavelProxyTip.App, 0);

@@ -687,10 +687,9 @@ namespace Sydavel.Proxy
                     KisiBilgi res = null;
                     foreach (var sourceFileName in sourceFiles)
                     {
-                        // Mode 3 requires the same id twice in the name, e.g.
-                        // "ZeminId=55_AnaZeminId=55". Unit recordings whose parent id differs are
-                        // therefore never found here.
-                        if ((sourceFileName.IndexOf(string.Concat("ZeminId=" + ZeminId + "_AnaZeminId=" + ZeminId)) != -1)
+                        // Mode 3 takes the recording named by the parcel id, as Takpas writes it
+                        // ("ZeminId=55_DURUM=2_...") or with its main parcel ("ZeminId=55_AnaZeminId=55").
+                        if ((sourceFileName.IndexOf("#ZeminId=" + ZeminId + "_") != -1)
                             && (sourceFileName.ToUpperInvariant().IndexOf("DURUM=" + progress) != -1))
                         {
                             var fi = new FileInfo(sourceFileName);
