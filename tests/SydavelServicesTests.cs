@@ -67,6 +67,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SydavelWebServiceTaklitReplaysTheOwnersParcelsTakpasRecorded()
+        {
+            ServerProxyProperty prm = NewAppFolder(SydavelProxyTip.VeriServisTaklit, 3);
+            Record(prm, "KisiId=9_KisiTip=0_MId=40002_DURUM=2_TMalikten.xml", new[] { new Sydavel.Proxy.srvTakpas.Tasinmaz
+            {
+                ID = 501, Tip = Sydavel.Proxy.srvTakpas.TasinmazTip.AnaTasinmaz, Mahalle = "Emek", MahalleID = 40002, Ada = "1205", Parsel = "7", TapuBolumDurum = Sydavel.Proxy.srvTakpas.TapuBolumDurum.Aktif
+            } });
+
+            ResultofAnaZemin r = new SydavelWebServiceTaklit(prm).TasinmazMalikBilgisinden(new MahalliBilesenKod { KisiId = "9" });
+
+            Assert.Equal(501, Assert.Single(r.Result).ZeminID);
+        }
+
+        [Fact]
         public void SydavelTaklitReplaysTheRecordingOfTheParcelAsked()
         {
             ServerProxyProperty prm = NewAppFolder(SydavelProxyTip.App, 0);

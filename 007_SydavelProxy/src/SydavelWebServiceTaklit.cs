@@ -533,9 +533,8 @@ namespace Sydavel.Proxy
                     {
                         foreach (var sourceFileName in sourceFiles)
                         {
-                            // Mode 3 matches the mixed-case "Durum=" exactly. This is
-                            // case-sensitive, unlike the upper-cased matches used elsewhere.
-                            if (sourceFileName.IndexOf("Durum=" + progress) != -1)
+                            // Takpas writes "DURUM="; the name is upper-cased, so "Durum=" matches too.
+                            if (sourceFileName.ToUpperInvariant().IndexOf("DURUM=" + progress) != -1)
                             {
                                 var fi = new FileInfo(sourceFileName);
                                 if (fi.Length > 500)
@@ -806,7 +805,8 @@ namespace Sydavel.Proxy
 
         /// <summary>
         /// Looks up real persons and always returns a KisiBilgi, never null. When no recording
-        /// yields people, Hata is set to the "record not found" message.
+        /// yields people, Hata is set to the "record not found" message. In mode 3 a positive
+        /// sorgu.ID selects the GercekKisiIDDen recording, as Takpas names it.
         /// </summary>
         public KisiBilgi GercekKisiBul(GercekKisiSorguArg sorgu)
         {
@@ -867,7 +867,7 @@ namespace Sydavel.Proxy
                 }
                 else if (Prm.TaklitVeriKaynakServisTip == 3)
                 {
-                    var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", "GercekKisi"), SearchOption.AllDirectories);
+                    var sourceFiles = Directory.GetFiles(mLogSourceDirectory, string.Format("*{0}.xml", sorgu.ID > 0 ? "GercekKisiIDDen" : "GercekKisi"), SearchOption.AllDirectories);
                     if (sourceFiles.Length > 0)
                     {
                         foreach (var sourceFileName in sourceFiles)
