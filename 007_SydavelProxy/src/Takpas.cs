@@ -115,7 +115,7 @@ namespace Sydavel.Proxy
             KisiBilgi result = new KisiBilgi();
             try
             {
-                string bmFilePath = System.IO.Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul");
+                string bmFilePath = System.IO.Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul.xml");
                 if (File.Exists(bmFilePath))
                 {
                     TuzelKisiSorguArg sorgu = Helper.DeserializeObject<TuzelKisiSorguArg>(bmFilePath);
