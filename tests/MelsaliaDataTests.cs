@@ -26,12 +26,18 @@ namespace Backend.Tests
         readonly MaksServer maks;
         readonly SourceInformation user;
 
-        public MelsaliaDataTests()
+        static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
+            return port;
+        }
+
+        public MelsaliaDataTests()
+        {
+            int port = FreePort();
             maks = new MaksServer(port, MaksVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "maks-data.xml")));
             maks.Start();
             user = new SourceInformation { MaksWsUrl = "http://127.0.0.1:" + port + "/SrvMahalliBilesen.asmx", UserName = "ali" };
@@ -157,6 +163,27 @@ namespace Backend.Tests
                 Assert.Equal(kapi.Rows[0]["OBJECTID"].ToString(), bolum.Rows[1]["KAPI_ID"].ToString());
             }
         }
+
+        [Fact]
+        public void DownloadSaveSavesTheResidentsOfEachUnitAndLinksThemToIt()
+        {
+            int port = FreePort();
+            using (var kps = new KpsService.KpsServer(port, KpsService.KpsVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kps-data.xml"))))
+            using (var t = new TestDatabase())
+            {
+                kps.Start();
+                IDatabase db = t.Db;
+                Sql(db, "insert into GEOMETRY_COLUMNS (TABLE_NAME, SRID) values ('GEOKAPI', 5255)");
+                user.KpsWsUrl = "http://127.0.0.1:" + port + "/";
+
+                new GeoKapi(db, user).DownloadSave(new[] { new cMaksNumarataj { KIMLIKNO = 4001 } }, null, new SyneVan.UAVTReader(user));
+
+                // Each unit's residents are saved and linked to the unit that MAKS gave.
+                DataTable oturan = Rows(db, "select K.KISI_TC_KIMLIK_NO, B.MAKS_KOD from KIMLIK K join KIMLIK_BBOLUM L on L.KIMLIK_ID = K.KIMLIK_ID join BBOLUM B on B.OBJECTID = L.BBOLUM_ID order by K.KIMLIK_ID");
+                Assert.Equal(new[] { "34567890123/6001", "45678901234/6001", "56789012345/6002" }, oturan.Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1]));
+            }
+        }
+
         static List<YapiTeknikOzellik> Ozellik(params int[] kodlar)
         {
             return kodlar.Select(k => new YapiTeknikOzellik { Kod = new ParametreBE { Kod = k } }).ToList();

@@ -145,9 +145,34 @@ namespace melsalia.nvi
         public string VerildigiIlce { get; set; }
     }
 
+    /// <summary>
+    /// Changes of the address register, in version order.
+    /// </summary>
     [Serializable]
     public class DegisimListesiBE
     {
+        public DegisimListesiBE()
+        {
+            Degisimler = new List<DegisimBE>();
+        }
+        public List<DegisimBE> Degisimler { get; set; }
+    }
+
+    /// <summary>
+    /// One change of an address component, named by BilesenTipi (a UavtBilesen value) and
+    /// BilesenKodu. The member of its level holds the record after the change; a removal has none.
+    /// </summary>
+    [Serializable]
+    public class DegisimBE
+    {
+        public int BilesenTipi { get; set; }
+        public long BilesenKodu { get; set; }
+        public DegisimBilgisiBE DegisimBilgisi { get; set; }
+        public IlceBE Ilce { get; set; }
+        public MahalleBE Mahalle { get; set; }
+        public CsbmBE Csbm { get; set; }
+        public BinaBE Bina { get; set; }
+        public BBolumBE BagimsizBolum { get; set; }
     }
 
     [Serializable]
@@ -160,19 +185,39 @@ namespace melsalia.nvi
         public long? Versiyon { get; set; }
     }
 
+    /// <summary>
+    /// The number of births or deaths of one gender in a district in a year.
+    /// </summary>
     [Serializable]
-    public class cDogumIstatistik
+    public class cNufusIstatistik
+    {
+        public int IlKodu { get; set; }
+        public int IlceKodu { get; set; }
+        public int Yil { get; set; }
+        public int Cinsiyet { get; set; }
+        public int Sayi { get; set; }
+    }
+
+    [Serializable]
+    public class cDogumIstatistik : cNufusIstatistik
     {
     }
 
     [Serializable]
-    public class cOlumIstatistik
+    public class cOlumIstatistik : cNufusIstatistik
     {
     }
 
+    /// <summary>
+    /// A population event (of type Tip) of a person, registered in a district on a date.
+    /// </summary>
     [Serializable]
     public class cOlayBilgisi
     {
+        public int IlceKodu { get; set; }
+        public int Tip { get; set; }
+        public DateTime Tarih { get; set; }
+        public long TCKimlikNo { get; set; }
     }
 
     public enum NkoTur

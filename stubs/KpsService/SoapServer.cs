@@ -86,7 +86,14 @@ namespace KpsService
 
         protected long Long(XElement call, string name)
         {
-            return long.Parse(call.Element(XName.Get(name, ns)).Value);
+            return long.Parse(Text(call, name));
+        }
+
+        /// <summary>The value of an argument; null where it is left out or nil.</summary>
+        protected string Text(XElement call, string name)
+        {
+            XElement e = call.Element(XName.Get(name, ns));
+            return e == null || e.Attribute(XName.Get("nil", "http://www.w3.org/2001/XMLSchema-instance")) != null ? null : e.Value;
         }
 
         /// <summary>The wrapped literal response: OpResponse/OpResult in the service namespace.</summary>
