@@ -27,12 +27,19 @@ namespace Backend.Tests
         {
             using (var t = new TestDatabase())
             {
-                string log = Run(t, "1007", "point=50,10", "click=selectAllMnItem", "click=send2MaksMnItem",
+                // The registry's residents of unit 1 (MAKS code 7001): Ayşe, whom the database already
+                // links to the unit, and Mehmet; 7002 is no unit's code.
+                t.Db.DataHelper.ExecuteNonQuery("INSERT INTO MAKS_KISI (MAKS_KOD, KISI_TC_KIMLIK_NO, ADI, KISI_SOYADI) VALUES " +
+                    "(7001, '10000000146', 'Ayşe', 'Yılmaz'), (7001, '10000000278', 'Mehmet', 'Yılmaz'), (7002, '10000000350', 'Can', 'Ak')");
+                string log = Run(t, "1007", "point=50,10", "click=selectAllMnItem", "click=getPersonMnItem", "click=send2MaksMnItem",
                     "click=personEditButton", "click=close", "click=close");
 
                 Assert.Contains("[row] Gönder=False | İç Kapı No=2 | MAKS Kodu=0 | Kullanım Detayı=İşyeri", log);
                 Assert.Contains("Ayşe", log);
-                Assert.Equal(2L, Convert.ToInt64(Scalar(t, "SELECT COUNT(*) FROM MAKS_GONDERIM")));
+                Assert.Contains("TC Kimlik No=10000000278 | Adı=Mehmet", log);
+                // Unit 2 had no MAKS code when the persons were fetched, so only unit 1 got its new resident.
+                Assert.Equal(2L, Convert.ToInt64(Scalar(t, "SELECT COUNT(*) FROM ADRES_KISI")));
+                Assert.Equal(2L, Convert.ToInt64(Scalar(t, "SELECT COUNT(*) FROM MAKS_GONDERIM WHERE ISLEM<>'KisiSorgu'")));
                 long code = Convert.ToInt64(Scalar(t, "SELECT MAKS_KOD FROM BBOLUM WHERE OBJECTID=2"));
                 Assert.Contains("İç Kapı No=2 | MAKS Kodu=" + code + " |", log);
             }

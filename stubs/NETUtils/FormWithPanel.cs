@@ -2,6 +2,7 @@
 // bottom. Shown from the host example, it plays the user's part from the inputs: it writes the
 // rows of its grids to the console, performs each click=NAME input (a menu item, button or
 // editor of the form, by field name) until click=close or the inputs run out, then closes with OK.
+// A click whose handler fails shows the failure as the host's error and the form stays open.
 using System;
 using System.Reflection;
 using System.Windows.Forms;
@@ -79,7 +80,14 @@ namespace NETUtils.GUI.Basic
                 MethodInfo m = target == null ? null : target.GetType().GetMethod("PerformClick", Type.EmptyTypes);
                 if (m != null)
                 {
-                    m.Invoke(target, null);
+                    try
+                    {
+                        m.Invoke(target, null);
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        HostScript.Message(Netcad.Interop.Extensions.StringLi.NC_MessageType.Error, e.InnerException.Message);
+                    }
                     return;
                 }
             }

@@ -1,10 +1,12 @@
 // Stand-in for the company's MAKS sender (SELNOZO.Forms.MAKS.MaksSender). Its callers show no
 // service call, so it plays the registry from the current database: each request is recorded in
 // MAKS_GONDERIM, a newly registered object gets the record's id as its MAKS code (written into the
-// object's MAKS_KOD), and a request about an object that has no MAKS code yet is refused.
+// object's MAKS_KOD), and a request about an object that has no MAKS code yet is refused. The
+// residents it holds are the rows of MAKS_KISI, by the MAKS code of their unit.
 using System;
 using System.Collections.Generic;
 using Netcad.Data;
+using Netcad.Data.Filtering;
 using Netcad.Interop;
 
 namespace SELNOZO.Forms.MAKS
@@ -12,6 +14,8 @@ namespace SELNOZO.Forms.MAKS
     public static class MaksSender
     {
         public const string MAKSKOD_COL_NAME = "MAKS_KOD";
+        const string KISI_TABLE_NAME = "MAKS_KISI";
+        const string TCKIMLIKNO_COL_NAME = "KISI_TC_KIMLIK_NO";
 
         static DataHelper Db { get { return DataHelperFactory.Instance.GetCurrentDB().DataHelper; } }
 
@@ -75,14 +79,36 @@ namespace SELNOZO.Forms.MAKS
             Record("Sil", "BBOLUM", objectId, code);
         }
 
-        /// <summary>Asks MAKS for the persons of the registered units; the stand-in registry holds no person data, so it only records the requests.</summary>
+        /// <summary>Asks MAKS for the persons of the registered units and writes each resident that the
+        /// person table (AdresKisi) does not list for the unit yet, with its relation column set.</summary>
         public static void GetPersonsData_Save2DB(long[] objectIds)
         {
+            Table personTable = ApplicationConfiguration.Instance.GetTableFromSpecialType(Special_TableType.AdresKisi);
+            TableRelation relation = personTable == null ? null : personTable.TableRelations.Find(r => r.WithTable.Equals("BBOLUM", StringComparison.OrdinalIgnoreCase));
             foreach (long id in objectIds)
             {
                 long code = MaksCode("BBOLUM", id);
-                if (code != 0)
-                    Record("KisiSorgu", "BBOLUM", id, code);
+                if (code == 0)
+                    continue;
+                Record("KisiSorgu", "BBOLUM", id, code);
+                if (relation == null)
+                    continue;
+                object unitValue = Db.ExecuteScalar("SELECT " + relation.WithColum + " FROM BBOLUM WHERE OBJECTID={0}", id);
+                foreach (BDataRow resident in DataHelperFactory.Instance.Select(KISI_TABLE_NAME, BQuery.Generate(MAKSKOD_COL_NAME, code, OgcComparisonOperator.Eq).AsList()))
+                {
+                    using (INetcadTable persons = DataHelperFactory.Instance.GetTable(personTable.Name))
+                    {
+                        persons.Criteria.AddBinaryOperator(relation.ThisColumn, OgcBinaryOperatorType.Equal, unitValue);
+                        persons.Criteria.AddBinaryOperator(TCKIMLIKNO_COL_NAME, OgcBinaryOperatorType.Equal, resident.GetValue(TCKIMLIKNO_COL_NAME));
+                        if (persons.RowsCount > 0)
+                            continue;
+                        INetcadRow person = persons.NewRow();
+                        resident.CopyTo(person, "OBJECTID");
+                        person[relation.ThisColumn] = unitValue;
+                        persons.Update(new System.Data.DataRow[] { person });
+                        HostScript.Write("maks", "Kisi " + resident.GetValue(TCKIMLIKNO_COL_NAME) + " BBOLUM " + id);
+                    }
+                }
             }
         }
 
