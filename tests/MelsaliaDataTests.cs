@@ -210,7 +210,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void APermitAndAUsePermitAreSavedWithTheirDetails()
+        public void APermitAUsePermitAndABurntBuildingDocumentAreSavedWithTheirDetails()
         {
             using (var t = new TestDatabase())
             {
@@ -256,7 +256,25 @@ namespace Backend.Tests
                 Assert.Equal("3", Rows(db, "select YKIB_PARS_KULL_AMACI from YKIB_YR_BILGI where YKIB_ID = " + izinId).Rows[0][0].ToString());
                 Assert.Equal("1", Rows(db, "select YYUKA_ID from YKIB_YAPI_UNITE_KULLANIM_AMACI where YAPI_KULL_IZIN_BELG_ID = " + izinId).Rows[0][0].ToString());
                 Assert.Equal("3", Rows(db, "select KOD from YAPI_ISITMA_SISTEMI where YAPI_KULL_IZIN_BELG_ID = " + izinId).Rows[0][0].ToString());
-                // The owner named on both documents is kept once.
+
+                // A user with no MAKS address saves a burnt/demolished building document; saved again, it is updated.
+                var yananBelge = new YananYikilanModelBilgi
+                {
+                    YananYikilan = new YananYikilanBilgi { FormNo = "F-9", YanmaYikilmaTarih = new DateTime(2025, 1, 20), YananYikilanVerAmacKod = new ParametreBE { Kod = 2 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 1 }, YapiRuhsatNo = "R-2024-17" },
+                    YikimSorumlu = new YikimSorumluBilgi { Ad = "EMRE", Soyad = "KAYA", OdaSicilNo = "I-7" }
+                };
+                Belge(yananBelge, "900003");
+                var veli = new SourceInformation { UserName = "veli" };
+                int yananId = new MelsaliaYapiYanan(db, veli) { Belge = yananBelge }.Kaydet();
+                yananBelge.YananYikilan.FormNo = "F-10";
+                Assert.Equal(yananId, new MelsaliaYapiYanan(db, veli) { Belge = yananBelge }.Kaydet());
+                DataTable yanan = Rows(db, "select * from YANAN_YIKILAN_YAPILAR");
+                Assert.Single(yanan.Rows);
+                Assert.Equal("F-10", yanan.Rows[0]["FORM_NO"]);
+                Assert.Equal("1", yanan.Rows[0]["KAPI_ID"].ToString());
+                Assert.Equal("EMRE KAYA", yanan.Rows[0]["FENN_MES_AD_SOYAD"]);
+                Assert.Equal("2", Rows(db, "select KOD from YAPI_TASIYICI_SISTEM where YANAN_YIKILAN_YAPI_ID = " + yananId).Rows[0][0].ToString());
+                // The owner named on all three documents is kept once.
                 Assert.Single(Rows(db, "select * from YAPI_SAHIBI where ADSOYAD = 'AYŞE YILMAZ'").Rows);
             }
         }

@@ -8,8 +8,8 @@ namespace Maks.Proxy {
 
     /// <summary>
     /// SOAP client of the MAKS local-component service (SrvMahalliBilesen), in the shape of the
-    /// generated proxy code. The endpoint is the user's MaksEndPointUrl, else MaksWsUrl. It holds the
-    /// queries the savers make.
+    /// generated proxy code. The endpoint is the user's MaksEndPointUrl, else MaksWsUrl; with neither,
+    /// Url stays unset. It holds the queries the savers make.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -17,7 +17,9 @@ namespace Maks.Proxy {
     public class ClientMaks : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public ClientMaks(SourceInformation user) {
-            this.Url = string.IsNullOrEmpty(user.MaksEndPointUrl) ? user.MaksWsUrl : user.MaksEndPointUrl;
+            string url = string.IsNullOrEmpty(user.MaksEndPointUrl) ? user.MaksWsUrl : user.MaksEndPointUrl;
+            if (!string.IsNullOrEmpty(url))
+                this.Url = url;
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://maks.example/MahalliBilesen/NumaratajSorgula", RequestNamespace="http://maks.example/MahalliBilesen", ResponseNamespace="http://maks.example/MahalliBilesen", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

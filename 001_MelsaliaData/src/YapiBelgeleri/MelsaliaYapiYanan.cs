@@ -269,9 +269,9 @@ namespace Melsalia.Data.YapiBelgeleri
             // Both detail lists are saved under this record's key, so this must run after the main
             // row has its key.
             DetayTasiyiciSistem tasiyiciSistem = new DetayTasiyiciSistem(db);
-            tasiyiciSistem.Kaydet(PRIMARY, dr[PRIMARY], Belge.IsitmaSistemList.ToArray());
+            tasiyiciSistem.Kaydet(PRIMARY, dr[PRIMARY], Belge.TasiyiciSistem);
             DetayDuvarDolgu dolgu = new DetayDuvarDolgu(db);
-            dolgu.Kaydet(PRIMARY, dr[PRIMARY], Belge.IsitmaYakitList.ToArray());
+            dolgu.Kaydet(PRIMARY, dr[PRIMARY], Belge.DuvarDolguList.ToArray());
             return true;
         }
 
