@@ -378,5 +378,30 @@ namespace Backend.Tests
             Assert.Empty(client.GetMegsisParseller(Alan).ServiceData);
             Assert.Empty(client.ZeminBul(new MahalliBilesenKod { AdaNo = "1", ParselNo = "1", IlkMahalle = 40001, BBNo = "" }).Result);
         }
+
+        [Fact]
+        public void Report_MatbuAna_PrintsTheParcelItsOwnersAndSharesWithTheShippedTemplate()
+        {
+            MahalliBilesenKod sorgu = RecordParcel();
+            Replay.Record("ZeminId=7000001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+            var options = Replay.Options();
+            options.SablonExcelDizin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rapor") + Path.DirectorySeparatorChar;
+            var client = new SydavelClient(options);
+            var zemin = client.ZeminBul(sorgu);
+            zemin.Result[0].Checked = true;
+            var tablolar = new ToDatatable();
+            tablolar.Convert(client.RaporMatbu(zemin, "", 0).Result);
+            tablolar.RelateData();
+            var rapor = new TapuRapor(options);
+
+            rapor.MatbuAna(tablolar.Data);
+
+            string html = System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(rapor.OutputFile), @">\s+<", "><");
+            Assert.Contains("<td>1234</td><td>5</td>", html);
+            Assert.Contains("<td>AYŞE</td><td>YILMAZ</td>", html);
+            Assert.Contains("<td>ÖRNEK İNŞAAT ANONİM ŞİRKETİ</td>", html);
+            Assert.Contains("<td>600001</td><td>1</td><td>2</td>", html);
+            Assert.Contains("<td>600002</td><td>1</td><td>2</td>", html);
+        }
     }
 }

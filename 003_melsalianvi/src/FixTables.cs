@@ -252,7 +252,7 @@ namespace melsalia.nvi
 
 					ekle["EdinmeSebep"] = kisi.EdinmeSebep;
 					ekle["YevmiyeNo"] = kisi.YevmiyeNo;
-					ekle["YevmiyeTarih"] = kisi.YevmiyeTarih;
+					if (kisi.YevmiyeTarih.HasValue) { ekle["YevmiyeTarih"] = kisi.YevmiyeTarih; }
 					ekle["ZeminHisseId"] = kisi.ZeminHisseId;
 					try
 					{

@@ -250,9 +250,9 @@ namespace melsalia.nvi
     public class TapuRapor
     {
         /// <summary>
-        /// Compiled transforms are keyed by the full XSL text, so two templates with identical
-        /// content share one entry. The dictionary is static and has no lock, so it is shared by
-        /// all instances and never emptied.
+        /// Compiled transforms are keyed by the template's path and full XSL text, so a template
+        /// that includes another resolves it beside itself. The dictionary is static and has no
+        /// lock, so it is shared by all instances and never emptied.
         /// </summary>
         static Dictionary<string, XslCompiledTransform> cachedTransforms = new Dictionary<string, XslCompiledTransform>();
         public NcTapuOptions UserInfo;
@@ -841,7 +841,7 @@ namespace melsalia.nvi
 
                 sonucPath += ".html";
                 OutputFile = sonucPath;
-                System.IO.File.WriteAllText(sonucPath, TransformXMLToHTML(System.IO.File.ReadAllText(writeXmlFileWithPath), System.IO.File.ReadAllText(sablonPath + ".xsl")));
+                System.IO.File.WriteAllText(sonucPath, TransformXMLToHTML(System.IO.File.ReadAllText(writeXmlFileWithPath), System.IO.File.ReadAllText(sablonPath + ".xsl"), sablonPath + ".xsl"));
                 // The HTML is opened in the default viewer only when NetcadPath is set. Otherwise
                 // the file is only written, and its path is left in OutputFile.
                 if (UserInfo.NetcadPath != null && UserInfo.NetcadPath.Length > 1)
@@ -882,9 +882,9 @@ namespace melsalia.nvi
         /// <param name="inputXml"></param>
         /// <param name="xsltString"></param>
         /// <returns></returns>
-        static private string TransformXMLToHTML(string inputXml, string xsltString)
+        static private string TransformXMLToHTML(string inputXml, string xsltString, string xsltPath)
         {
-            XslCompiledTransform transform = GetAndCacheTransform(xsltString);
+            XslCompiledTransform transform = GetAndCacheTransform(xsltString, xsltPath);
             StringWriter results = new StringWriter();
             using (XmlReader reader
                 = XmlReader.Create(new StringReader(inputXml)))
@@ -896,20 +896,21 @@ namespace melsalia.nvi
             return results.ToString();
         }
 
-        static XslCompiledTransform GetAndCacheTransform(string xslt)
+        static XslCompiledTransform GetAndCacheTransform(string xslt, string xsltPath)
         {
             XslCompiledTransform transform;
-            // Compiling an XSL is costly, so each distinct template text is loaded once per
+            // Compiling an XSL is costly, so each template, by path and text, is loaded once per
             // process and reused after that.
-            if (!cachedTransforms.TryGetValue(xslt, out transform))
+            if (!cachedTransforms.TryGetValue(xsltPath + xslt, out transform))
             {
                 transform = new XslCompiledTransform();
+                // The template's path is the base for its xsl:include hrefs.
                 using (XmlReader reader
-                    = XmlReader.Create(new StringReader(xslt)))
+                    = XmlReader.Create(new StringReader(xslt), null, xsltPath))
                 {
                     transform.Load(reader);
                 }
-                cachedTransforms.Add(xslt, transform);
+                cachedTransforms.Add(xsltPath + xslt, transform);
             }
             return transform;
         }
