@@ -403,5 +403,26 @@ namespace Backend.Tests
             Assert.Contains("<td>600001</td><td>1</td><td>2</td>", html);
             Assert.Contains("<td>600002</td><td>1</td><td>2</td>", html);
         }
+
+        [Fact]
+        public void Logging_APersonAndAParcelQuery_WritesTheRequestsWithTheirResults()
+        {
+            using (var db = new TestDatabase())
+            {
+                var user = new ServerProxyProperty { Ip = "127.0.0.1", UserName = "tapu.kullanici" };
+                var kisi = new KisiBilgi();
+                kisi.Kisi.Add(new KisiBE { ID = 501, Ad = "Ayşe", HissePay = "1", HissePayda = "2", HisseOlusumTip = new ParametreBE { Kod = 1 } });
+                new LKisi(db.Db, user).LogRequestKisi("App", "Op", "G1", "GercekKisiBul", 8, 0,
+                    new GercekKisiSorguArg { TCKimlikNo = 10000000146 }, DateTime.Now, 12.5, kisi);
+                var sorgu = new MahalliBilesenKod { MahallelerId = "4021,4022", MahallelerAd = "", AdaNo = "1234", ParselNo = "5" };
+                new LZemin(db.Db, user).LogRequestZemin("App", "Op", "G1", "ZeminBul", 8, 0, sorgu, DateTime.Now, 3,
+                    new[] { Replay.Ana(7000001, "1234", "5"), Replay.Bolum(7000011, 7000001, "1") });
+
+                Func<string, string[]> read = sql => db.Db.DataHelper.GetData(sql).Rows.Cast<DataRow>()
+                    .Select(r => string.Join("|", r.ItemArray.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))).ToArray();
+                Assert.Equal(new[] { "10000000146|12.5|501|2|1" }, read("SELECT q.TCNO, q.APP_MILLISECOND, r.KISIID, r.HISSEPAYDA, r.HISSEOLUSUMTIP FROM TK_REQLOG_KISI q JOIN TK_RESLOG_KISI r ON r.REQREF = q.OBJECTID"));
+                Assert.Equal(new[] { "4021,4022|8|7000001|", "4021,4022|8|7000011|1" }, read("SELECT q.MAHALLEID, q.SORGUDADAHILET, r.ZEMINID, r.BAGBOLNO FROM TK_REQLOG_ZEMIN q JOIN TK_RESLOG_ZEMIN r ON r.REQREF = q.OBJECTID ORDER BY r.ZEMINID"));
+            }
+        }
     }
 }

@@ -93,13 +93,16 @@ namespace Sydavel.Proxy
                                 rk["EDINMESEBEP"] = k.EdinmeSebep;
                                 rk["HISSEPAY"] = Convert.ToDecimal(k.HissePay);
                                 rk["HISSEPAYDA"] = Convert.ToDecimal(k.HissePayda);
-                                rk["HISSEOLUSUMTIP"] = k.HisseOlusumTip;
+                                if (k.HisseOlusumTip != null)
+                                    rk["HISSEOLUSUMTIP"] = k.HisseOlusumTip.Kod.Value;
                                 rk["ZEMINHISSEID"] = k.ZeminHisseId;
                                 rk["YEVMIYENO"] = k.YevmiyeNo;
                                 rk["EDINMETARIH"] = k.YevmiyeTarih;
-                                rk["TAPUBOLUMDURUM"] = k.ZeminHisseTapuBolumDurum;
+                                if (k.ZeminHisseTapuBolumDurum != null)
+                                    rk["TAPUBOLUMDURUM"] = k.ZeminHisseTapuBolumDurum.Kod.Value;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -170,6 +173,7 @@ namespace Sydavel.Proxy
                                 rk["ZEMINID"] = ZeminId;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -245,6 +249,7 @@ namespace Sydavel.Proxy
                                 rk["ZEMINID"] = ZeminId;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -298,9 +303,7 @@ namespace Sydavel.Proxy
                                 // either is null, even the share ratio is left out.
                                 if (k.HisseBilgi != null && k.HisseBilgi.Islem != null)
                                 {
-                                    // The date is stored as given here. There is no
-                                    // TarihTranslator call as in the Kisi[] overload.
-                                    rk["EDINMETARIH"] = k.HisseBilgi.Islem.YevmiyeTarih;
+                                    rk["EDINMETARIH"] = TarihTranslator.Translate(k.HisseBilgi.Islem.YevmiyeTarih);
                                     rk["YEVMIYENO"] = k.HisseBilgi.Islem.YevmiyeNo;
                                     rk["EDINMESEBEP"] = k.HisseBilgi.EdinmeSebep;
                                     rk["HISSEPAY"] = k.HisseBilgi.HissePay;
@@ -310,6 +313,7 @@ namespace Sydavel.Proxy
                                 rk["ZEMINID"] = ZeminId;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -390,6 +394,7 @@ namespace Sydavel.Proxy
                                 rk["ZEMINID"] = ZeminId;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -464,6 +469,7 @@ namespace Sydavel.Proxy
                                 rk["ZEMINID"] = ZeminId;
                                 resL.Rows.Add(rk);
                             }
+                            resL.Update();
                         }
                     }
                 }
@@ -624,7 +630,7 @@ namespace Sydavel.Proxy
                                 // A missing birth date, or Yil of 1753 or earlier, leaves DOGTAR
                                 // null. The null check must stay before Yil is read.
                                 if (k.DogumTarih != null && k.DogumTarih.Yil > 1753)
-                                    rk["DOGTAR"] = k.DogumTarih;
+                                    rk["DOGTAR"] = TarihTranslator.Translate(k.DogumTarih);
                                 rk["ANAAD"] = k.AnaAdi;
                                 rk["BABAAD"] = k.BabaAdi;
                                 resL.Rows.Add(rk);

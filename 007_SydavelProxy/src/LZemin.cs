@@ -112,14 +112,14 @@ namespace Sydavel.Proxy
 
                             tblRes.Rows.Add(rr);
 
-                            // Sub-items are added right after their parent row, but they carry no
-                            // REQREF. The only way they link back is through ANAZEMINID, and only
-                            // when a parent parcel is supplied.
+                            // Sub-items are added right after their parent row, under the same
+                            // REQREF; ANAZEMINID also links them to a supplied parent parcel.
                             foreach (TmpAltZemin item2 in item.AltZemin)
                             {
                                 INetcadRow rr2 = tblRes.NewRow();
+                                rr2["REQREF"] = r["OBJECTID"];
                                 // Only three concrete types fill in detail columns. Any other type
-                                // still produces a row, holding just the volume and page numbers.
+                                // still produces a row, holding just its id, type, volume and page.
                                 if (item2.Data is KatMulkiyetiBE)
                                 {
                                     KatMulkiyetiBE myItem = (item2.Data as KatMulkiyetiBE);
@@ -173,8 +173,10 @@ namespace Sydavel.Proxy
                                         rr2["ANAZEMINID"] = dmh.AnaTasinmaz.ZeminID;
                                     }
                                 }
-                                // These two columns are read from the base Data type, so every
+                                // These columns are read from the base Data type, so every
                                 // sub-item type fills them.
+                                rr2["ZEMINID"] = item2.Data.ZeminID;
+                                rr2["ZEMINTIP"] = item2.Data.ZeminTip;
                                 rr2["CILTNO"] = item2.Data.CiltNo;
                                 rr2["SAYFANO"] = item2.Data.SayfaNo;
 
