@@ -54,6 +54,13 @@ namespace Backend.Tests
             Helper.WriteObject(Path.Combine("Logged", "T2"), "101500#420#1#0#12_parseller.xml", ds);
         }
 
+        public static MahalleArg Mahalle(long kod)
+        {
+            var m = new MahalleArg();
+            m.Mahalle.Add(new KodAd { Kod = kod });
+            return m;
+        }
+
         public static NcTapuOptions Options()
         {
             var o = new NcTapuOptions();
@@ -97,8 +104,8 @@ namespace Backend.Tests
         {
             Replay.NewAppFolder();
             Replay.Record("TCKimlikNo=10000000146_GercekKisi.xml", new[] {
-                new Tk.GercekKisi { ID = 501, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz" },
-                new Tk.GercekKisi { ID = 502, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz Kaya" } });
+                new Tk.GercekKisi { ID = 501, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz", Cinsiyet = Tk.Cinsiyet.Kadin, Durum = Tk.Durum.Aktif },
+                new Tk.GercekKisi { ID = 502, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz Kaya", Cinsiyet = Tk.Cinsiyet.Kadin, Durum = Tk.Durum.Aktif } });
             return new GercekKisiSorguArg { TCKimlikNo = 10000000146 };
         }
 
@@ -121,8 +128,9 @@ namespace Backend.Tests
             {
                 new SydavelClientSave(Replay.Options(), db.Db).GercekKisiBul(arg);
 
-                var rows = db.Db.DataHelper.GetData("SELECT ID, SOYAD FROM TK_KISI ORDER BY ID");
+                var rows = db.Db.DataHelper.GetData("SELECT ID, SOYAD, CINSIYET FROM TK_KISI ORDER BY ID");
                 Assert.Equal(new[] { "Yılmaz", "Yılmaz Kaya" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["SOYAD"]));
+                Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal((long)Cinsiyet.Kadin, Convert.ToInt64(r["CINSIYET"])));
             }
         }
 
@@ -133,7 +141,7 @@ namespace Backend.Tests
             int durum = (int)Tk.TapuBolumDurum.Aktif;
             Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_DURUM=" + durum + "_AnaTasinmaz.xml", new[] { Replay.Ana(7000001, "1234", "5") });
             Replay.Record("AdaNo=1234_ParselNo=5_MId=40001_BBNO=_DURUM=" + durum + "_BagimsizBolum.xml", new[] { Replay.Bolum(7000011, 7000001, "1"), Replay.Bolum(7000012, 7000001, "2") });
-            return new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", IlkMahalle = 40001, BBNo = "" };
+            return new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", Mahalleler = Replay.Mahalle(40001), BBNo = "" };
         }
 
         [Fact]
@@ -154,8 +162,12 @@ namespace Backend.Tests
             MahalliBilesenKod sorgu = RecordParcel();
             using (var db = new TestDatabase())
             {
-                new SydavelClientSave(Replay.Options(), db.Db).ZeminBul(sorgu);
+                Replay.Record("ZeminId=7000011_DURUM=2_Eklenti.xml", new[] { new Tk.Eklenti { ID = 1, Tip = Tk.EklentiTip.Teferruat, Aciklama = "Kömürlük", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
+                var client = new SydavelClientSave(Replay.Options(), db.Db);
+                client.ZeminBul(sorgu);
+                client.EklentiGetir(7000011, 0, "");
 
+                Assert.Equal((long)EklentiTip.Komurluk, Convert.ToInt64(db.Db.DataHelper.GetData("SELECT EKLENTITIP FROM TK_EKLENTI").Rows[0]["EKLENTITIP"]));
                 var rows = db.Db.DataHelper.GetData("SELECT ZEMINID, ANAZEMINID FROM TK_TASINMAZ ORDER BY ZEMINID");
                 Assert.Equal(new long[] { 7000001, 7000011, 7000012 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
                 Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(7000001L, Convert.ToInt64(r["ANAZEMINID"])));
@@ -245,7 +257,7 @@ namespace Backend.Tests
             Replay.Record("KisiId=501_KisiTip=1_MID=40001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_MuhdesatMalikIDDen.xml", new[] {
                 new Tk.Muhdesat { ID = 1, MuhdesatTip = Tk.MuhdesatTip.Bina, Tanim = "Betonarme ev", TapuBolumDurum = Tk.TapuBolumDurum.Aktif },
                 new Tk.Muhdesat { ID = 2, MuhdesatTip = Tk.MuhdesatTip.Agac, Tanim = "Ceviz ağacı", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
-            var sorgu = new MahalliBilesenKod { KisiId = "501", KisiTip = 1, IlkMahalle = 40001, NcKisiId = new KisiKriter { KisiId = 501, KisiTip = 1 } };
+            var sorgu = new MahalliBilesenKod { KisiId = "501", KisiTip = 1, Mahalleler = Replay.Mahalle(40001), NcKisiId = new KisiKriter { KisiId = 501, KisiTip = 1 } };
             using (var db = new TestDatabase())
             {
                 var client = new SydavelClientSave(Replay.Options(), db.Db);
@@ -256,7 +268,20 @@ namespace Backend.Tests
                 var offline = client.MuhdesatMalikIDDen(sorgu);
 
                 Assert.Equal(new[] { "Betonarme ev", "Ceviz ağacı" }, offline.Muhdesat.Select(m => m.Tanim).OrderBy(t => t, StringComparer.Ordinal));
+                Assert.Equal(new long[] { 0, (long)MuhdesatTip.Agac }, db.Db.DataHelper.GetData("SELECT MUHDESATTIP FROM TK_MUHDESAT ORDER BY MUHDESATTIP").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["MUHDESATTIP"])));
             }
+        }
+
+        [Fact]
+        public void Owners_TasinmazMalikBilgisinden_FindsTheParcelsWithAndWithoutANeighbourhood()
+        {
+            Replay.NewAppFolder();
+            Replay.Record("KisiId=501_KisiTip=0_MId=-1_DURUM=2_TMalikten.xml", new[] { Replay.Ana(7000001, "1234", "5") });
+            Replay.Record("KisiId=501_KisiTip=0_MId=40001_DURUM=2_TMalikten.xml", new[] { Replay.Ana(7000002, "1234", "6") });
+            var client = new SydavelClient(Replay.Options());
+
+            Assert.Equal(7000001, Assert.Single(client.TasinmazMalikBilgisinden(new MahalliBilesenKod { KisiId = "501" }).Result).ZeminID);
+            Assert.Equal(7000002, Assert.Single(client.TasinmazMalikBilgisinden(new MahalliBilesenKod { KisiId = "501", Mahalleler = Replay.Mahalle(40001) }).Result).ZeminID);
         }
 
         [Fact]
@@ -285,26 +310,33 @@ namespace Backend.Tests
                 new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 81, Tip = Tk.SerhBeyanTip.Serh, Cumle = "Haciz şerhi", Sablon = "Haciz" },
                 new Tk.SerhBeyan { TapuBolum = Tk.TapuBolum.Tasinmaz, ID = 82, Tip = Tk.SerhBeyanTip.Irtifak, Cumle = "Geçit hakkı", Sablon = "Geçit" } });
             Replay.Record("ZeminId=7000001_DURUM=" + durum + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+            Replay.Record("ZeminId=7000001_DURUM=" + durum + "_Muhdesat.xml", new[] { new Tk.Muhdesat { ID = 2, MuhdesatTip = Tk.MuhdesatTip.Agac, Tanim = "Ceviz ağacı", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
             var sorgu = new ResultofAnaZemin();
-            sorgu.Result.Add(new TmpAnaZemin { ZeminID = 7000001, Checked = true });
+            sorgu.Result.Add(new TmpAnaZemin { ZeminID = 7000001, Checked = true, Durum = new ParametreBE { Kod = durum, Aciklama = "Aktif" } });
 
             var rapor = new SydavelClient(Replay.Options()).RaporMatbu(sorgu, "", 0);
 
             Assert.Equal(2, rapor.Result[0].Islem.Count);
             Assert.Equal(2, rapor.Result[0].AnaTasinmazHissedar.Count);
             Assert.Empty(sorgu.Result[0].Islem);
+            var tablo = new ToDatatable();
+            tablo.Convert(rapor.Result);
+            Assert.Equal("Aktif", tablo.Data.Tables["Taşınmaz"].Rows[0]["Durum"]);
+            Assert.Equal("Agac", tablo.Data.Tables["Muhdesat"].Rows[0]["Tip"]);
         }
 
         [Fact]
         public void Megsis_GetMegsisParseller_ListsTheRecordedParcelsOfTheArea()
         {
-            Replay.NewAppFolder();
+            RecordParcel();
             Replay.RecordMegsis("1234/5/7000001", "1234/6/7000002");
 
-            var parseller = new SydavelClient(Replay.Options()).GetMegsisParseller(Alan);
+            var parseller = new SydavelClient(Replay.Options()).GetMegsisParseller(Alan, "", (int)SorgudaDahilEt.AnaZemin, "", "", null);
 
             Assert.Equal(new[] { "5", "6" }, parseller.ServiceData.Select(p => p.PARSELNO));
             Assert.Equal(7000002, parseller.ServiceData[1].TAPUZEMINREF);
+            Assert.Equal(7000001, parseller.ServiceData[0].Sozel.ZeminID);
+            Assert.Null(parseller.ServiceData[1].Sozel);
         }
 
         [Fact]
@@ -376,7 +408,7 @@ namespace Backend.Tests
             var client = new SydavelClient(Replay.Options());
 
             Assert.Empty(client.GetMegsisParseller(Alan).ServiceData);
-            Assert.Empty(client.ZeminBul(new MahalliBilesenKod { AdaNo = "1", ParselNo = "1", IlkMahalle = 40001, BBNo = "" }).Result);
+            Assert.Empty(client.ZeminBul(new MahalliBilesenKod { AdaNo = "1", ParselNo = "1", Mahalleler = Replay.Mahalle(40001), BBNo = "" }).Result);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace melsalia.nvi
 {
@@ -11,6 +12,11 @@ namespace melsalia.nvi
     {
         public int? Kod { get; set; }
         public string Aciklama { get; set; }
+
+        public override string ToString()
+        {
+            return Aciklama;
+        }
     }
 
     [Serializable]
@@ -135,7 +141,7 @@ namespace melsalia.nvi
         public long ZeminId { get; set; }
         public int IlKod { get; set; }
         public int IlceKod { get; set; }
-        public int IlkMahalle { get; set; }
+        public int IlkMahalle { get { return CheckedMahalle.Length > 0 ? (int)CheckedMahalle[0] : 0; } }
         public string AdaNo { get; set; }
         public string ParselNo { get; set; }
         public string BBNo { get; set; }
@@ -144,10 +150,11 @@ namespace melsalia.nvi
         public string Kat { get; set; }
         public string KisiId { get; set; }
         public int KisiTip { get; set; }
-        public decimal[] CheckedMahalle { get; set; }
+        /// <summary>The codes of Mahalleler; IlkMahalle, MahallelerId and MahallelerAd are read from it too.</summary>
+        public decimal[] CheckedMahalle { get { return Mahalleler == null ? new decimal[0] : Mahalleler.Mahalle.Select(m => (decimal)m.Kod).ToArray(); } }
         public MahalleArg Mahalleler { get; set; }
-        public string MahallelerAd { get; set; }
-        public string MahallelerId { get; set; }
+        public string MahallelerAd { get { return Mahalleler == null ? string.Empty : string.Join(",", Mahalleler.Mahalle.Select(m => m.Ad)); } }
+        public string MahallelerId { get { return string.Join(",", CheckedMahalle); } }
         public KisiKriter NcKisiId { get; set; }
         public string SorguNeden { get; set; }
         public string TrackGuid { get; set; }

@@ -95,16 +95,12 @@ namespace Sydavel.Proxy
 			return muhdesat;
 		}
 
-		/// <summary>
-		/// Unlike the srvClient2 mapping, MuhdesatTip is copied without the one-step shift, so the
-		/// same number means a type one higher.
-		/// </summary>
 		private static MuhdesatBE Translate(Sydavel.Proxy.srvTakpas.Muhdesat from, long ZeminId)
 		{
 			return new MuhdesatBE()
 			{
 				ZeminId = ZeminId,
-				MuhdesatTip = (int)(from.MuhdesatTip),
+				MuhdesatTip = (int)(from.MuhdesatTip - 1),
 				Tanim = from.Tanim,
 				TapuBolumDurum = new ParametreBE { Aciklama = from.TapuBolumDurum.ToString(), Kod = (int)from.TapuBolumDurum },
 				MDate = DateTime.Now,

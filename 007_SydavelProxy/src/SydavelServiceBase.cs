@@ -65,7 +65,8 @@ namespace Sydavel.Proxy
         }
 
         /// <summary>
-        /// The neighbourhoods to query: those checked, else every neighbourhood of the district.
+        /// The neighbourhoods to query: those checked, else every neighbourhood of the district, else
+        /// null (no neighbourhood).
         /// </summary>
         protected static decimal[] MahalleNullCtrl(decimal[] mahalleler, int ilceKod, int ilKod)
         {
@@ -73,7 +74,7 @@ namespace Sydavel.Proxy
                 return mahalleler;
             if (ilceKod > 0)
                 return FixedIlIlceInstance.Instance.MahalleGetirIlceden(ilceKod).Select(m => (decimal)m.Kod.GetValueOrDefault()).ToArray();
-            return new decimal[0];
+            return null;
         }
 
         private static string MahalleIdleri(MahalliBilesenKod sorgu)

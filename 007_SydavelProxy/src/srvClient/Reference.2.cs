@@ -2741,7 +2741,7 @@ namespace Sydavel.Proxy.srvClient {
     public enum Cinsiyet {
         
         /// <remarks/>
-        Erkek,
+        Erkek=1,
         
         /// <remarks/>
         Kadin

@@ -290,7 +290,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum SerhBeyanTip {
         
         /// <remarks/>
-        Serh,
+        Serh=1,
         
         /// <remarks/>
         Beyan,
@@ -306,7 +306,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum Cinsiyet {
         
         /// <remarks/>
-        Erkek,
+        Erkek=1,
         
         /// <remarks/>
         Kadin
@@ -319,7 +319,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum Durum {
         
         /// <remarks/>
-        Aktif,
+        Aktif=1,
         
         /// <remarks/>
         Pasif
@@ -332,7 +332,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum EklentiTip {
         
         /// <remarks/>
-        Eklenti,
+        Eklenti=1,
         
         /// <remarks/>
         Teferruat
@@ -361,7 +361,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum MuhdesatTip {
         
         /// <remarks/>
-        Bina,
+        Bina=1,
         
         /// <remarks/>
         Agac,
@@ -426,7 +426,7 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum RehinTip {
         
         /// <remarks/>
-        Ipotek,
+        Ipotek=1,
         
         /// <remarks/>
         Diger

@@ -251,7 +251,7 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum Cinsiyet {
         
         /// <remarks/>
-        Erkek,
+        Erkek=1,
         
         /// <remarks/>
         Kadin
@@ -345,7 +345,7 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum Durum {
         
         /// <remarks/>
-        Aktif,
+        Aktif=1,
         
         /// <remarks/>
         Pasif
@@ -432,7 +432,7 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum EklentiTip {
         
         /// <remarks/>
-        Eklenti,
+        Eklenti=1,
         
         /// <remarks/>
         Teferruat
@@ -1161,7 +1161,7 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum MuhdesatTip {
         
         /// <remarks/>
-        Bina,
+        Bina=1,
         
         /// <remarks/>
         Agac,
@@ -1490,7 +1490,7 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum RehinTip {
         
         /// <remarks/>
-        Ipotek,
+        Ipotek=1,
         
         /// <remarks/>
         Diger
