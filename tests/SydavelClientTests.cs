@@ -446,7 +446,8 @@ namespace Backend.Tests
                 kisi.Kisi.Add(new KisiBE { ID = 501, Ad = "Ayşe", HissePay = "1", HissePayda = "2", HisseOlusumTip = new ParametreBE { Kod = 1 } });
                 new LKisi(db.Db, user).LogRequestKisi("App", "Op", "G1", "GercekKisiBul", 8, 0,
                     new GercekKisiSorguArg { TCKimlikNo = 10000000146 }, DateTime.Now, 12.5, kisi);
-                var sorgu = new MahalliBilesenKod { MahallelerId = "4021,4022", MahallelerAd = "", AdaNo = "1234", ParselNo = "5" };
+                var sorgu = new MahalliBilesenKod { Mahalleler = Replay.Mahalle(4021), AdaNo = "1234", ParselNo = "5" };
+                sorgu.Mahalleler.Mahalle.Add(new KodAd { Kod = 4022 });
                 new LZemin(db.Db, user).LogRequestZemin("App", "Op", "G1", "ZeminBul", 8, 0, sorgu, DateTime.Now, 3,
                     new[] { Replay.Ana(7000001, "1234", "5"), Replay.Bolum(7000011, 7000001, "1") });
 

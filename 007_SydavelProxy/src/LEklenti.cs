@@ -54,7 +54,7 @@ namespace Sydavel.Proxy
                             Netcad.Data.INetcadRow row = respTable.NewRow();
                             row["REQREF"] = header["OBJECTID"];
                             row["ACIKLAMA"] = item.Aciklama;
-                            row["TIP"] = (int)item.Tip;
+                            row["TIP"] = (int)item.Tip - 1;
 
                             respTable.Rows.Add(row);
                         }

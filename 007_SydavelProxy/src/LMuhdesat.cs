@@ -52,8 +52,8 @@ namespace Sydavel.Proxy
                             INetcadRow featRes = tableres.NewRow();
                             featRes["REQREF"] = dr["OBJECTID"];
                             featRes["ACIKLAMA"] = item.Tanim;
-                            // The enum is stored as its integer value.
-                            featRes["TIP"] = (int)item.MuhdesatTip;
+                            // The enum is stored as the model's number, one less than the service's.
+                            featRes["TIP"] = (int)item.MuhdesatTip - 1;
                             tableres.Rows.Add(featRes);
                         }
                         tableres.Update();
