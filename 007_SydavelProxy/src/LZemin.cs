@@ -50,7 +50,6 @@ namespace Sydavel.Proxy
                     // A value of exactly 1000 characters is kept whole.
                     if (mahaller.Length >= 1001) mahaller = mahaller.Substring(0, 1000);
                     // An empty string leaves the column unset rather than storing an empty value.
-                    // A null MahallelerId throws here, before anything has been written.
                     if (mahaller.Length > 0) r["MAHALLEID"] = mahaller;
 
                     string mahallead = sorgu.MahallelerAd;
