@@ -457,5 +457,31 @@ namespace Backend.Tests
                 Assert.Equal(new[] { "4021,4022|8|7000001|", "4021,4022|8|7000011|1" }, read("SELECT q.MAHALLEID, q.SORGUDADAHILET, r.ZEMINID, r.BAGBOLNO FROM TK_REQLOG_ZEMIN q JOIN TK_RESLOG_ZEMIN r ON r.REQREF = q.OBJECTID ORDER BY r.ZEMINID"));
             }
         }
+
+        [Fact]
+        public void Intermediate_ZeminBul_IsAnsweredByTheProviderAndLoggedWithItsResult()
+        {
+            MahalliBilesenKod sorgu = RecordParcel();
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using (var db = new TestDatabase())
+            using (var server = new SydavelService.SydavelServer(port, db.Db))
+            {
+                server.Start();
+                var options = Replay.Options();
+                options.AyarlarSunucu.KurumAsmxIstemcidenKullan = false;
+                options.AyarlarSunucu.SydavelWsUrl = "http://127.0.0.1:" + port + "/";
+                var client = new SydavelClient(options);
+
+                var ana = Assert.Single(client.ZeminBul(sorgu).Result);
+                DataRow istek = Assert.Single(client.LogZemin(new LogZeminSorguArg { Ada = "1234", UserName = "tapu.kullanici" }).Rows.Cast<DataRow>());
+
+                Assert.Equal(new long[] { 7000011, 7000012 }, ana.AltZemin.Select(a => a.Data.ZeminID));
+                Assert.Equal("ZeminBul", istek["SORGUAD"]);
+                Assert.Equal(new long[] { 7000001, 7000011, 7000012 }, client.LogResponse("TK_REQLOG_ZEMIN", Convert.ToInt64(istek["OBJECTID"])).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
+            }
+        }
     }
 }

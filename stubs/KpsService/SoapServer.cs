@@ -1,7 +1,9 @@
-// Stands in for the SOAP hosting of the KPS and MAKS services, which cannot be had here: the SOAP 1.1
-// listener on 127.0.0.1 that both stand-ins (KpsServer, MaksServer) use. It hands each call to the
-// stand-in and writes back its answer (wrapped literal) or, where the stand-in throws, a SOAP fault.
+// Stands in for the SOAP hosting of the KPS, MAKS and land-registry intermediate services, which
+// cannot be had here: the SOAP 1.1 listener on 127.0.0.1 that the stand-ins (KpsServer, MaksServer,
+// SydavelServer) use. It hands each call to the stand-in and writes back its answer (wrapped literal)
+// or, where the stand-in throws, a SOAP fault.
 using System;
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -18,13 +20,16 @@ namespace KpsService
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
 
         readonly string ns;
+        readonly Type[] extraTypes;
         readonly HttpListener listener = new HttpListener();
         Thread thread;
 
-        /// <summary>Listens on http://127.0.0.1:port/ once started; ns is the service namespace.</summary>
-        protected SoapServer(int port, string ns)
+        /// <summary>Listens on http://127.0.0.1:port/ once started; ns is the service namespace,
+        /// extraTypes the derived types the answers may hold.</summary>
+        protected SoapServer(int port, string ns, params Type[] extraTypes)
         {
             this.ns = ns;
+            this.extraTypes = extraTypes;
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
@@ -52,8 +57,12 @@ namespace KpsService
             }
         }
 
+        /// <summary>The query string of the call being answered (the calls are answered one at a time).</summary>
+        protected NameValueCollection Query { get; private set; }
+
         void Answer(HttpListenerContext ctx)
         {
+            Query = ctx.Request.QueryString;
             XElement call;
             using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
                 call = XDocument.Parse(reader.ReadToEnd()).Root.Element(XName.Get("Body", SoapNs)).Elements().First();
@@ -102,7 +111,7 @@ namespace KpsService
             var sb = new StringBuilder("<" + op + "Response xmlns=\"" + ns + "\">");
             if (value != null)
             {
-                var serializer = new XmlSerializer(type, null, new Type[0], new XmlRootAttribute(op + "Result") { Namespace = ns }, ns);
+                var serializer = new XmlSerializer(type, null, extraTypes, new XmlRootAttribute(op + "Result") { Namespace = ns }, ns);
                 var settings = new XmlWriterSettings { OmitXmlDeclaration = true };
                 using (var writer = XmlWriter.Create(sb, settings))
                     serializer.Serialize(writer, value);
@@ -114,16 +123,18 @@ namespace KpsService
 
     static class Program
     {
-        /// <summary>KpsService.exe kps|maks port [data file]; runs until Enter is pressed.</summary>
+        /// <summary>KpsService.exe kps|maks port [data file], or KpsService.exe sydavel port database (a
+        /// missing database is made from schema.sql); runs until Enter is pressed.</summary>
         static void Main(string[] args)
         {
-            bool maks = args[0] == "maks";
+            bool maks = args[0] == "maks", sydavel = args[0] == "sydavel";
             int port = int.Parse(args[1]);
             string data = args.Length > 2 ? args[2] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, maks ? "maks-data.xml" : "kps-data.xml");
-            using (SoapServer server = maks ? (SoapServer)new MaksService.MaksServer(port, MaksService.MaksVeri.Load(data)) : new KpsServer(port, KpsVeri.Load(data)))
+            using (SoapServer server = sydavel ? new SydavelService.SydavelServer(port, File.Exists(data) ? Netcad.Data.Database.Open(data) : Netcad.Data.Database.Create(data, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")))
+                : maks ? (SoapServer)new MaksService.MaksServer(port, MaksService.MaksVeri.Load(data)) : new KpsServer(port, KpsVeri.Load(data)))
             {
                 server.Start();
-                Console.WriteLine((maks ? "MAKS" : "KPS") + " stand-in on http://127.0.0.1:" + port + "/");
+                Console.WriteLine(args[0].ToUpperInvariant() + " stand-in on http://127.0.0.1:" + port + "/");
                 Console.ReadLine();
             }
         }
