@@ -31,10 +31,7 @@ namespace Sydavel.Proxy
                     header["UISOURCE"] = opName;
                     header["GRUPID"] = guid;
 
-                    // Unlike the other loggers, this one passes methodName where they pass
-                    // appName, so whatever SetCurrentUser stores from that argument comes from
-                    // methodName here.
-                    SetCurrentUser(header, start, sure, methodName);
+                    SetCurrentUser(header, start, sure, appName);
                     table.Rows.Add(header);
                     table.Update();
                 }
