@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using MaksService;
 using Maks.Data;
 using melsalia.nvi;
@@ -26,18 +24,9 @@ namespace Backend.Tests
         readonly MaksServer maks;
         readonly SourceInformation user;
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         public MelsaliaDataTests()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             maks = new MaksServer(port, MaksVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "maks-data.xml")));
             maks.Start();
             user = new SourceInformation { MaksWsUrl = "http://127.0.0.1:" + port + "/SrvMahalliBilesen.asmx", UserName = "ali" };
@@ -167,7 +156,7 @@ namespace Backend.Tests
         [Fact]
         public void DownloadSaveSavesTheResidentsOfEachUnitAndLinksThemToIt()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             using (var kps = new KpsService.KpsServer(port, KpsService.KpsVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kps-data.xml"))))
             using (var t = new TestDatabase())
             {

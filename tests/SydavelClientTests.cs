@@ -356,10 +356,7 @@ namespace Backend.Tests
         public void Kps_TCKimlikNodanYerlesimYeriAdresBilgisiSorgula_GivesEachPersonsAddress()
         {
             Replay.NewAppFolder();
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = TestDatabase.FreePort();
             using (var server = new KpsService.KpsServer(port, KpsService.KpsVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kps-data.xml"))))
             {
                 server.Start();
@@ -462,10 +459,7 @@ namespace Backend.Tests
         public void Intermediate_ZeminBul_IsAnsweredByTheProviderAndLoggedWithItsResult()
         {
             MahalliBilesenKod sorgu = RecordParcel();
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = TestDatabase.FreePort();
             using (var db = new TestDatabase())
             using (var server = new SydavelService.SydavelServer(port, db.Db))
             {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using KpsService;
 using melsalia.nvi;
 using Netcad.Data;
@@ -23,10 +21,7 @@ namespace Backend.Tests
 
         public SyneVanTests()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = TestDatabase.FreePort();
             kps = new KpsServer(port, KpsVeri.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kps-data.xml")));
             kps.Start();
             user = new SourceInformation

@@ -38,5 +38,15 @@ namespace Backend.Tests
             Db.Dispose();
             File.Delete(Path);
         }
+
+        /// <summary>A port on 127.0.0.1 that nothing listens on, for a stand-in server.</summary>
+        public static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
     }
 }
