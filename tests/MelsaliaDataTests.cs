@@ -250,18 +250,30 @@ namespace Backend.Tests
                 var yananBelge = new YananYikilanModelBilgi
                 {
                     YananYikilan = new YananYikilanBilgi { FormNo = "F-9", YanmaYikilmaTarih = new DateTime(2025, 1, 20), YananYikilanVerAmacKod = new ParametreBE { Kod = 2 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 1 }, YapiRuhsatNo = "R-2024-17" },
-                    YikimSorumlu = new YikimSorumluBilgi { Ad = "EMRE", Soyad = "KAYA", OdaSicilNo = "I-7" }
+                    YikimSorumlu = new YikimSorumluBilgi { Ad = "EMRE", Soyad = "KAYA", OdaSicilNo = "I-7" },
+                    YapiOzellik = new YapiOzellikBilgi { YolKotAltKatSayi = 1, YolKotUstKatSayi = 3, YolKotAltYukseklik = 3.2m, YolKotUstYukseklik = 9.4m },
+                    GorevliList = new[] { "TUNA", "SEZER", "KURT" }.Select((ad, i) => new GorevliBilgi { Ad = ad, Soyad = "B", GorevliTipKod = new ParametreBE { Kod = i + 1 }, Tarih = new DateTime(2025, 2, i + 1) }).ToList(),
+                    YapiBelgeDigerHusus = "KAT İLAVESİ YOK"
                 };
                 Belge(yananBelge, "900003");
                 var veli = new SourceInformation { UserName = "veli" };
                 int yananId = new MelsaliaYapiYanan(db, veli) { Belge = yananBelge }.Kaydet();
                 yananBelge.YananYikilan.FormNo = "F-10";
+                // Resent with other section rows, the document's section rows are replaced.
+                yananBelge.KisimOzellikList = new List<KisimOzellikBilgi> { new KisimOzellikBilgi { BagimsizBolumSayi = 2, KullanimAmacKod = new ParametreBE { Kod = 3 }, YuzOlcum = 40 }, new KisimOzellikBilgi { BagimsizBolumSayi = 5, KullanimAmacKod = new ParametreBE { Kod = 4 }, YuzOlcum = 75 } };
                 Assert.Equal(yananId, new MelsaliaYapiYanan(db, veli) { Belge = yananBelge }.Kaydet());
                 DataTable yanan = Rows(db, "select * from YANAN_YIKILAN_YAPILAR");
                 Assert.Single(yanan.Rows);
                 Assert.Equal("F-10", yanan.Rows[0]["FORM_NO"]);
                 Assert.Equal("1", yanan.Rows[0]["KAPI_ID"].ToString());
                 Assert.Equal("EMRE KAYA", yanan.Rows[0]["FENN_MES_AD_SOYAD"]);
+                Assert.Equal(new[] { 3.2m, 9.4m }, new[] { "YAPI_YOL_KOT_ALT_KAT_YUK", "YAPI_YOL_KOT_UST_KAT_YUK" }.Select(c => Convert.ToDecimal(yanan.Rows[0][c])));
+                Assert.Equal("KAT İLAVESİ YOK", yanan.Rows[0]["DIGER_HUSUSLAR"]);
+                DataTable gorevli = Rows(db, "select YAPI_GOREVLI_ID, AD_SOYAD from YAPI_GOREVLI");
+                string Gorevli(string adSoyad) => gorevli.Select("AD_SOYAD = '" + adSoyad + "'")[0][0].ToString();
+                Assert.Equal(new[] { Gorevli("TUNA B"), Gorevli("SEZER B"), Gorevli("KURT B") }, new[] { "DUZENLEYEN_KODU", "KONTROLEDEN_KODU", "ONAYLAYAN_KODU" }.Select(c => yanan.Rows[0][c].ToString()));
+                Assert.Equal(new[] { 1, 2, 3 }.Select(g => new DateTime(2025, 2, g)), new[] { "DUZENLEYEN_TRH", "KONTROLEDEN_TRH", "ONAYLAYAN_TRH" }.Select(c => Convert.ToDateTime(yanan.Rows[0][c])));
+                Assert.Equal(new[] { "3/2/40", "4/5/75" }, Rows(db, "select BBOLUM_ORTAK, BBOLUM_SAYISI, YUZOLCUM from FORM_DUZ_KSM_ILGILI_OZELLIKLER where YANAN_YIKILAN_YAPI_ID = " + yananId + " order by OBJECTID").Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1] + "/" + r[2]));
                 Assert.Equal("2", Rows(db, "select KOD from YAPI_TASIYICI_SISTEM where YANAN_YIKILAN_YAPI_ID = " + yananId).Rows[0][0].ToString());
                 // The owner named on all three documents is kept once.
                 Assert.Single(Rows(db, "select * from YAPI_SAHIBI where ADSOYAD = 'AYŞE YILMAZ'").Rows);

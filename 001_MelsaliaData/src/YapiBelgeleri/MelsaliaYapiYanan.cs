@@ -249,10 +249,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 if (ozellik.YolKotAltKatSayi.HasValue) dr["YAPI_YOL_KOT_ALT_KAT_SAYISI"] = ozellik.YolKotAltKatSayi;
                 if (ozellik.YolKotUstKatSayi.HasValue) dr["YAPI_YOL_KOT_UST_KAT_SAYISI"] = ozellik.YolKotUstKatSayi;
                 if (ozellik.ToplamKatSayi.HasValue) dr["YAPI_TOP_KAT_SAYISI"] = ozellik.ToplamKatSayi;
-                // The below- and above-road floor counts are also written into the height columns,
-                // so those height columns repeat the floor counts.
-                if (ozellik.YolKotAltKatSayi.HasValue) dr["YAPI_YOL_KOT_ALT_KAT_YUK"] = ozellik.YolKotAltKatSayi;
-                if (ozellik.YolKotUstKatSayi.HasValue) dr["YAPI_YOL_KOT_UST_KAT_YUK"] = ozellik.YolKotUstKatSayi;
+                if (ozellik.YolKotAltYukseklik.HasValue) dr["YAPI_YOL_KOT_ALT_KAT_YUK"] = ozellik.YolKotAltYukseklik;
+                if (ozellik.YolKotUstYukseklik.HasValue) dr["YAPI_YOL_KOT_UST_KAT_YUK"] = ozellik.YolKotUstYukseklik;
                 if (ozellik.ToplamYukseklik.HasValue) dr["YAPI_TOP_YUK"] = ozellik.ToplamYukseklik;
                 if (ozellik.SigortaBedel.HasValue) dr["SIGORTA_BEDELI"] = ozellik.SigortaBedel;
                 return true;
@@ -386,6 +384,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 this.YapiMuteahhit();
                 this.YikimSorumlu();
                 this.YapiOzellik();
+                this.Gorevliler();
+                this.DigerHusus();
 
                 dr["M_DATE"] = DateTime.Now;
                 dr["M_LOG_USER"] = ProxyUser.UserName;
@@ -413,6 +413,7 @@ namespace Melsalia.Data.YapiBelgeleri
 
                 // Detail tables are written only after the main row is saved, so that dr[PRIMARY]
                 // holds the generated key.
+                this.DetayKisimOzellik();
                 this.DetayYapiTeknikOzellik();
                 return Convert.ToInt32(dr[PRIMARY]);
             }
