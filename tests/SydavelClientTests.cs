@@ -456,9 +456,11 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void Intermediate_ZeminBul_IsAnsweredByTheProviderAndLoggedWithItsResult()
+        public void Intermediate_PersonAndParcelQueries_AreAnsweredByTheProviderAndLoggedAsAsked()
         {
             MahalliBilesenKod sorgu = RecordParcel();
+            Replay.Record("Ad=Porsuk Enerji_TuzelKisi.xml", new[] { new Tk.TuzelKisi { ID = 2301, Ad = "Porsuk Enerji Anonim Şirketi", VergiNo = "7310012345", SicilNo = "45120", Durum = Tk.Durum.Aktif } });
+            Replay.Record("TCKimlikNo=10000000146_GercekKisi.xml", new[] { new Tk.GercekKisi { ID = 501, TCKimlikNo = 10000000146, Ad = "Ayşe", Soyad = "Yılmaz", Cinsiyet = Tk.Cinsiyet.Kadin, Durum = Tk.Durum.Aktif } });
             int port = TestDatabase.FreePort();
             using (var db = new TestDatabase())
             using (var server = new SydavelService.SydavelServer(port, db.Db))
@@ -470,10 +472,17 @@ namespace Backend.Tests
                 var client = new SydavelClient(options);
 
                 var ana = Assert.Single(client.ZeminBul(sorgu).Result);
-                DataRow istek = Assert.Single(client.LogZemin(new LogZeminSorguArg { Ada = "1234", UserName = "tapu.kullanici" }).Rows.Cast<DataRow>());
+                Assert.Equal(2301, Assert.Single(client.TuzelKisiBul(new TuzelKisiSorguArg { Ad = "Porsuk Enerji" }).Kisi).ID);
+                Assert.Equal(501, Assert.Single(client.GercekKisiBul(new GercekKisiSorguArg { TCKimlikNo = 10000000146 }).Kisi).ID);
+                DataRow istek = Assert.Single(client.LogZemin(new LogZeminSorguArg { Ada = "1234", Parsel = "5", MahalleId = 40001, UserName = "tapu.kullanici" }).Rows.Cast<DataRow>());
+                DataRow tuzel = Assert.Single(client.LogKisi(new LogKisiSorguArg { Ad = "Porsuk Enerji" }).Rows.Cast<DataRow>());
+                DataRow gercek = Assert.Single(client.LogKisi(new LogKisiSorguArg { TcNo = 10000000146 }).Rows.Cast<DataRow>());
 
                 Assert.Equal(new long[] { 7000011, 7000012 }, ana.AltZemin.Select(a => a.Data.ZeminID));
                 Assert.Equal("ZeminBul", istek["SORGUAD"]);
+                // The row holds what was asked, not what the provider found (its id, tax and registry numbers).
+                Assert.Equal("TuzelKisiBul|0||", string.Join("|", tuzel["SORGUAD"], tuzel["KISIID"], tuzel["VERGINO"], tuzel["SICILNO"]));
+                Assert.Equal("GercekKisiBul", gercek["SORGUAD"]);
                 Assert.Equal(new long[] { 7000001, 7000011, 7000012 }, client.LogResponse("TK_REQLOG_ZEMIN", Convert.ToInt64(istek["OBJECTID"])).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
             }
         }

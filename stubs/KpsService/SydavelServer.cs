@@ -89,7 +89,8 @@ namespace SydavelService
             var srv = (ISydavelWebService)typeof(SydavelClientBase).GetField("srv", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
             DateTime start = DateTime.Now;
             object sonuc = Cagir(uye, srv, args);
-            Logla(user, uye, args, sonuc, start, (DateTime.Now - start).TotalMilliseconds);
+            // The provider may write what it found into its arguments; they are logged as the request sent them.
+            Logla(user, uye, istemci.GetParameters().Select(p => Arguman(call, p.Name, p.ParameterType)).ToArray(), sonuc, start, (DateTime.Now - start).TotalMilliseconds);
             return sonuc;
         }
 
