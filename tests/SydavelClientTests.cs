@@ -3,6 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using melsalia.nvi;
 using Sydavel.Proxy;
 using Xunit;
@@ -76,14 +77,21 @@ namespace Backend.Tests
             return new Tk.Tasinmaz { ID = id, AltTasinmazID = id, Tip = Tk.TasinmazTip.AnaTasinmaz, Ada = ada, Parsel = parsel, Mahalle = "Bahçelievler", MahalleID = 40001, Yuzolcum = 1500.25m, Nitelik = "Arsa", TapuBolumDurum = Tk.TapuBolumDurum.Aktif };
         }
 
-        public static Tk.Tasinmaz Bolum(decimal id, decimal anaId, string no)
+        public static Tk.Tasinmaz Bolum(decimal id, decimal anaId, string no, Tk.BagimsizBolumTip tip = 0)
         {
             var b = Ana(id, "1234", "5");
             b.Tip = Tk.TasinmazTip.BagimsizBolum;
             b.AltTasinmazID = anaId;
             b.Nitelik = "Mesken";
-            b.BagimsizBolum = new Tk.BagimsizBolum { No = no, Kat = "1", Blok = "A" };
+            b.BagimsizBolum = new Tk.BagimsizBolum { No = no, Kat = "1", Blok = "A", Tip = tip };
             return b;
+        }
+
+        /// <summary>A srvClient2 answer as Takpas records it: the same XML, written from the srvTakpas type.</summary>
+        public static object Takpas(object answer)
+        {
+            Type t = typeof(Sydavel.Proxy.srvTakpas.Tasinmaz).Assembly.GetType(answer.GetType().FullName.Replace(".srvClient2.", ".srvTakpas."), true);
+            return new XmlSerializer(t).Deserialize(new StringReader(Helper.SerializeToString(answer)));
         }
 
         public static Tk.Hisse[] Hisseler()
@@ -156,21 +164,53 @@ namespace Backend.Tests
             Assert.Equal(new long[] { 7000011, 7000012 }, ana.AltZemin.Select(a => a.Data.ZeminID));
         }
 
-        [Fact]
-        public void Save_Parcels_ZeminBul_WritesTheParcelAndItsUnits()
+        /// <summary>
+        /// Through the App (srvClient2) and the Takpas replay (srvTakpas) providers, a unit, structure,
+        /// annex and pledge recorded under each of the model's type names is saved and printed under
+        /// that name.
+        /// </summary>
+        [Theory]
+        [InlineData(SydavelProxyTip.App)]
+        [InlineData(SydavelProxyTip.VeriServisTaklit)]
+        public void Save_Parcels_ZeminBul_WritesTheParcelAndItsUnits_EachTypeUnderTheNameRecorded(SydavelProxyTip servisTip)
         {
-            MahalliBilesenKod sorgu = RecordParcel();
+            Replay.NewAppFolder();
+            Action<string, object> record = (name, answer) => Replay.Record(name, servisTip == SydavelProxyTip.App ? answer : Replay.Takpas(answer));
+            string[] birim = Enum.GetNames(typeof(BagimsizBolumTip)), muhdesat = Enum.GetNames(typeof(MuhdesatTip)), eklenti = Enum.GetNames(typeof(EklentiTip)), rehin = Enum.GetNames(typeof(RehinTip));
+            var aktif = Tk.TapuBolumDurum.Aktif;
+            T Ad<T>(string name) => (T)Enum.Parse(typeof(T), name);
+            record("AdaNo=1234_ParselNo=5_MId=40001_DURUM=2_AnaTasinmaz.xml", new[] { Replay.Ana(7000001, "1234", "5") });
+            record("AdaNo=1234_ParselNo=5_MId=40001_BBNO=_DURUM=2_BagimsizBolum.xml", birim.Select((n, i) => Replay.Bolum(7000011 + i, 7000001, (i + 1).ToString(), Ad<Tk.BagimsizBolumTip>(n))).ToArray());
+            // Both providers read structures and annexes as srvClient2 types.
+            Replay.Record("ZeminId=7000001_DURUM=2_Muhdesat.xml", muhdesat.Select(n => new Tk.Muhdesat { MuhdesatTip = Ad<Tk.MuhdesatTip>(n), Tanim = n, TapuBolumDurum = aktif }).ToArray());
+            Replay.Record("ZeminId=7000011_DURUM=2_Eklenti.xml", eklenti.Select(n => new Tk.Eklenti { Tip = Ad<Tk.EklentiTip>(n), Aciklama = n, TapuBolumDurum = aktif }).ToArray());
+            record("ZeminId=7000001_DURUM=2_HisseTasinmazIDDen.xml", Replay.Hisseler());
+            record("ZeminHisseId=600001_Durum=2_RehinHisseIDDen.xml", rehin.Select(n => new Tk.Rehin { HisseID = 600001, RehinTip = Ad<Tk.RehinTip>(n), TapuBolumDurum = aktif }).ToArray());
+            var options = Replay.Options();
+            options.AyarlarSunucu.ServisTip = servisTip;
+            options.AyarlarSunucu.TaklitVeriKaynakServisTip = 3;
             using (var db = new TestDatabase())
             {
-                Replay.Record("ZeminId=7000011_DURUM=2_Eklenti.xml", new[] { new Tk.Eklenti { ID = 1, Tip = Tk.EklentiTip.Teferruat, Aciklama = "Kömürlük", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
-                var client = new SydavelClientSave(Replay.Options(), db.Db);
-                client.ZeminBul(sorgu);
-                client.EklentiGetir(7000011, 0, "");
+                var client = new SydavelClientSave(options, db.Db);
+                var zemin = client.ZeminBul(new MahalliBilesenKod { AdaNo = "1234", ParselNo = "5", Mahalleler = Replay.Mahalle(40001), BBNo = "" });
+                zemin.Result[0].Checked = true;
+                zemin.Result[0].AltZemin.ForEach(a => a.Checked = true);
+                var tablo = new ToDatatable();
+                tablo.Convert(client.RaporMatbu(zemin, "", 0).Result);
 
-                Assert.Equal((long)EklentiTip.Komurluk, Convert.ToInt64(db.Db.DataHelper.GetData("SELECT EKLENTITIP FROM TK_EKLENTI").Rows[0]["EKLENTITIP"]));
+                Func<string, Type, string[]> saved = (sql, tip) => db.Db.DataHelper.GetData(sql).Rows.Cast<DataRow>().Select(r => Enum.GetName(tip, Convert.ToInt32(r[0]))).ToArray();
+                Func<string, string, string[]> printed = (table, column) => tablo.Data.Tables[table].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).ToArray();
                 var rows = db.Db.DataHelper.GetData("SELECT ZEMINID, ANAZEMINID FROM TK_TASINMAZ ORDER BY ZEMINID");
-                Assert.Equal(new long[] { 7000001, 7000011, 7000012 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
+                Assert.Equal(new long[] { 7000001, 7000011, 7000012, 7000013, 7000014 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
                 Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(7000001L, Convert.ToInt64(r["ANAZEMINID"])));
+                Assert.Equal(birim, saved("SELECT BBOLUMTIP FROM TK_TASINMAZ WHERE ZEMINID > 7000001 ORDER BY ZEMINID", typeof(BagimsizBolumTip)));
+                Assert.Equal(birim, printed("Kat", "BBolumTip"));
+                Assert.Equal(muhdesat, saved("SELECT MUHDESATTIP FROM TK_MUHDESAT ORDER BY OBJECTID", typeof(MuhdesatTip)));
+                Assert.Equal(muhdesat, printed("Muhdesat", "Tip"));
+                Assert.Equal(eklenti, saved("SELECT EKLENTITIP FROM TK_EKLENTI ORDER BY OBJECTID", typeof(EklentiTip)));
+                Assert.Equal(eklenti, printed("KatEklenti", "EklentiTip"));
+                Assert.Equal(rehin, saved("SELECT REHINTIP FROM TK_HISSEREHIN ORDER BY OBJECTID", typeof(RehinTip)));
+                Assert.Equal(rehin, printed("AnaTaşınmazHisseRehin", "RehinTip"));
             }
         }
 
@@ -255,7 +295,7 @@ namespace Backend.Tests
         {
             Replay.NewAppFolder();
             Replay.Record("KisiId=501_KisiTip=1_MID=40001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_MuhdesatMalikIDDen.xml", new[] {
-                new Tk.Muhdesat { ID = 1, MuhdesatTip = Tk.MuhdesatTip.Bina, Tanim = "Betonarme ev", TapuBolumDurum = Tk.TapuBolumDurum.Aktif },
+                new Tk.Muhdesat { ID = 1, MuhdesatTip = Tk.MuhdesatTip.Bilinmiyor, Tanim = "Betonarme ev", TapuBolumDurum = Tk.TapuBolumDurum.Aktif },
                 new Tk.Muhdesat { ID = 2, MuhdesatTip = Tk.MuhdesatTip.Agac, Tanim = "Ceviz ağacı", TapuBolumDurum = Tk.TapuBolumDurum.Aktif } });
             var sorgu = new MahalliBilesenKod { KisiId = "501", KisiTip = 1, Mahalleler = Replay.Mahalle(40001), NcKisiId = new KisiKriter { KisiId = 501, KisiTip = 1 } };
             using (var db = new TestDatabase())

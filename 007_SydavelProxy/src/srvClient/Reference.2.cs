@@ -2806,10 +2806,19 @@ namespace Sydavel.Proxy.srvClient {
     public enum MuhdesatTip {
         
         /// <remarks/>
-        Bina,
+        Bilinmiyor,
         
         /// <remarks/>
         Agac,
+        
+        /// <remarks/>
+        Konut,
+        
+        /// <remarks/>
+        Mustemilat,
+        
+        /// <remarks/>
+        DalyanVeVoliMahali,
         
         /// <remarks/>
         Diger
@@ -2822,10 +2831,19 @@ namespace Sydavel.Proxy.srvClient {
     public enum EklentiTip {
         
         /// <remarks/>
-        Eklenti,
+        Bilinmiyor,
         
         /// <remarks/>
-        Teferruat
+        Komurluk,
+        
+        /// <remarks/>
+        Garaj,
+        
+        /// <remarks/>
+        Depo,
+        
+        /// <remarks/>
+        Diger
     }
     
     /// <remarks/>
@@ -2903,10 +2921,16 @@ namespace Sydavel.Proxy.srvClient {
     public enum BagimsizBolumTip {
         
         /// <remarks/>
-        Mesken,
+        Bilinmeyen,
         
         /// <remarks/>
-        Isyeri
+        KatMulkiyeti,
+        
+        /// <remarks/>
+        KatIrtifaki,
+        
+        /// <remarks/>
+        DevreMulk
     }
     
     /// <remarks/>

@@ -332,10 +332,19 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum EklentiTip {
         
         /// <remarks/>
-        Eklenti=1,
+        Bilinmiyor=1,
         
         /// <remarks/>
-        Teferruat
+        Komurluk,
+        
+        /// <remarks/>
+        Garaj,
+        
+        /// <remarks/>
+        Depo,
+        
+        /// <remarks/>
+        Diger
     }
     
     /// <remarks/>
@@ -361,10 +370,19 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum MuhdesatTip {
         
         /// <remarks/>
-        Bina=1,
+        Bilinmiyor=1,
         
         /// <remarks/>
         Agac,
+        
+        /// <remarks/>
+        Konut,
+        
+        /// <remarks/>
+        Mustemilat,
+        
+        /// <remarks/>
+        DalyanVeVoliMahali,
         
         /// <remarks/>
         Diger
@@ -377,10 +395,16 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum BagimsizBolumTip {
         
         /// <remarks/>
-        Mesken,
+        Bilinmeyen,
         
         /// <remarks/>
-        Isyeri
+        KatMulkiyeti,
+        
+        /// <remarks/>
+        KatIrtifaki,
+        
+        /// <remarks/>
+        DevreMulk
     }
     
     /// <remarks/>
@@ -426,10 +450,28 @@ namespace Sydavel.Proxy.srvClient2 {
     public enum RehinTip {
         
         /// <remarks/>
-        Ipotek=1,
+        Bilinmiyor,
         
         /// <remarks/>
-        Diger
+        Ipotek,
+        
+        /// <remarks/>
+        IratSenedi,
+        
+        /// <remarks/>
+        IpotekliBorcSenedi,
+        
+        /// <remarks/>
+        MahfuzMeblag,
+        
+        /// <remarks/>
+        BosRehin,
+        
+        /// <remarks/>
+        KanuniRehin,
+        
+        /// <remarks/>
+        FasonRehin
     }
     
     /// <remarks/>

@@ -175,10 +175,16 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum BagimsizBolumTip {
         
         /// <remarks/>
-        Mesken,
+        Bilinmeyen,
         
         /// <remarks/>
-        Isyeri
+        KatMulkiyeti,
+        
+        /// <remarks/>
+        KatIrtifaki,
+        
+        /// <remarks/>
+        DevreMulk
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -432,10 +438,19 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum EklentiTip {
         
         /// <remarks/>
-        Eklenti=1,
+        Bilinmiyor=1,
         
         /// <remarks/>
-        Teferruat
+        Komurluk,
+        
+        /// <remarks/>
+        Garaj,
+        
+        /// <remarks/>
+        Depo,
+        
+        /// <remarks/>
+        Diger
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
@@ -1161,10 +1176,19 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum MuhdesatTip {
         
         /// <remarks/>
-        Bina=1,
+        Bilinmiyor=1,
         
         /// <remarks/>
         Agac,
+        
+        /// <remarks/>
+        Konut,
+        
+        /// <remarks/>
+        Mustemilat,
+        
+        /// <remarks/>
+        DalyanVeVoliMahali,
         
         /// <remarks/>
         Diger
@@ -1490,10 +1514,28 @@ namespace Sydavel.Proxy.srvTakpas {
     public enum RehinTip {
         
         /// <remarks/>
-        Ipotek=1,
+        Bilinmiyor,
         
         /// <remarks/>
-        Diger
+        Ipotek,
+        
+        /// <remarks/>
+        IratSenedi,
+        
+        /// <remarks/>
+        IpotekliBorcSenedi,
+        
+        /// <remarks/>
+        MahfuzMeblag,
+        
+        /// <remarks/>
+        BosRehin,
+        
+        /// <remarks/>
+        KanuniRehin,
+        
+        /// <remarks/>
+        FasonRehin
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
