@@ -366,6 +366,26 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void Report_Rapor6183_PrintsThePlaceNamesOfEachParcel()
+        {
+            Replay.NewAppFolder();
+            Tk.Tasinmaz ana = Replay.Ana(7000001, "1234", "5");
+            ana.Il = "Ankara"; ana.Ilce = "Çankaya"; ana.Kurum = "Çankaya Tapu Müdürlüğü";
+            Replay.Record("KISIID=501_KISITIP=0_T6183.xml", new[] { new Tk.TasinmazBilgi6183 { Tasinmaz = ana, HissePay = 1, HissePayda = 2 } });
+            var options = Replay.Options();
+            options.SablonExcelDizin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rapor") + Path.DirectorySeparatorChar;
+            var kisi = new KisiBilgi();
+            kisi.Kisi.Add(new GercekKisiBE { ID = 501, Ad = "AYŞE", KisiTip = new ParametreBE { Kod = 0 } });
+            var rapor = new TapuRapor(options);
+
+            rapor.Rapor6183(new SydavelClient(options).KisiZemin6183(new MahalliBilesenKod { KisiId = "501" }).Data, kisi);
+
+            string html = System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(rapor.OutputFile), @">\s+<", "><");
+            Assert.Contains("<td>Ankara</td><td>Çankaya</td>", html);
+            Assert.Contains("<td>Çankaya Tapu Müdürlüğü</td><td>Bahçelievler</td>", html);
+        }
+
+        [Fact]
         public void Megsis_GetMegsisParseller_ListsTheRecordedParcelsOfTheArea()
         {
             RecordParcel();
@@ -407,6 +427,11 @@ namespace Backend.Tests
 
                 Assert.Equal(2, liste.Kisiler.Count);
                 Assert.All(liste.Kisiler, k => Assert.StartsWith("KIZILAY MAH.", k.Adres.YerlesimYeriAdresi.AcikAdres));
+
+                Replay.Record("ZeminId=7000001_DURUM=" + (int)Tk.TapuBolumDurum.Aktif + "_HisseTasinmazIDDen.xml", Replay.Hisseler());
+                new SydavelClient(options).HisseTasinmazIDDen(7000001, (int)SorgudaDahilEt.KisiAdres, 25, "", "");
+                Assert.Single(Directory.GetFiles(Helper.AppFolderPath, "*#KisiAdres.xml"));
+                Assert.Empty(Directory.GetFiles(Path.GetPathRoot(Helper.AppFolderPath), "*#KisiAdres.xml"));
             }
         }
 

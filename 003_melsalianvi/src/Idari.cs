@@ -26,6 +26,11 @@ namespace melsalia.nvi
         public string Ad { get; set; }
         public bool Aktifmi { get; set; }
         public string TrafikKod { get; set; }
+
+        public override string ToString()
+        {
+            return Ad;
+        }
     }
 
     [Serializable]
@@ -35,6 +40,11 @@ namespace melsalia.nvi
         public string Ad { get; set; }
         public bool Aktifmi { get; set; }
         public int? IlRef { get; set; }
+
+        public override string ToString()
+        {
+            return Ad;
+        }
     }
 
     [Serializable]
@@ -66,6 +76,11 @@ namespace melsalia.nvi
         public int? SabitTanitimNumarasi { get; set; }
         public int? Tipi { get; set; }
         public int YetkiliIdareKodu { get; set; }
+
+        public override string ToString()
+        {
+            return Ad;
+        }
     }
 
     [Serializable]
@@ -128,6 +143,11 @@ namespace melsalia.nvi
         public bool Aktifmi { get; set; }
         public int IlceRef { get; set; }
         public bool KurumTakbisteMi { get; set; }
+
+        public override string ToString()
+        {
+            return Ad;
+        }
     }
 
     /// <summary>

@@ -61,7 +61,7 @@ namespace Sydavel.Proxy
                         adresler.Add(kisi.Adres);
                 }
             }
-            Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}", DateTime.Now.ToString("HHmmss"), "KisiAdres.xml"), adresler.ToArray());
+            Helper.WriteObject(folder, string.Format("{0}#{1}", DateTime.Now.ToString("HHmmss"), "KisiAdres.xml"), adresler.ToArray());
         }
 
         /// <summary>
