@@ -79,7 +79,8 @@ namespace SydavelService
                 throw new InvalidOperationException(op + " bu serviste yok.");
             type = istemci.ReturnType;
             // The arguments travel under the generated client's parameter names, in its order.
-            object[] args = istemci.GetParameters().Select(p => Arguman(call, p.Name, p.ParameterType)).ToArray();
+            Func<object[]> oku = () => istemci.GetParameters().Select(p => Arguman(call, p.Name, p.ParameterType)).ToArray();
+            object[] args = oku();
             if (uye == null)
                 return IstekTablolari.ContainsKey(op) ? Istekler(IstekTablolari[op], (LogSorguArg)args[0]) : Cagir(kendi, this, args);
 
@@ -90,7 +91,7 @@ namespace SydavelService
             DateTime start = DateTime.Now;
             object sonuc = Cagir(uye, srv, args);
             // The provider may write what it found into its arguments; they are logged as the request sent them.
-            Logla(user, uye, istemci.GetParameters().Select(p => Arguman(call, p.Name, p.ParameterType)).ToArray(), sonuc, start, (DateTime.Now - start).TotalMilliseconds);
+            Logla(user, uye, oku(), sonuc, start, (DateTime.Now - start).TotalMilliseconds);
             return sonuc;
         }
 
