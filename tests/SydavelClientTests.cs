@@ -8,6 +8,7 @@ using melsalia.nvi;
 using Sydavel.Proxy;
 using Xunit;
 using Tk = Sydavel.Proxy.srvClient2;
+using V1 = Sydavel.Proxy.srvClient;
 
 namespace Backend.Tests
 {
@@ -167,12 +168,13 @@ namespace Backend.Tests
         /// <summary>
         /// Through the App (srvClient2) and the Takpas replay (srvTakpas) providers, a unit, structure,
         /// annex and pledge recorded under each of the model's type names is saved and printed under
-        /// that name.
+        /// that name; through the old service's recordings (mode 0), each of its unit types.
         /// </summary>
         [Theory]
-        [InlineData(SydavelProxyTip.App)]
-        [InlineData(SydavelProxyTip.VeriServisTaklit)]
-        public void Save_Parcels_ZeminBul_WritesTheParcelAndItsUnits_EachTypeUnderTheNameRecorded(SydavelProxyTip servisTip)
+        [InlineData(SydavelProxyTip.App, 3)]
+        [InlineData(SydavelProxyTip.VeriServisTaklit, 3)]
+        [InlineData(SydavelProxyTip.VeriServisTaklit, 0)]
+        public void Save_Parcels_ZeminBul_WritesTheParcelAndItsUnits_EachTypeUnderTheNameRecorded(SydavelProxyTip servisTip, int kaynak)
         {
             Replay.NewAppFolder();
             Action<string, object> record = (name, answer) => Replay.Record(name, servisTip == SydavelProxyTip.App ? answer : Replay.Takpas(answer));
@@ -186,9 +188,19 @@ namespace Backend.Tests
             Replay.Record("ZeminId=7000011_DURUM=2_Eklenti.xml", eklenti.Select(n => new Tk.Eklenti { Tip = Ad<Tk.EklentiTip>(n), Aciklama = n, TapuBolumDurum = aktif }).ToArray());
             record("ZeminId=7000001_DURUM=2_HisseTasinmazIDDen.xml", Replay.Hisseler());
             record("ZeminHisseId=600001_Durum=2_RehinHisseIDDen.xml", rehin.Select(n => new Tk.Rehin { HisseID = 600001, RehinTip = Ad<Tk.RehinTip>(n), TapuBolumDurum = aktif }).ToArray());
+            if (kaynak == 0)
+            {
+                // The old service's parcel and units; its structures, annexes and pledges are not recorded.
+                V1.Zemin Yer(V1.Zemin z) { z.Il = new V1.Il { Id = 6, Ad = "Ankara" }; z.Ilce = new V1.Ilce { Id = 1231, Ad = "Çankaya" }; z.Kurum = new V1.Kurum { Id = 601, Ad = "Çankaya" }; z.MahKoy = new V1.Mahalle { Id = 40001, Ad = "Bahçelievler" }; return z; }
+                var ana = (V1.AnaTasinmaz)Yer(new V1.AnaTasinmaz { ZeminID = 7000001, Ada = "1234", ParselNo = "5" });
+                birim = Enum.GetNames(typeof(V1.KMKITip));
+                muhdesat = eklenti = rehin = new string[0];
+                Replay.Record("AdaNo=1234_ParselNo=5_ZeminBul.xml", new V1.Zemin[] { ana }.Concat(birim.Select((n, i) =>
+                    Yer(new V1.KatMulkiyeti { ZeminID = 7000011 + i, ZeminTip = V1.ZeminTip.KatMulkiyeti, AnaTasinmaz = ana, BagBolNo = (i + 1).ToString(), KMKITip = Ad<V1.KMKITip>(n) }))).ToArray());
+            }
             var options = Replay.Options();
             options.AyarlarSunucu.ServisTip = servisTip;
-            options.AyarlarSunucu.TaklitVeriKaynakServisTip = 3;
+            options.AyarlarSunucu.TaklitVeriKaynakServisTip = kaynak;
             using (var db = new TestDatabase())
             {
                 var client = new SydavelClientSave(options, db.Db);
@@ -201,7 +213,7 @@ namespace Backend.Tests
                 Func<string, Type, string[]> saved = (sql, tip) => db.Db.DataHelper.GetData(sql).Rows.Cast<DataRow>().Select(r => Enum.GetName(tip, Convert.ToInt32(r[0]))).ToArray();
                 Func<string, string, string[]> printed = (table, column) => tablo.Data.Tables[table].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).ToArray();
                 var rows = db.Db.DataHelper.GetData("SELECT ZEMINID, ANAZEMINID FROM TK_TASINMAZ ORDER BY ZEMINID");
-                Assert.Equal(new long[] { 7000001, 7000011, 7000012, 7000013, 7000014 }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
+                Assert.Equal(new[] { 7000001L }.Concat(birim.Select((n, i) => 7000011L + i)), rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ZEMINID"])));
                 Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(7000001L, Convert.ToInt64(r["ANAZEMINID"])));
                 Assert.Equal(birim, saved("SELECT BBOLUMTIP FROM TK_TASINMAZ WHERE ZEMINID > 7000001 ORDER BY ZEMINID", typeof(BagimsizBolumTip)));
                 Assert.Equal(birim, printed("Kat", "BBolumTip"));

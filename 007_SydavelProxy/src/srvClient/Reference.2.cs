@@ -2780,7 +2780,7 @@ namespace Sydavel.Proxy.srvClient {
     public enum KMKITip {
         
         /// <remarks/>
-        KatMulkiyeti,
+        KatMulkiyeti=1,
         
         /// <remarks/>
         KatIrtifaki
