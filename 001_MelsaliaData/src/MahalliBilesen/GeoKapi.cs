@@ -98,7 +98,7 @@ namespace Melsalia.Data.MahalliBilesen
                         catch (Exception hata)
                         {
                             Helper.TextLog(hata);
-                            Helper.TextLog($"BBOLUM  SorgulaByNumaratajKimlikNo işleminde hata alındı. NumaratajNo:{item.KIMLIKNO.Value}");
+                            Helper.TextLog($"BBOLUM  SorgulaByNumaratajKimlikNo işleminde hata alındı. NumaratajNo:{item.KIMLIKNO}");
                         }
                     }
                     else
