@@ -299,9 +299,8 @@ namespace Melsalia.Data.MahalliBilesen
             object geoyolkod = null;
             if (dr.Length > 0)
             {
-                // This returns the link row's OBJECTID. The new-road branch below returns the
-                // GEOYOL OBJECTID instead.
-                geoyolkod = dr[0]["OBJECTID"];
+                // This returns the GEOYOL OBJECTID, as the new-road branch below does.
+                geoyolkod = dr[0]["geoyolkod"];
             }
             else
             {
@@ -312,6 +311,7 @@ namespace Melsalia.Data.MahalliBilesen
                 if (dr.Length > 0)
                 {
                     dr[0]["UAVT_KOD"] = yol.Kod.Value;
+                    geoyolkod = dr[0]["geoyolkod"];
                     if (yol.SabitTanitimNumarasi.HasValue)
                         dr[0]["TANITIM_NO"] = yol.SabitTanitimNumarasi.Value;
                     //Artık tanıtım numarasıda ekliyoruz
