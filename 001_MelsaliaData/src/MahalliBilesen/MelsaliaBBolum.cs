@@ -133,7 +133,7 @@ namespace Melsalia.Data.MahalliBilesen
                         }
                         if (hane.TIP.HasValue)
                         {
-                            row ["MAKS_TIP_ID"] = MaksKodDonusum.MaksKod (db, "KOD_MBAGIMSIZBOLUMTIP", hane.TIP.Value);
+                            row ["MAKS_TIP_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MBAGIMSIZBOLUMTIP", (int)hane.TIP.Value);
                         }
                         row ["BULUNDUGU_KAT"] = hane.KATNO;
                         row ["TAPUBAGIMSIZKIMLIKNO"] = hane.TAPUBAGIMSIZKIMLIKNO;
