@@ -75,7 +75,7 @@ namespace Melsalia.Data.MahalliBilesen
                     {
                         if (x.OLUSUMYONTEMI.HasValue)
                         {
-                            row ["OLUSUM_YONTEMI_ID"] = MaksKodDonusum.MaksKod (db, "KOD_MYAPIOLUSUMYONTEMI", x.OLUSUMYONTEMI.Value);
+                            row ["OLUSUM_YONTEMI_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MYAPIOLUSUMYONTEMI", (int)x.OLUSUMYONTEMI.Value);
                         }
                     }
                     if (x.PARSELKIMLIKNO.HasValue)

@@ -5,7 +5,7 @@ using Netcad.Data.Filtering;
 namespace Maks.Data
 {
     /// <summary>
-    /// Translates between the MAKS code of a value and the local code of a KOD_* table, whose rows
+    /// Translates the MAKS code of a value into the local code of a KOD_* table, whose rows
     /// carry the local KOD next to the MAKS_KOD it stands for. A code with no row gives DBNull.
     /// </summary>
     public static class MaksKodDonusum
@@ -13,11 +13,6 @@ namespace Maks.Data
         public static object MelsaliaKod(IDatabase db, string kodTable, int maksKod)
         {
             return Bul(db, kodTable, "MAKS_KOD", maksKod, "KOD");
-        }
-
-        public static object MaksKod(IDatabase db, string kodTable, int melsaliaKod)
-        {
-            return Bul(db, kodTable, "KOD", melsaliaKod, "MAKS_KOD");
         }
 
         static object Bul(IDatabase db, string kodTable, string column, int value, string result)
