@@ -182,9 +182,9 @@ namespace Melsalia.Data
                     // use Int32 and would throw on values beyond the int range.
                     object melsaliaKoyObjectId = GeoKoyHedefDB.Save(new KoyBE() { Ad = mahallAdi, Kod = Convert.ToInt64(melsaliaMahalle) }, melsaliaBucakObjectId, chkAdyoksaEkle);
 
-                    // Descent here tests the town id, not the village id just saved, so
-                    // neighbourhoods are processed even when the village save returned null.
-                    if (melsaliaBucakObjectId != null && cvPrm.chkMahalle)
+                    // Descent here tests the village id just saved, so neighbourhoods are
+                    // skipped when the village save returned null.
+                    if (melsaliaKoyObjectId != null && cvPrm.chkMahalle)
                         Do_Mahalle(melsaliaIlceObjectId, melsaliaBucakObjectId, melsaliaKoyObjectId, tblKoySrc.Current["UAVT_KOD"]);
 
                 }
