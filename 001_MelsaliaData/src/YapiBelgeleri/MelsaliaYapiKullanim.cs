@@ -653,10 +653,11 @@ namespace Melsalia.Data.YapiBelgeleri
                 // they were.
                 BelgeTopic();
                 SetBagimsizBolumler();
-                // This reads AdaNo and ParselNo from YapiBelgeAdres without a null check, although
-                // the UAVT code above does check YapiBelgeAdres for null.
-                RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo,
-                    Belge.YapiBelgeAdres.ParselNo);
+                // This reads AdaNo and ParselNo from YapiBelgeAdres only when the address exists,
+                // as the UAVT code above does.
+                if (Belge.YapiBelgeAdres != null)
+                    RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo,
+                        Belge.YapiBelgeAdres.ParselNo);
                 YapiSahibi();
                 YapiMuteahhit();
                 SantiyeSefi();
