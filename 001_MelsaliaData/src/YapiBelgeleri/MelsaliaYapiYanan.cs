@@ -378,8 +378,9 @@ namespace Melsalia.Data.YapiBelgeleri
                 this.BelgeTopic();
                 this.SetBagimsizBolumler();
 
-                // Assumes YapiBelgeAdres is non-null here, though it is null-checked just above.
-                this.RefreshKapiId(((BaseBelgeModelBilgi)this.Belge).YapiBelgeBagimsizBolumList, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.AdaNo, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.ParselNo);
+                // Door ids are refreshed only when an address block is present.
+                if (((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres != null)
+                    this.RefreshKapiId(((BaseBelgeModelBilgi)this.Belge).YapiBelgeBagimsizBolumList, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.AdaNo, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.ParselNo);
                 this.YapiSahibi();
                 this.YapiMuteahhit();
                 this.YikimSorumlu();
