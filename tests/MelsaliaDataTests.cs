@@ -279,5 +279,21 @@ namespace Backend.Tests
                 Assert.Single(Rows(db, "select * from YAPI_SAHIBI where ADSOYAD = 'AYŞE YILMAZ'").Rows);
             }
         }
+
+        [Fact]
+        public void APermitWithoutAnAddressSectionOrAnOwnerInstitutionIsSaved()
+        {
+            using (var t = new TestDatabase())
+            {
+                var belge = new YapiRuhsatModelBilgi { Ruhsat = new RuhsatBilgi { RuhsatNo = "R-2024-18", RuhsatVerilisAmacKod = new ParametreBE { Kod = 1 } } };
+                Belge(belge, "900004");
+                belge.YapiBelgeAdres = null;
+                belge.YapiSahip.YapiSahipKurumKod = null;
+
+                int ruhsatId = new MelsaliaYapiRuhsati(t.Db, user) { Belge = belge }.Kaydet();
+
+                Assert.Equal("R-2024-18", Rows(t.Db, "select YR_NO from YAPI_RUHSATI where YAPI_RUHSATI_ID = " + ruhsatId).Rows[0][0]);
+            }
+        }
     }
 }

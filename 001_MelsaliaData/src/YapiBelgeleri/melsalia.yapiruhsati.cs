@@ -83,10 +83,11 @@ namespace Melsalia.Data.YapiBelgeleri
                 dr["YR_YAPI_SAHIBI_UNVAN"] = b.Unvan;
                 dr["YR_YAPI_SAH_VERGI_D"] = VergiDaireKod(b.VergiDaire);
                 dr["YR_YAPI_SAH_VERGI_D_SICILNO"] = b.VergiKimlikNo;
-                // Kod.Value throws when the owner type or institution code is empty. Only the
-                // owner block reads these codes without a HasValue check.
-                dr["YR_YAPI_SAH_TIPI"] = b.YapiSahipKurumTurKod.Kod.Value;
-                dr["YR_KURUM_LANMETOR"] = b.YapiSahipKurumKod.Kod.Value;
+                // The owner type and institution code are written only when they have a value.
+                if (b.YapiSahipKurumTurKod != null && b.YapiSahipKurumTurKod.Kod.HasValue)
+                    dr["YR_YAPI_SAH_TIPI"] = b.YapiSahipKurumTurKod.Kod.Value;
+                if (b.YapiSahipKurumKod != null && b.YapiSahipKurumKod.Kod.HasValue)
+                    dr["YR_KURUM_LANMETOR"] = b.YapiSahipKurumKod.Kod.Value;
                 return true;
             }
             return false;
@@ -907,10 +908,10 @@ namespace Melsalia.Data.YapiBelgeleri
 
 
                 SetBagimsizBolumler();
-                // This dereferences YapiBelgeAdres without a null check, unlike the UAVT_BINA_KOD
-                // block above. A record with no address object throws here, and nothing has been
-                // written yet.
-                RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
+                // Like the UAVT_BINA_KOD block above, this runs only when an address object is
+                // present.
+                if (Belge.YapiBelgeAdres != null)
+                    RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
                 // The order of these setters matters only where two of them write the same column.
                 // Each one writes into dr and returns false when its section is missing, and those
                 // return values are ignored here. A missing section leaves the columns already on
