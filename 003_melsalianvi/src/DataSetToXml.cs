@@ -248,10 +248,9 @@ namespace melsalia.nvi
 
                                     if (row[i].ToString().IndexOf("<") != -1)
                                     {
-                                        // This also changes the value in the source DataSet row,
-                                        // not just in the output.
-                                        row[i] = row[i].ToString().Replace("<", " &lt& ").TrimEnd();
-                                        tw.WriteValue(row[i]);
+                                        // The writer escapes the character itself, and the source
+                                        // DataSet row is left as it is.
+                                        tw.WriteValue(row[i].ToString());
                                     }
                                     else
                                     {
