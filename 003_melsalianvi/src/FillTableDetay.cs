@@ -67,7 +67,8 @@ namespace melsalia.nvi
                     dr["Kurum"] = r.Kurum.Ad;
                 if (r.TesisIslem != null)
                 {
-                    dr["Kurum"] = r.TesisIslem.Kurum.Ad;
+                    if (r.TesisIslem.Kurum != null)
+                        dr["Kurum"] = r.TesisIslem.Kurum.Ad;
                     // Dates in year 1753 or earlier are not written, which leaves the row's own
                     // YevmiyeTarih in place.
                     if ((r.TesisIslem.YevmiyeTarih.HasValue && r.TesisIslem.YevmiyeTarih.HasValue) && r.TesisIslem.YevmiyeTarih.Value.Year > 1753)
@@ -195,12 +196,13 @@ namespace melsalia.nvi
 
                 if (r.Kurum != null)
                     dr["Kurum"] = r.Kurum.Ad;
-                // The creating transaction takes priority: its institution always replaces the
-                // item's own Kurum. Its date and number replace the item's only when the date's
+                // The creating transaction takes priority: its institution, when it has one,
+                // replaces the item's own Kurum. Its date and number replace the item's only when the date's
                 // year is after 1753 and the number is positive.
                 if (r.TesisIslem != null)
                 {
-                    dr["Kurum"] = r.TesisIslem.Kurum.Ad;
+                    if (r.TesisIslem.Kurum != null)
+                        dr["Kurum"] = r.TesisIslem.Kurum.Ad;
                     if ((r.TesisIslem.YevmiyeTarih.HasValue && r.TesisIslem.YevmiyeTarih.HasValue) && r.TesisIslem.YevmiyeTarih.Value.Year > 1753)
                         dr["YevmiyeTarih"] = r.TesisIslem.YevmiyeTarih;
                     if (r.TesisIslem.YevmiyeNo > 0)
@@ -333,10 +335,10 @@ namespace melsalia.nvi
 
                 // Share area = parcel area × land share × owner share. For example, dalan 1000,
                 // arsaPay 40, arsaPayda 100 gives 400; an owner share of 1/4 then gives "100.00".
-                // Both share parts must be numeric, and zero denominators are excluded only for
-                // the land share. The result is a string formatted in the current culture, while
+                // Both share parts must be numeric, and zero denominators are excluded for both
+                // shares. The result is a string formatted in the current culture, while
                 // the fallback is the integer 0.
-                if (dalan > 0 && Helper.IsNumeric(kisi.HissePay) && Helper.IsNumeric(kisi.HissePayda) && arsaPay > 0 && arsaPayda > 0)
+                if (dalan > 0 && Helper.IsNumeric(kisi.HissePay) && Helper.IsNumeric(kisi.HissePayda) && Convert.ToDecimal(kisi.HissePayda) != 0 && arsaPay > 0 && arsaPayda > 0)
                     dr["HisseAlan"] = ((dalan * arsaPay / arsaPayda) * Convert.ToDecimal(kisi.HissePay) / Convert.ToDecimal(kisi.HissePayda)).ToString("0.00");
                 else
                     dr["HisseAlan"] = 0;
