@@ -153,7 +153,9 @@ namespace melsalia.nvi
 					ekle["KatSayfaNo"] = kat["SayfaNo"];
 
 					//arsa
-					DataRow arsa = ds.Tables["Taşınmaz"].Select("ZeminID = " + kat["AnaZeminID"])[0];
+					DataRow arsa = ds.Tables["Taşınmaz"].Select("ZeminID = " + kat["AnaZeminID"]).FirstOrDefault();
+					if (arsa == null)
+						continue;
 					ekle["Il"] = arsa["Il"];
 					ekle["Ilce"] = arsa["Ilce"];
 					ekle["Kurum"] = arsa["Kurum"];
