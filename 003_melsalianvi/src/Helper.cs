@@ -40,7 +40,7 @@ namespace melsalia.nvi
             DateTime? oHesapDTM = null;
             if (val.GetType().Name.Equals("Double"))
             {
-                oHesapDTM = new DateTime(1899, 12, 30).AddDays(Convert.ToInt32(val));
+                oHesapDTM = new DateTime(1899, 12, 30).AddDays(Convert.ToDouble(val));
             }
             else
             {
@@ -107,7 +107,7 @@ namespace melsalia.nvi
                             if (i % 2 != 0)
                                 sumEvens += Convert.ToInt32(digits[i]);
                         }
-                        tenthDigit = (sumOdds - sumEvens) % 10;
+                        tenthDigit = ((sumOdds - sumEvens) % 10 + 10) % 10;
 
                         sumAllTotal = 0;
                         foreach (string num in digits)
@@ -484,6 +484,10 @@ namespace melsalia.nvi
                         {
                             aToInf.SetValue(ToObj, aData, null);
                         }
+                        else if (aToInf.PropertyType.IsValueType && aToInf.PropertyType.IsAssignableFrom(aFromInf.PropertyType))
+                        {
+                            aToInf.SetValue(ToObj, aData, null);
+                        }
                         else
                         {
                             object val2 = System.Activator.CreateInstance(aToInf.PropertyType);
@@ -543,7 +547,7 @@ namespace melsalia.nvi
             {
                 //11/H2 
 
-                if (IsNumeric(s))
+                if (IsNumeric(s) && s.IndexOf('.') == -1)
                 {
                     //rakam ise
 
