@@ -516,17 +516,17 @@ namespace melsalia.nvi
         public TmpAnaZemin Sozel { get; set; }
 
         /// <summary>
-        /// Label "ada/parsel (zemin)"; an ADANO of null or one character is shown as "0", e.g.
-        /// ADANO "5", PARSELNO "12", TAPUZEMINREF 77 gives "0/12 (77)".
+        /// Label "ada/parsel (zemin)"; an ADANO of null or empty is shown as "0", e.g.
+        /// ADANO "5", PARSELNO "12", TAPUZEMINREF 77 gives "5/12 (77)".
         /// </summary>
         public string AdaParselZeminId
         {
             get
             {
                 var ada = "0";
-                // Length > 1 means a single-character block number such as "5" is also replaced by
-                // "0", not only an empty one.
-                if (ADANO != null && ADANO.Length > 1)
+                // Length > 0 means only an empty block number is replaced by "0"; a
+                // single-character block number such as "5" is kept.
+                if (ADANO != null && ADANO.Length > 0)
                     ada = ADANO;
                 return string.Format("{0}/{1} ({2})", ada, PARSELNO, TAPUZEMINREF);
             }
@@ -541,7 +541,7 @@ namespace melsalia.nvi
             get
             {
                 var ada = "0";
-                if (ADANO != null && ADANO.Length > 1)
+                if (ADANO != null && ADANO.Length > 0)
                     ada = ADANO;
                 return string.Format("{0}/{1}", ada, PARSELNO);
             }
