@@ -225,11 +225,12 @@ namespace melsalia.nvi
                     {
                         dr["Kurum"] = islem.Kurum.Ad;
                     }
-                    // A linked establishing transaction overrides the institution and journal
-                    // values set just above.
+                    // A linked establishing transaction overrides the journal values set just
+                    // above, and the institution when it has one.
                     if (islem.TesisIslem != null)
                     {
-                        dr["Kurum"] = islem.TesisIslem.Kurum.Ad;
+                        if (islem.TesisIslem.Kurum != null)
+                            dr["Kurum"] = islem.TesisIslem.Kurum.Ad;
                         dr["YevmiyeTarih"] = islem.TesisIslem.YevmiyeTarih;
                         dr["YevmiyeNo"] = islem.TesisIslem.YevmiyeNo;
                     }
@@ -322,7 +323,8 @@ namespace melsalia.nvi
                     }
                     if (islem.TesisIslem != null)
                     {
-                        dr["Kurum"] = islem.TesisIslem.Kurum.Ad;
+                        if (islem.TesisIslem.Kurum != null)
+                            dr["Kurum"] = islem.TesisIslem.Kurum.Ad;
                         dr["YevmiyeTarih"] = islem.TesisIslem.YevmiyeTarih;
                         dr["YevmiyeNo"] = islem.TesisIslem.YevmiyeNo;
                     }
