@@ -504,6 +504,10 @@ namespace melsalia.nvi
                     dr["AnaZeminID"] = x.ZeminID;
                     
                     // Place fields are left DBNull when the reference is missing.
+                    if (x.MahKoy == null)
+                    {
+                        SetAna(item);
+                    }
                     if (x.Il != null) { 
                         dr["Il"] = x.Il.Ad; }
                     if (x.Ilce != null) {
@@ -511,16 +515,16 @@ namespace melsalia.nvi
                     if (x.Kurum != null) {
                         dr["Kurum"] = x.Kurum.Ad; }
                     // With no neighbourhood, place data and parcel number are copied from the
-                    // first unit instead. SetAna runs after Il, Ilce and Kurum have been read
-                    // above, so only the fields read below it (Mahalle, Parsel) pick up the copied
-                    // values in this row.
+                    // first unit instead. SetAna has already run above, before Il, Ilce and Kurum
+                    // were read, so this call only repeats it when the first unit gave no
+                    // neighbourhood either.
                     if (x.MahKoy == null)
                     {
                         SetAna(item);
                     }
                     else {                        
-                            // IlceKod and MahalleKod are set only when MahKoy was present before
-                            // SetAna; otherwise they stay DBNull.
+                            // IlceKod and MahalleKod are set only when MahKoy is present, given or
+                            // copied by SetAna; otherwise they stay DBNull.
                             dr["IlceKod"] = x.MahKoy.IlceRef;
                         
                         if (x.MahKoy.Kod != null) {
@@ -737,14 +741,17 @@ namespace melsalia.nvi
 
         /// <summary>
         /// Fills in a parcel's place data and parcel number from its first unit. Nothing happens if
-        /// there are no units. The first unit must be a KatMulkiyetiBE, or the cast throws
-        /// InvalidCastException.
+        /// there are no units or the first unit is not a KatMulkiyetiBE.
         /// </summary>
         private void SetAna(TmpAnaZemin item)
         {
             if (item.AltZemin.Count > 0)
             {
-                KatMulkiyetiBE k =(KatMulkiyetiBE) item.AltZemin[0].Data;
+                KatMulkiyetiBE k = item.AltZemin[0].Data as KatMulkiyetiBE;
+                if (k == null)
+                {
+                    return;
+                }
                 item.Il = k.Il;
                 item.Ilce = k.Ilce;
                 item.Kurum = k.Kurum;
