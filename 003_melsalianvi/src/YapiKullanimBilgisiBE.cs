@@ -3,12 +3,12 @@ using melsalia.nvi;
 namespace melsalia.nvi
 {
     /// <summary>
-    /// Its XML type name equals the wrapper's class name, so both types share one name in the
+    /// Its XML type name equals its own class name, so it stays distinct from the wrapper in the
     /// serialised form.
     /// </summary>
     [System.Obsolete("use class YapiKullanmaIzinModelBilgi")]
     [System.Serializable]
-    [System.Xml.Serialization.XmlType(TypeName = "YapiKullanimBilgisiSonucu")]
+    [System.Xml.Serialization.XmlType(TypeName = "YapiKullanimBilgisiBE")]
     public class YapiKullanimBilgisiBE
     {
         /// <summary>
