@@ -173,6 +173,24 @@ namespace Backend.Tests
             }
         }
 
+        [Fact]
+        public void ATransactionWithOnlyAJournalNumberGetsTheDetailItsTesisRefNames()
+        {
+            using (var t = new TestDatabase())
+            {
+                IDatabase db = t.Db;
+                var zemin = Parsel();
+                zemin.Islem.Add(new SerhBE { Cumle = "Haciz", YevmiyeNo = 555, YevmiyeTarih = new DateTime(2019, 1, 2), Kurum = new KurumBE { Ad = "ÇANKAYA TAPU" } });
+
+                new SaveServiceData(db, user).ZeminKaydet(new ResultofAnaZemin { Result = { zemin } }, IslemlerIle);
+
+                long tesisRef = Convert.ToInt64(Rows(db, "SELECT TESISREF FROM TK_ZEMINISLEM").Rows[0][0]);
+                DataTable tesis = Rows(db, "SELECT YEVMIYENO, ESKI FROM TK_ISLEMDETAY WHERE ID = " + tesisRef);
+                Assert.Equal(555L, Convert.ToInt64(tesis.Rows[0]["YEVMIYENO"]));
+                Assert.True(Convert.ToBoolean(tesis.Rows[0]["ESKI"]));
+            }
+        }
+
         static string Gml(double x, double y)
         {
             return string.Format(System.Globalization.CultureInfo.InvariantCulture,

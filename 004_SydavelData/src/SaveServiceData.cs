@@ -749,8 +749,11 @@ namespace Sydavel.Data
                         {
                             dr["SISTEMKAYITTARIHI"] = v.SISTEMKAYITTARIHI;
                         }
-                        // Every 'Ý' character is removed from TANIM before it is stored.
-                        dr["TANIM"] = v.TANIM.Replace("Ý", "");
+                        // 'Ý' is replaced by 'İ' in TANIM before it is stored.
+                        if (!string.IsNullOrEmpty(v.TANIM))
+                        {
+                            dr["TANIM"] = v.TANIM.Replace('Ý', 'İ');
+                        }
                         string wkt = string.Empty;
                         if (user.AraWkt != null)
                         {
@@ -1947,7 +1950,7 @@ namespace Sydavel.Data
             }
             else
             {
-                // On this branch, tasinmaz false does not delete TK_HISSEISLEM rows.
+                // On this branch, tasinmaz false removes all dependents but keeps the TK_TASINMAZ row.
                 if (!tasinmaz)
                 {
                     sql = string.Format("delete from TK_ZEMINISLEM where ZEMINID={0}", ZeminId); //islem
@@ -1955,6 +1958,8 @@ namespace Sydavel.Data
 
                     sql = string.Format("delete from TK_HISSEREHIN where ZEMINHISSEID in (select ZEMINHISSEID from TK_ZEMINHISSE where ZEMINID={0})", ZeminId); //islem
                     db.DataHelper.ExecuteNonQuery(sql);
+
+                    db.DataHelper.ExecuteNonQuery("delete from TK_HISSEISLEM where ZEMINHISSEID in (select ZEMINHISSEID from TK_ZEMINHISSE where ZEMINID={0})", ZeminId); //islem
 
                     ClearHisse(ZeminId);
 
@@ -2141,6 +2146,7 @@ namespace Sydavel.Data
                 ti.YevmiyeNo = v.YevmiyeNo;
                 ti.YevmiyeTarih = v.YevmiyeTarih;
                 ti.Eski = true;
+                v.TesisIslem = ti;
             }
             if (v.TerkinIslem != null)
             {
@@ -2558,7 +2564,10 @@ namespace Sydavel.Data
                         foreach (var v in veri.Teferruat)
                         {
                             INetcadRow dr = table.NewRow();
-                            dr["ACIKLAMA"] = v.Aciklama.Replace("\u2019", "'").Replace("\u2018", "'");
+                            if (!string.IsNullOrEmpty(v.Aciklama))
+                            {
+                                dr["ACIKLAMA"] = v.Aciklama.Replace("\u2019", "'").Replace("\u2018", "'");
+                            }
                             dr["MIKTAR"] = v.Miktar;
                             dr["DEGER"] = v.Deger;
                             dr["ZEMINID"] = v.ZeminId;
@@ -2626,7 +2635,10 @@ namespace Sydavel.Data
                         foreach (var v in veri.Eklenti)
                         {
                             INetcadRow dr = table.NewRow();
-                            dr["ACIKLAMA"] = v.Aciklama.Replace("\u2019", "'").Replace("\u2018", "'");
+                            if (!string.IsNullOrEmpty(v.Aciklama))
+                            {
+                                dr["ACIKLAMA"] = v.Aciklama.Replace("\u2019", "'").Replace("\u2018", "'");
+                            }
                             dr["EKLENTITIP"] = v.EklentiTip;
                             dr["ZEMINID"] = v.ZeminId;
                             dr["USER_CREATE"] = user.IdAuth;
@@ -3516,6 +3528,7 @@ namespace Sydavel.Data
                                 allIslemZemin.Add(k);
                             }
                             SetTesis(listIslemDetay, ibo.Islem.ToArray());
+                            SetTerkin(listIslemDetayTerkin, ibo.Islem.ToArray());
                             /*---------------------------------------------KMHisse-------------------------------*/
                             foreach (var pp in ibo.KatMulkiyetiHissedar)
                             {
@@ -3644,6 +3657,7 @@ namespace Sydavel.Data
             }
             // dahil 0 is passed because no descriptive records remain to save.
             MegsisParselKaydet(listMegsisParel.ToArray(), 0, bw);
+            listIslemDetay.UnionWith(bilgiZeminIslem.Islem.Concat(bilgiHisseIslem.Islem).Concat(bilgiHisseRehin.Islem).Where(x => x.TesisIslem != null).Select(x => x.TesisIslem));
             if (bw != null)
             {
                 if (listIslemDetay.Count > 0 || listIslemDetayTerkin.Count > 0)
