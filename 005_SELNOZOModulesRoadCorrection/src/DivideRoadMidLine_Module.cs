@@ -214,9 +214,9 @@ namespace SELNOZO.Modules.RoadCorrection
             try
             {
                 MaksSender.MoveEntrances(pRelatedEntrances_Sides.Keys.ToArray(), ref isMaksSuccess, ref nonUpdatedKapilarIds);
-                // A success flag from MAKS is what triggers the "some entrances not moved" alert,
+                // A failure flag from MAKS is what triggers the "some entrances not moved" alert,
                 // listing the ids it returned as sorted and comma separated, e.g. 12 , 40.
-                if (isMaksSuccess)
+                if (!isMaksSuccess)
                 {
                     string nonUpdatedKapilarIdStr = string.Empty;
                     nonUpdatedKapilarIds.Sort();

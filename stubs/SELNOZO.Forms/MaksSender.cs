@@ -149,7 +149,7 @@ namespace SELNOZO.Forms.MAKS
                 else
                     Record("KapiTasi", "GEOKAPI", id, code);
             }
-            isSuccess = true;
+            isSuccess = notMoved.Count == 0;
         }
     }
 }
