@@ -500,7 +500,15 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
             // The grid is refreshed before IsSend is read, so the grid and the list agree on which
             // units are selected.
             this.mainGrid.RefreshDataSource();
-            BBolumGUIData.SendAll2Maks(BbolumDataList, this.EntranceRow);
+            try
+            {
+                BBolumGUIData.SendAll2Maks(BbolumDataList, this.EntranceRow);
+            }
+            catch (Exception exc)
+            {
+                NETUtils.Shared.ShowMessage(NETUtils.Shared.ErrorTypes.Error, exc.Message, "send2MaksMnItem_Click");
+                return;
+            }
             // The list is reloaded from the entrance after sending, so the codes assigned by the
             // service appear in the grid.
             BBolum2MAKS.UpdateBBolumList(EntranceRow.Objectid, this.BbolumDataList);
