@@ -71,12 +71,16 @@ namespace Backend.Tests
             }
         }
 
-        [Fact]
-        public void RoadCorrectChainsTheSegmentsIntoTheRoad()
+        [Theory]
+        [InlineData("")]
+        // The first and the last segment of the road are digitised against its direction.
+        [InlineData("UPDATE YOLORTAHAT SET GEOMETRY = 'LINESTRING (100 0, 0 0)' WHERE OBJECTID = 3; UPDATE YOLORTAHAT SET GEOMETRY = 'LINESTRING (200 100, 200 0)' WHERE OBJECTID = 2;")]
+        public void RoadCorrectChainsTheSegmentsIntoTheRoad(string digitised)
         {
             using (var t = new TestDatabase())
             {
-                Run(t, "1009", "point=150,0");
+                t.Db.DataHelper.ExecuteNonQuery(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "roads.sql")) + digitised);
+                t.Run("1009", "point=150,0");
 
                 Assert.Equal("LINESTRING (0 0, 100 0, 100 0, 200 0, 200 0, 200 100)", Scalar(t, "SELECT GEOMETRY FROM GEOYOL WHERE OBJECTID=1"));
             }

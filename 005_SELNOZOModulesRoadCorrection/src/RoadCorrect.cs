@@ -65,7 +65,8 @@ namespace SELNOZO.Modules.RoadCorrection
 				int _startRelRoadMiddle = -1;
 				// Walks backwards from the picked segment to the chain start; if nothing connects
 				// before it, the picked segment is the start.
-				NetcadObjectEx _startRoadMiddle = FindFirstRoadMiddle(_roadMiddle, _roadObjId, _roadMiddleId, out _startRelRoadMiddle);
+				Coor _startCor;
+				NetcadObjectEx _startRoadMiddle = FindFirstRoadMiddle(_roadMiddle, _roadObjId, _roadMiddleId, out _startRelRoadMiddle, out _startCor);
 				if(_startRoadMiddle.IsEmpty)
 				{
 					_startRoadMiddle = _roadMiddle;
@@ -79,12 +80,15 @@ namespace SELNOZO.Modules.RoadCorrection
 				{
 					NetcadObjectEx _retobj = new NetcadObjectEx();
 
+					// The chain starts at the free end of the first segment, which may be its last vertex.
+					bool _startReversed = Math.Abs(_startRoadMiddle.P[0].C.Distance(_startCor)) >= 0.0000001;
 					for(int i = 0; i < _startRoadMiddle.P.Num; i++)
 					{
-						_resPoly.Add(_startRoadMiddle.P[i]);
+						_resPoly.Add(_startReversed ? _startRoadMiddle.P[_startRoadMiddle.P.Num - 1 - i] : _startRoadMiddle.P[i]);
 					}
 
 					_retobj = _startRoadMiddle;
+					Coor _searchCor = _startReversed ? _startRoadMiddle.P[0].C : _startRoadMiddle.P[_startRoadMiddle.P.Num - 1].C;
 					int _prevRelRoadMid = _startRelRoadMiddle;
 					int _newRelRoadMid = -1;
 					do
@@ -92,18 +96,20 @@ namespace SELNOZO.Modules.RoadCorrection
 
 						// Each step looks for an unused segment of the same road touching the last
 						// vertex of the previous one, until none remains.
-						_retobj = GetRelated(_retobj.P[_retobj.P.Num - 1].C, roadMiddleTable, _roadObjId, _usedRoadMiddles, out _newRelRoadMid);
+						_retobj = GetRelated(_searchCor, roadMiddleTable, _roadObjId, _usedRoadMiddles, out _newRelRoadMid);
 						if(!_retobj.IsEmpty)
 						{
 							_prevRelRoadMid = _newRelRoadMid;
 							_usedRoadMiddles.Add(_prevRelRoadMid);
+							bool _reversed = Math.Abs(_retobj.P[0].C.Distance(_searchCor)) >= 0.0000001;
 							for(int i = 0; i < _retobj.P.Num; i++)
 							{
-								// Vertices are appended as stored; a segment matched by its end
-								// point is added without reversing, and shared joint vertices are
+								// Vertices are appended in chain order; a segment matched by its end
+								// point is added reversed, and shared joint vertices are
 								// repeated.
-								_resPoly.Add(_retobj.P[i]);
+								_resPoly.Add(_reversed ? _retobj.P[_retobj.P.Num - 1 - i] : _retobj.P[i]);
 							}
+							_searchCor = _reversed ? _retobj.P[0].C : _retobj.P[_retobj.P.Num - 1].C;
 						}
 					} while(!_retobj.IsEmpty);
 				}
@@ -203,7 +209,7 @@ namespace SELNOZO.Modules.RoadCorrection
 			return _retNetObj;
 		}
 
-		NetcadObjectEx FindFirstRoadMiddle(NetcadObjectEx pNetObj, int pRoadObjId, int roadMiddleId, out int newRelRoadMiddleId)
+		NetcadObjectEx FindFirstRoadMiddle(NetcadObjectEx pNetObj, int pRoadObjId, int roadMiddleId, out int newRelRoadMiddleId, out Coor startCor)
 		{
 			newRelRoadMiddleId = -1;
 			NetcadObjectEx ret = new NetcadObjectEx();
@@ -213,15 +219,17 @@ namespace SELNOZO.Modules.RoadCorrection
 				List<int> _doneObjIds = new List<int>();
 				_doneObjIds.Add(roadMiddleId);
 				int _newRelRoadMidId = -1;
+				startCor = pNetObj.P[0].C;
 				do
 				{
-					// Searches from the first vertex of the current segment to move towards the
-					// chain start.
-					_retobj = GetRelated(_retobj.P[0].C, pRoadTab, pRoadObjId, _doneObjIds, out _newRelRoadMidId);
+					// Searches from the free end of the current segment to move towards the
+					// chain start, which startCor holds at the end.
+					_retobj = GetRelated(startCor, pRoadTab, pRoadObjId, _doneObjIds, out _newRelRoadMidId);
 					if(!_retobj.IsEmpty)
 					{
 						newRelRoadMiddleId = _newRelRoadMidId;
 						ret = _retobj;
+						startCor = Math.Abs(_retobj.P[0].C.Distance(startCor)) < 0.0000001 ? _retobj.P[_retobj.P.Num - 1].C : _retobj.P[0].C;
 					}
 					// -1 is also added when nothing is found; this is harmless because the loop
 					// then ends.
