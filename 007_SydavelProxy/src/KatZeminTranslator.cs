@@ -163,13 +163,17 @@ namespace Sydavel.Proxy
                 }
                 else if (from is Sydavel.Proxy.srvClient.KatMulkiyetiv2)
                 {
-                    // In this branch the main property is not translated, so item.AnaTasinmaz
-                    // keeps its default and only AltTasinmazID links the unit to it.
+                    // In this branch the main property is translated as in the first version,
+                    // and AltTasinmazID also links the unit to it.
                     var kat = (Sydavel.Proxy.srvClient.KatMulkiyetiv2)from;
 
                     melsalia.nvi.KatMulkiyetiBE item = new melsalia.nvi.KatMulkiyetiBE();
 
-                    var anaTasinmaz = new AnaZeminTranslator();
+                    var anaTasinmaz = new AnaZeminTranslator().Translate(kat.AnaTasinmaz, 0);
+                    if (anaTasinmaz != null)
+                    {
+                        item.AnaTasinmaz = (melsalia.nvi.AnaTasinmazBE) anaTasinmaz;
+                    }
                     item.AltTasinmazID = kat.AnaTasinmaz.ZeminID;
                     item.ArsaPay = kat.ArsaPay;
                     item.ArsaPayda = kat.ArsaPayda;
