@@ -170,14 +170,13 @@ namespace Sydavel.Proxy
                             INetcadRow featRes = tableres.NewRow();
                             featRes["REQREF"] = dr["OBJECTID"];
                             // The original establishing journal takes priority; otherwise it falls
-                            // back to TesisIslem's journal. In that branch TesisIslem itself is
-                            // not null-checked.
+                            // back to TesisIslem's journal when TesisIslem is present.
                             if (item.IlkTesisIslem != null && item.IlkTesisIslem.Yevmiye != null)
                             {
                                 featRes["YEVMIYENO"] = item.IlkTesisIslem.Yevmiye.YevmiyeNo;
                                 featRes["YEVMIYETARIH"] = item.IlkTesisIslem.Yevmiye.Tarih;
                             }
-                            else if (item.TesisIslem.Yevmiye != null)
+                            else if (item.TesisIslem != null && item.TesisIslem.Yevmiye != null)
                             {
                                 featRes["YEVMIYENO"] = item.TesisIslem.Yevmiye.YevmiyeNo;
                                 featRes["YEVMIYETARIH"] = item.TesisIslem.Yevmiye.Tarih;
