@@ -394,9 +394,8 @@ namespace Sydavel.Proxy
         }
         /// <summary>
         /// Shared writer for srvClient2 annotation and declaration results. Identifier fields are
-        /// written only when positive, so 0 means "not part of this query". There is no null check
-        /// on sonuc here, unlike the older overloads, so a null array throws inside the try and is
-        /// rethrown after logging.
+        /// written only when positive, so 0 means "not part of this query". As in the older
+        /// overloads, a null sonuc writes only the request row.
         /// </summary>
         private void mLogRequestSerhBeyan(string appName, string opName, string guid, string methodName, int dahil, int tryIndex, long kisiId, int kisiTip, long zeminId, long zeminHisseId, DateTime start, double sure, srvClient2.SerhBeyan[] sonuc)
         {
@@ -423,6 +422,7 @@ namespace Sydavel.Proxy
                         SetCurrentUser(reqRow, start, sure, appName);
                         tableReq.Rows.Add(reqRow);
                         tableReq.Update();
+                        if (sonuc != null)
                         using (var tableRes = _db.Tables["TK_RESLOG_ISLEM"].Clone<INetcadTable>())
                         {
                             AutoNumber(_db, tableRes);
@@ -432,9 +432,7 @@ namespace Sydavel.Proxy
                                 resRow["REQREF"] = reqRow["OBJECTID"];
                                 // The initial establishing entry takes precedence over the current
                                 // establishing entry for the journal number and date. If neither
-                                // has a Yevmiye, both columns are left unset. When IlkTesisIslem
-                                // has no Yevmiye, TesisIslem itself is dereferenced without a null
-                                // check.
+                                // has a Yevmiye, both columns are left unset.
                                 if (item.IlkTesisIslem != null && item.IlkTesisIslem.Yevmiye != null)
                                 {
                                     resRow["YEVMIYENO"] = item.IlkTesisIslem.Yevmiye.YevmiyeNo;
@@ -442,7 +440,7 @@ namespace Sydavel.Proxy
                                     // returned, without TarihTranslator.
                                     resRow["YEVMIYETARIH"] = item.IlkTesisIslem.Yevmiye.Tarih;
                                 }
-                                else if(item.TesisIslem.Yevmiye!=null)
+                                else if(item.TesisIslem != null && item.TesisIslem.Yevmiye!=null)
                                 {
                                     resRow["YEVMIYENO"] = item.TesisIslem.Yevmiye.YevmiyeNo;
                                     resRow["YEVMIYETARIH"] = item.TesisIslem.Yevmiye.Tarih;
