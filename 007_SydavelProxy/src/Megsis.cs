@@ -423,7 +423,7 @@ namespace Sydavel.Proxy
                     startIndex += 1000;
 
                 }
-                else Helper.TextLog(Prm, requestedUrl + " sonuç dönmedi");
+                else { ds = null; Helper.TextLog(Prm, requestedUrl + " sonuç dönmedi"); }
             } while (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count >= 1000);
             return dsResult;
         }
