@@ -170,10 +170,16 @@ namespace Sydavel.Proxy
                                         {
                                             using (INetcadTable rTable = db.Tables[tableName].Clone<INetcadTable>())
                                             {
-                                                // The value goes into an equality test even when it
-                                                // is an array from a lookup; only the GEOM branch
-                                                // switches to an IN test for arrays.
-                                                rTable.Criteria.AddBinaryOperator(tableProperName, OgcBinaryOperatorType.Equal, oTemp);
+                                                // A lookup that returned several ids becomes an IN
+                                                // filter; a single direct value uses equality.
+                                                if (oTemp is object[])
+                                                {
+                                                    rTable.Criteria.AddInOperator(tableProperName, oTemp as object[]);
+                                                }
+                                                else
+                                                {
+                                                    rTable.Criteria.AddBinaryOperator(tableProperName, OgcBinaryOperatorType.Equal, oTemp);
+                                                }
                                                 while (rTable.Read())
                                                 {
                                                     int tapuIlId = rTable.Current.Get<int>("TAPUILID");
@@ -196,7 +202,14 @@ namespace Sydavel.Proxy
                                         {
                                             using (INetcadTable rTable = db.Tables[tableName].Clone<INetcadTable>())
                                             {
-                                                rTable.Criteria.AddBinaryOperator(tableProperName, OgcBinaryOperatorType.Equal, oTemp);
+                                                if (oTemp is object[])
+                                                {
+                                                    rTable.Criteria.AddInOperator(tableProperName, oTemp as object[]);
+                                                }
+                                                else
+                                                {
+                                                    rTable.Criteria.AddBinaryOperator(tableProperName, OgcBinaryOperatorType.Equal, oTemp);
+                                                }
                                                 while (rTable.Read())
                                                 {
                                                     int tapuIlceId = rTable.Current.Get<int>("TAPUILCEID");
