@@ -297,7 +297,7 @@ namespace Sydavel.Proxy
                     sonuk.Kurum = new KurumBE() { Ad = item.KurumAd, Id = (int)item.KurumId };
                     sonuk.YevmiyeNo = item.YevmiyeNo;
                     sonuk.YevmiyeTarih = Sydavel.Proxy.TarihTranslator.Translate(item.YevmiyeTarih);
-                    sonuk.ID = item.ZeminHisseId;
+                    sonuk.ZeminHisseId = item.ZeminHisseId;
                     sonuk.Derece = item.Derece.ToString();
                     sonuk.Miktar = string.Format("{0:0.00}", item.Miktar);
                     sonuk.ParaBirim = item.ParaBirim;
