@@ -136,9 +136,8 @@ namespace Sydavel.Proxy
                 {
                     list.AddRange(tasinmaz);
                     text2 = "GetirBagimsizBolum";
-                    // Each comma-separated BBNo item runs one loop pass. The file name does not
-                    // depend on text3, so the same file is read and its units are added once per
-                    // item. With three BBNo values, the same units appear three times in the list.
+                    // The file name does not depend on the comma-separated BBNo items, so the
+                    // file is read in the first loop pass only and its units are added once.
                     string[] array3 = Helper.StringtoLongDisplay(sorgu.BBNo).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     if (array3.Length > 0)
                     {
@@ -161,6 +160,8 @@ namespace Sydavel.Proxy
 
                                 TaklitLog(bbolumList[0]);
                             }
+
+                            break;
                         }
                     }
                     else
