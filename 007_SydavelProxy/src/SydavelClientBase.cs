@@ -788,7 +788,7 @@ namespace Sydavel.Proxy
                 if (!String.IsNullOrEmpty(tTipid))
                     ((TuzelKisiBE)bKisi).Tip = new TuzelKisiTipBE() { Ad = tTipid };
             }
-            else
+            else if (kisiTip == 0)
             {
                 bKisi.Soyadi = drKimlik.Get<String>("SOYAD", DataRowVersion.Default, DataColumnVersion.Original, null);
                 bKisi.TCKimlikNo = drKimlik.Get<Int64>("TCKIMLIKNO", DataRowVersion.Default, DataColumnVersion.Original, 0);
@@ -797,9 +797,8 @@ namespace Sydavel.Proxy
                 bKisi.Cinsiyet = drKimlik.Get<Int32>("CINSIYET", DataRowVersion.Default, DataColumnVersion.Original, 0);
                 bKisi.DogumYeri = drKimlik.Get<String>("DOGUMYER", DataRowVersion.Default, DataColumnVersion.Original, null);
                 bKisi.DogumTarih = Helper.BringDate(drKimlik["DOGUMTARIH"]);
-                // This cast is valid because the else branch only runs when kisiTip is not 1. That
-                // covers 0, which built a GercekKisiBE, but for types other than 0 and 1 it
-                // depends on that constructor branch.
+                // This cast is valid because this branch only runs when kisiTip is 0, which built
+                // a GercekKisiBE.
                 GercekKisiBE gkk = (GercekKisiBE)bKisi;
                 gkk.EvlilikOncesiSoyadi = drKimlik.Get<String>("EVLILIKONCESISOYAD", DataRowVersion.Default, DataColumnVersion.Original, null);
                 gkk.NufusaKayitliOlduguIl = drKimlik.Get<String>("NKOIL", DataRowVersion.Default, DataColumnVersion.Original, null);
