@@ -193,6 +193,8 @@ namespace Sydavel.Proxy {
                 // The older proxy takes the share id in three argument positions and reports
                 // errors through an out exception instead of throwing.
                 var dizi = srvOld.ZeminHisseRehinGetir(ZeminHisseId, ZeminHisseId, ZeminHisseId, out exx);
+                if (dizi == null && exx != null)
+                    throw exx;
                 if (dizi != null) {
                     result = new melsalia.nvi.IslemBilgi();
                     result.Islem = new List<melsalia.nvi.IslemBE>(dizi);
@@ -747,6 +749,8 @@ namespace Sydavel.Proxy {
             if (UseOld) {
                 System.Exception exx = null;
                 var dizi = srvOld.EklentiGetir2(ZeminId, ZeminId, out exx, GetDurum(dahil));
+                if (dizi == null && exx != null)
+                    throw exx;
                 if (dizi != null) {
                     result = new melsalia.nvi.EklentiBilgi();
                     result.Eklenti = new List<melsalia.nvi.EklentiBE>(dizi);
@@ -770,6 +774,8 @@ namespace Sydavel.Proxy {
             else if (UseOld) {
                 System.Exception exx = null;
                 var dizi = srvOld.MuhdesatGetir2(ZeminId, ZeminId, out exx, GetDurum(dahil));
+                if (dizi == null && exx != null)
+                    throw exx;
                 if (dizi != null) {
                     result = new melsalia.nvi.MuhdesatBilgi();
                     result.Muhdesat = new List<melsalia.nvi.MuhdesatBE>(dizi);
@@ -791,6 +797,8 @@ namespace Sydavel.Proxy {
             else if (UseOld) {
                 System.Exception exx = null;
                 var dizi = srvOld.TeferruatGetir2(ZeminId, ZeminId, out exx, GetDurum(dahil));
+                if (dizi == null && exx != null)
+                    throw exx;
                 if (dizi != null) {
                     result = new melsalia.nvi.TeferruatBilgi();
                     result.Teferruat = new List<melsalia.nvi.TeferruatBE>(dizi);
@@ -864,6 +872,8 @@ namespace Sydavel.Proxy {
                         dizi = srvOld.TuzelKisiIrtifakGetir(referans, referans, referans, out exx);
                         break;
                 }
+                if (dizi == null && exx != null)
+                    throw exx;
                 if (dizi != null) {
                     result = new melsalia.nvi.IslemBilgi();
                     result.Islem = new List<melsalia.nvi.IslemBE>(dizi);
