@@ -266,6 +266,7 @@ namespace Sydavel.Proxy
                     var fileList = new List<string>();
                     fileList.AddRange(sourceFiles);
                     var anaTasinmazlar = new List<Sydavel.Proxy.srvClient2.Tasinmaz>();
+                    var bagimsizEklendi = false;
                     if (fileList.Count > 0)
                     {
                         foreach (var sourceFileName in fileList)
@@ -323,7 +324,7 @@ namespace Sydavel.Proxy
                                     // none of them are size-checked here.
                                     foreach (var bagimsizFileName in bagimsizFiles)
                                     {
-                                        if (bagimsizFileName.IndexOf(string.Format("DURUM={0}", progress)) != -1)
+                                        if (!bagimsizEklendi && bagimsizFileName.IndexOf(string.Format("DURUM={0}", progress)) != -1)
                                         {
                                             var bfi = new FileInfo(bagimsizFileName);
                                             TaklitLog(bfi.FullName);
@@ -334,6 +335,7 @@ namespace Sydavel.Proxy
                                             }
                                         }
                                     }
+                                    bagimsizEklendi = true;
                                 }
                             }
                         }
@@ -1632,8 +1634,9 @@ namespace Sydavel.Proxy
 
         private MegsisIlce[] GetMegsisIlce(string wellKnownText, string attributeSorgu)
         {
-            // Calls ToArray on the list returned above without a null check.
-            return GetMegsisIlce(wellKnownText).ToArray();
+            // Calls ToArray on the list returned above, or returns null when there is none.
+            var ilceler = GetMegsisIlce(wellKnownText);
+            return ilceler == null ? null : ilceler.ToArray();
         }
 
         /// <summary>
@@ -2454,10 +2457,9 @@ namespace Sydavel.Proxy
                             foreach (var alt in r.AltZemin)
                             {
                                 var resAlt = new KisiBilgi();
-                                // 26 asks for condominium-unit shareholders. The parent's ZeminID
-                                // is what gets passed here, while the unit id goes to
-                                // _mZeminHisseDetay below.
-                                resAlt = HisseTasinmazIDDen(r.ZeminID, dahil, 26, trackGuid);
+                                // 26 asks for condominium-unit shareholders. The unit's own ZeminID
+                                // is what gets passed here, as it is to _mZeminHisseDetay below.
+                                resAlt = HisseTasinmazIDDen(alt.Data.ZeminID, dahil, 26, trackGuid);
                                 if (resAlt != null && resAlt.Kisi != null && resAlt.Kisi.Count > 0)
                                 {
                                     _mZeminHisseDetay(resAlt, dahil, alt.Data.ZeminID, r.ZeminID, trackGuid);
