@@ -73,10 +73,10 @@ namespace Sydavel.Proxy
                 sonuc.Ilce.Kod = mMahalliBilesenKod.IlceKod;
             }
             
-            // If either code is still 0, both are rebuilt from the neighbourhood id through the
+            // If either code is still missing or 0, both are rebuilt from the neighbourhood id through the
             // local lookup. This replaces Ilce even when the lookup returns null, and then the
             // service district name is lost.
-            if (sonuc.Il.Kod == 0 || sonuc.Ilce.Kod == 0)//Servisten ilce kodu geçerli gelmiyor.
+            if (sonuc.Il.Kod.GetValueOrDefault() == 0 || sonuc.Ilce.Kod.GetValueOrDefault() == 0)//Servisten ilce kodu geçerli gelmiyor.
             {
                 MahalleBE mah = fMahalle.MahalleGetirIdden((long)c.MahalleID);
                 if (mah != null)
