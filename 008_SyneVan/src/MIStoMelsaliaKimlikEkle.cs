@@ -247,12 +247,12 @@ namespace SyneVan
                             strSQL = strSQL + xNode.Attributes[lDestination].Value + "={" + paramCount + "} ) AND ";
                             lPrm.Add(dr2[lSplitNode[1]]);
                         }
-                        else if (dr2.IsNull(lSplitNode[0]) && !dr2.IsNull(lSplitNode[1]) && dr2[lSplitNode[1]].ToString().Length > 0)
+                        else if ((dr2.IsNull(lSplitNode[0]) || dr2[lSplitNode[0]].ToString().Length == 0) && !dr2.IsNull(lSplitNode[1]) && dr2[lSplitNode[1]].ToString().Length > 0)
                         {
                             strSQL = strSQL + xNode.Attributes[lDestination].Value + "={" + paramCount + "} AND ";
                             lPrm.Add(dr2[lSplitNode[1]]);
                         }
-                        else if (dr2.IsNull(lSplitNode[1]) && !dr2.IsNull(lSplitNode[0]) && dr2[lSplitNode[0]].ToString().Length > 0)
+                        else if ((dr2.IsNull(lSplitNode[1]) || dr2[lSplitNode[1]].ToString().Length == 0) && !dr2.IsNull(lSplitNode[0]) && dr2[lSplitNode[0]].ToString().Length > 0)
                         {
                             strSQL = strSQL + xNode.Attributes[lDestination].Value + "={" + paramCount + "} AND ";
                             lPrm.Add(dr2[lSplitNode[0]]);
