@@ -247,9 +247,10 @@ namespace SyneVan
                                             tt.Criteria.AddBinaryOperator("KISI_DTARIHI", OgcBinaryOperatorType.Equal, k.DogumTarih.Value);
                                         if (k.Cinsiyet > -1)
                                             tt.Criteria.AddBinaryOperator("KISI_CINSIYET", OgcBinaryOperatorType.Equal, k.Cinsiyet);
-                                        // Without the mask column a resident is looked up by the
-                                        // masked number stored in the plain number column.
-                                        TCKimlikNo = yapi.TCKimlikNoAsterisk;
+                                        // Without the mask column a resident with no real number is
+                                        // looked up by the masked number stored in the plain number column.
+                                        if (TCKimlikNo.Length == 0)
+                                            TCKimlikNo = yapi.TCKimlikNoAsterisk;
                                     }
                                     tt.Criteria.AddBinaryOperator("KISI_TC_KIMLIK_NO", OgcBinaryOperatorType.Equal, TCKimlikNo);
                                 }
