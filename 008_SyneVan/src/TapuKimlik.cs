@@ -230,8 +230,9 @@ namespace SyneVan
                                     dr["TAPUBOLUMDURUM"] = 0;
                                 dr["USER_CREATE"] = ProxyUser.IdAuth;
                                 dr["USER_CREATE_N"] = ProxyUser.UserName;
-                                // MDate.Value throws if the entry has no modification date.
-                                dr["M_DATE"] = std.MDate.Value;
+                                // M_DATE is left empty if the entry has no modification date.
+                                if (std.MDate.HasValue)
+                                    dr["M_DATE"] = std.MDate.Value;
                                 tb.Rows.Add((DataRow)dr);
                             }
                             if (i++ % 1024 == 0)
