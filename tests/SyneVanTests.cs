@@ -72,7 +72,7 @@ namespace Backend.Tests
             using (var t = new TestDatabase())
             {
                 IDatabase db = t.Db;
-                var prm = new XmlSonSecim { IlKod = 6, chkIlce = true, chkBucak = true, chkKoy = true, chkMahalle = true, chkCSBM = true, Hata = new UavtErrorRecord { MahalleKod = 40200 } };
+                var prm = new XmlSonSecim { IlKod = 6, chkIlce = true, chkBucak = true, chkKoy = true, chkMahalle = true, chkCSBM = true, Hata = new UavtErrorRecord { IlceKod = 1130, BucakKod = 1500, KoyKod = 20500, MahalleKod = 40200 } };
 
                 UavtErrorRecord sonuc = new UavtIndir(db, new UAVTReader(db, user), prm, null).UavtTablolarinaAktar();
 

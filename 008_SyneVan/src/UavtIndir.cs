@@ -93,8 +93,8 @@ namespace SyneVan
                 {                   
                     // Resume: when a saved error carries a positive code for this level, siblings
                     // with lower codes are skipped. Their counter still advances so percentages
-                    // stay relative to the full list. The saved code applies under every parent,
-                    // not only the one that failed.
+                    // stay relative to the full list. Below this level, the saved code applies
+                    // only under the parent that failed.
                     if (cvPrm.Hata != null && cvPrm.Hata.IlceKod > 0 && ilce.Kod < cvPrm.Hata.IlceKod)
                     {
                         i++;
@@ -137,7 +137,7 @@ namespace SyneVan
                 foreach (BucakBE bucak in bucaklar)
                 {
                     if (this.cvPrm.Hata != null && ((this.cvPrm.Hata.BucakKod > 0))
-                     && bucak.Kod < this.cvPrm.Hata.BucakKod)
+                     && ilceKod == this.cvPrm.Hata.IlceKod && bucak.Kod < this.cvPrm.Hata.BucakKod)
                     {
                         i++;
                         continue;
@@ -172,7 +172,7 @@ namespace SyneVan
                 foreach (KoyBE koy in koyler)
                 {
                     if (this.cvPrm.Hata != null && ((this.cvPrm.Hata.KoyKod > 0))
-                     && koy.Kod < this.cvPrm.Hata.KoyKod)
+                     && bucakKod == this.cvPrm.Hata.BucakKod && koy.Kod < this.cvPrm.Hata.KoyKod)
                     {
                         i++;
                         continue;
@@ -211,7 +211,7 @@ namespace SyneVan
                 foreach (MahalleBE mahalle in mahalleler)
                 {
                     if (cvPrm.Hata != null && ((cvPrm.Hata.MahalleKod > 0))
-                     && mahalle.Kod < cvPrm.Hata.MahalleKod)
+                     && koyKod == cvPrm.Hata.KoyKod && mahalle.Kod < cvPrm.Hata.MahalleKod)
                     {
                         i++; 
                         continue;
@@ -253,7 +253,7 @@ namespace SyneVan
                 foreach (CsbmBE csbm in csbmler)
                 {
                     if (cvPrm.Hata != null && ((cvPrm.Hata.CSBMKod > 0))
-                     && csbm.Kod < cvPrm.Hata.CSBMKod)
+                     && mahalleKod == cvPrm.Hata.MahalleKod && csbm.Kod < cvPrm.Hata.CSBMKod)
                     {
                         num1++;
                         continue;
@@ -287,7 +287,7 @@ namespace SyneVan
                 foreach (BinaBE bina in binalar)
                 {
                     if (cvPrm.Hata != null && ((cvPrm.Hata.BinaKod > 0))
-                     && bina.Kod < cvPrm.Hata.BinaKod)
+                     && CSBMKod == cvPrm.Hata.CSBMKod && bina.Kod < cvPrm.Hata.BinaKod)
                     {
                         i++; 
                         continue;
