@@ -357,9 +357,10 @@ namespace Sydavel.Proxy
             return c;
         }
         /// <summary>
-        /// Splits the owner summary on spaces. For a real person (kisiTip 0) the name tokens come
-        /// first, then ":", then the father's name, then "Oğlu" or "Kızı", and last a
-        /// "KN:"-prefixed ID. For example "Ali Veli : Hasan Oğlu KN:123" gives Ad "Ali", Soyadi
+        /// Splits the owner summary on spaces. For a real person (kisiTip 0) a "(SN:...)" token
+        /// comes first, as for a legal person, then the name tokens, ":", the father's name,
+        /// "Oğlu" or "Kızı", and last a "KN:"-prefixed ID. For example
+        /// "(SN:7) Ali Veli : Hasan Oğlu KN:123" gives Ad "Ali", Soyadi
         /// "Veli", BabaAdi "Hasan", Cinsiyet 1 and TCKimlikNo 123.
         /// </summary>
         static void ParseOzetBilgi(KisiBE sonuc, string ozetBilgi, int kisiTip)
@@ -388,8 +389,8 @@ namespace Sydavel.Proxy
                 {
                     babaad += parsed[i] + " ";
                 }
-                // Starts at 1, so the first token is never part of the name; the loop stops at ":"
-                // or two tokens before the gender word.
+                // Starts at 1, past the "(SN:...)" token; the loop stops at ":" or two tokens
+                // before the gender word.
                 for (int i = 1; i <= mbabaTo - 2; i++)
                 {
                     if (parsed[i].Trim() == ":")

@@ -83,8 +83,8 @@ namespace Sydavel.Proxy
                     {
                         // A main-parcel record arriving after its sub-units overwrites the fields
                         // copied from their AnaTasinmaz, but it leaves KMKuruluMu and ZeminID
-                        // untouched. The cast throws if the record is of type 3 and matches an
-                        // existing group.
+                        // untouched. A type 3 record casts too, as KamuOrtaMaliBE is an
+                        // AnaTasinmazBE.
                         var ana = (AnaTasinmazBE)item;
                         mevcut.Ada = ana.Ada;
                         mevcut.Alan = ana.Alan;
