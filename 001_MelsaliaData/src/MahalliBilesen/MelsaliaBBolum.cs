@@ -113,7 +113,7 @@ namespace Melsalia.Data.MahalliBilesen
                         {
                             // Registry enumerations are mapped to local code-table ids through the
                             // named lookup tables; the raw registry value is never stored.
-                            row ["MAKS_KULLANIM_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MBBOLUMKLLNIMTUR", (int)hane.KULLANIMTURU.Value);
+                            row ["MAKS_KULLANIM_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MBBOLUMKLLNIMTUR", hane.KULLANIMTURU.Value);
 
 
                         }
@@ -124,16 +124,16 @@ namespace Melsalia.Data.MahalliBilesen
                         {
 
 
-                            row ["MAKS_KALTTUR_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MBBOLUMKALTTUR", (int)hane.KULLANIMALTTUR.Value);
+                            row ["MAKS_KALTTUR_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MBBOLUMKALTTUR", hane.KULLANIMALTTUR.Value);
                         }
                         row ["IC_KAPI_NO"] = hane.BAGIMSIZBOLUMNO;
                         if (hane.DURUM.HasValue)
                         {
-                            row ["MAKS_DURUM_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MBAGIMSIZBOLUMDURUM", (int)hane.DURUM.Value);
+                            row ["MAKS_DURUM_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MBAGIMSIZBOLUMDURUM", hane.DURUM.Value);
                         }
                         if (hane.TIP.HasValue)
                         {
-                            row ["MAKS_TIP_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MBAGIMSIZBOLUMTIP", (int)hane.TIP.Value);
+                            row ["MAKS_TIP_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MBAGIMSIZBOLUMTIP", hane.TIP.Value);
                         }
                         row ["BULUNDUGU_KAT"] = hane.KATNO;
                         row ["TAPUBAGIMSIZKIMLIKNO"] = hane.TAPUBAGIMSIZKIMLIKNO;

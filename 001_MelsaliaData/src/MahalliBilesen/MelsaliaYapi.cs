@@ -61,21 +61,21 @@ namespace Melsalia.Data.MahalliBilesen
                     {
                         if (x.DURUM.HasValue)
                         {
-                            row ["MAKS_DURUM_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MYAPIDURUM", (int)x.DURUM.Value);
+                            row ["MAKS_DURUM_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MYAPIDURUM", x.DURUM.Value);
                         }
                     }
                     if (x.OLCEK.HasValue)
                     {
                         if (x.OLCEK.HasValue)
                         {
-                            row ["OLCEK_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MYAPIOLCEK", (int)x.OLCEK.Value);
+                            row ["OLCEK_ID"] = MaksKodDonusum.MelsaliaKod(db, "KOD_MYAPIOLCEK", x.OLCEK.Value);
                         }
                     }
                     if (x.OLUSUMYONTEMI.HasValue)
                     {
                         if (x.OLUSUMYONTEMI.HasValue)
                         {
-                            row ["OLUSUM_YONTEMI_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MYAPIOLUSUMYONTEMI", (int)x.OLUSUMYONTEMI.Value);
+                            row ["OLUSUM_YONTEMI_ID"] = MaksKodDonusum.MelsaliaKod (db, "KOD_MYAPIOLUSUMYONTEMI", x.OLUSUMYONTEMI.Value);
                         }
                     }
                     if (x.PARSELKIMLIKNO.HasValue)
