@@ -111,13 +111,11 @@ namespace Sydavel.Proxy
             try
             {
                 text2 = "GetirAnaTasinmaz";
-                DateTime now = DateTime.Now;
                 // A failure reading the main parcel file is swallowed after a 500 ms pause. The
                 // method then continues with tasinmaz still null, so it returns an empty result
                 // instead of an error.
                 try
                 {
-                    now = DateTime.Now;
                     string sydavel_WEBSERVIS_asmx1 = FileNameTasinmazSorgu(sorgu, (int)durum) + "_AnaTasinmaz.xml";
                     string[] anaTasinmazList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx1), SearchOption.AllDirectories);
                     if (anaTasinmazList.Length > 0)
@@ -144,10 +142,6 @@ namespace Sydavel.Proxy
                         string[] array4 = array3;
                         foreach (string text3 in array4)
                         {
-                            now = DateTime.Now;
-                            // This elapsed-time value is computed and thrown away. The pattern
-                            // recurs in most methods of this class.
-                            _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                             string sydavel_WEBSERVIS_asmx3 = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
                             string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx3), SearchOption.AllDirectories);
                             if (bbolumList.Length > 0)
@@ -166,8 +160,6 @@ namespace Sydavel.Proxy
                     }
                     else
                     {
-                        now = DateTime.Now;
-                        _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                         string sydavel_WEBSERVIS_asmx4 = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
                         string[] bbolumList2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx4), SearchOption.AllDirectories);
                         if (bbolumList2.Length > 0)
@@ -257,8 +249,6 @@ namespace Sydavel.Proxy
             ResultofAnaZemin resultofAnaZemin = new ResultofAnaZemin();
             try
             {
-                DateTime now = DateTime.Now;
-                _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("ZeminId={0}_{1}", ZeminId, "ZeminBulIDden.xml");
                 string[] zeminIdden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (zeminIdden.Length > 0)
@@ -306,7 +296,6 @@ namespace Sydavel.Proxy
             // num is never assigned after this point. The timing written to the result is always
             // 0, and a saved benchmark time is never undercut.
             int num = 0;
-            DateTime now = DateTime.Now;
             srvClient2.TuzelKisi[] product = null;
             try
             {
@@ -521,14 +510,12 @@ namespace Sydavel.Proxy
         {
             IslemBilgi result = new IslemBilgi();
             srvClient2.Rehin[] source = null;
-            DateTime now = DateTime.Now;
             try
             {
                 // The durum passed in is treated as flags and put through GetDurum again. For the
                 // Durum segment in the file name, a raw state value from a caller therefore
                 // becomes Aktif or Hepsi.
                 TapuBolumDurum durum = GetDurum(dahil);
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("ZeminHisseId={0}_Durum={1}_{2}", ZeminHisseId, (int)durum, "RehinHisseIDDen.xml");
                 string[] rehinHisseIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (rehinHisseIDden.Length > 0)
@@ -576,8 +563,6 @@ namespace Sydavel.Proxy
             srvClient2.Il[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = "IlTum.xml";
                 string[] ilTum = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (ilTum.Length > 0)
@@ -605,8 +590,6 @@ namespace Sydavel.Proxy
             srvClient2.Ilce[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("IlId={0}_{1}", ilId, "IlceIlIDDen.xml");
                 string[] ilceIlIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (ilceIlIDden.Length > 0)
@@ -633,8 +616,6 @@ namespace Sydavel.Proxy
             srvClient2.Kurum[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("IlceId={0}_{1}", ilceId, "KurumIlceIDDen.xml");
                 string[] kurumIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (kurumIlceIDden.Length > 0)
@@ -661,8 +642,6 @@ namespace Sydavel.Proxy
             srvClient2.Mahalle[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("IlceId={0}_{1}", ilceId, "MahalleIlceIDDen.xml");
                 string[] mahalleIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (mahalleIlceIDden.Length > 0)
@@ -1101,9 +1080,7 @@ namespace Sydavel.Proxy
                     decimal[] array2 = mm;
                     foreach (decimal mahId in array2)
                     {
-                        DateTime now = DateTime.Now;
                         Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmazByKisi = null;
-                        _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
 
                         string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, mahId, (int)durum, "TMalikten.xml");
                         string[] tasinmazMalikten = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
@@ -1129,9 +1106,7 @@ namespace Sydavel.Proxy
                 }
                 else
                 {
-                    DateTime now2 = DateTime.Now;
                     Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmazByKisi2 = null;
-                        _ = (int)DateTime.Now.Subtract(now2).TotalMilliseconds;
 
                     string text = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, -1, (int)durum, "TMalikten.xml");
                     string[] tasinmazMalikten2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", text), SearchOption.AllDirectories);
@@ -1230,13 +1205,10 @@ namespace Sydavel.Proxy
         public KisiBilgi HisseTasinmazIDDen(long tasinmazId, int dahil, int tapuBolumSorgu, string trackGuid)
         {
             KisiBilgi result = new KisiBilgi();
-            DateTime now = DateTime.Now;
             srvClient2.Hisse[] source = null;
             try
             {
-                now = DateTime.Now;
                 TapuBolumDurum durum = GetDurum(dahil);
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 // The DURUM segment comes from the dahil flags. The tapuBolumSorgu argument is not
                 // used.
                 string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, (int)durum, "HisseTasinmazIDDen.xml");
@@ -1279,12 +1251,9 @@ namespace Sydavel.Proxy
                         {
                             if (entry is GercekKisiBE)
                             {
-                                DateTime now2 = DateTime.Now;
                                 Sydavel.Proxy.srvClient2.GercekKisi gercek = null;
                                 try
                                 {
-                                    now2 = DateTime.Now;
-                                    _ = DateTime.Now.Subtract(now2).TotalMilliseconds;
                                     string _WEBSERVIS_asmx2 = string.Format("KisiId={0}_{1}", entry.ID, "GercekKisiIDDen.xml");
                                     string[] gercekKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx2), SearchOption.AllDirectories);
                                     if (gercekKisiIDden.Length > 0)
@@ -1346,11 +1315,8 @@ namespace Sydavel.Proxy
             new MahalliBilesenKod();
             IslemBilgi result = new IslemBilgi();
             SerhBeyan[] source = null;
-            DateTime now = DateTime.Now;
             try
             {
-                DateTime now2 = DateTime.Now;
-                _ = (int)DateTime.Now.Subtract(now2).TotalMilliseconds;
                 // islemTip 1 builds a ZeminId file name. Any other value builds a ZeminHisseId
                 // file name.
                 string fileName = string.Format("{0}={1}_IslemTip={2}_DURUM={3}_{4}", (islemTip == 1) ? "ZeminId" : "ZeminHisseId", referans, islemTip, durum, "SerhBeyan.xml");
@@ -1391,8 +1357,6 @@ namespace Sydavel.Proxy
             string[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("MId={0}_{1}", MahalleId, "AdaNumaralari.xml");
                 string[] ada = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (ada.Length > 0)
@@ -1425,11 +1389,9 @@ namespace Sydavel.Proxy
         {
             ParselBilgi result = new ParselBilgi();
             string text = "AdadakiParselListeGetir" + MahalleId + adaNo;
-            DateTime now = DateTime.Now;
             string[] source = null;
             try
             {
-                _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                 string fileName = string.Format("MId={0}_AdaNo={1}_{2}", MahalleId, adaNo, "ParselNumaralari.xml");
                 string[] parsel = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (parsel.Length > 0)
@@ -1467,7 +1429,6 @@ namespace Sydavel.Proxy
             KisiZemin6183Translator translator = new KisiZemin6183Translator();
             Zemin6183Bilgi kisiZemin6183Bilgi = new Zemin6183Bilgi();
             kisiZemin6183Bilgi.Data = new List<Zemin6183>();
-            DateTime now2 = DateTime.Now;
             Dictionary<long, Sydavel.Proxy.srvClient2.TasinmazBilgi6183[]> tasinmaz6183s = new Dictionary<long, srvClient2.TasinmazBilgi6183[]>();
             string[] ids = sorgu.KisiId.Split(new char[] { ',' });
             foreach (string id in ids)
@@ -1475,8 +1436,6 @@ namespace Sydavel.Proxy
                 srvClient2.TasinmazBilgi6183[] tasinmazByKisi = null;
                 try
                 {
-                    DateTime now = DateTime.Now;
-                    _ = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                     string fileName = string.Format("KISIID={0}_KISITIP={1}_{2}", id, sorgu.KisiTip, "T6183.xml");
                     string[] tasinmazByKisis = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (tasinmazByKisis.Length > 0)
@@ -1537,8 +1496,6 @@ namespace Sydavel.Proxy
             Sydavel.Proxy.srvClient2.Alan[] source = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, durum, "AlanTasinmazIDDen.xml");
                 string[] alanTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (alanTasinmazIDDen.Length > 0)
@@ -1573,8 +1530,6 @@ namespace Sydavel.Proxy
             Sydavel.Proxy.srvClient2.Cins[] source2 = null;
             try
             {
-                DateTime now = DateTime.Now;
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", ZeminId, durum, "CinsTasinmazIDDen.xml");
                 string[] cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                 if (cinsTasinmazIDDen.Length > 0)
@@ -1586,8 +1541,6 @@ namespace Sydavel.Proxy
                 // own.
                 if (ZeminId != anaZeminId)
                 {
-                    now = DateTime.Now;
-                    _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                     _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", anaZeminId, durum, "CinsTasinmazIDDen.xml");
                     cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                     if (cinsTasinmazIDDen.Length > 0)
@@ -1651,8 +1604,6 @@ namespace Sydavel.Proxy
                 srvClient2.Muhdesat[] array3 = null;
                 try
                 {
-                    DateTime now = DateTime.Now;
-                    _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                     // Only IlkMahalle is used in the file name, so these per-person lookups cover
                     // a single neighbourhood.
                     string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MID={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "MuhdesatMalikIDDen.xml");
@@ -1700,8 +1651,6 @@ namespace Sydavel.Proxy
                 srvClient2.Rehin[] array3 = null;
                 try
                 {
-                    DateTime now = DateTime.Now;
-                    _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                     string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "RehinLehtarIDDen.xml");
                     string[] rehinLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                     if (rehinLehtarIDden.Length > 0)
@@ -1748,8 +1697,6 @@ namespace Sydavel.Proxy
                 srvClient2.SerhBeyan[] source = null;
                 try
                 {
-                    DateTime now = DateTime.Now;
-                    _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                     string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_{3}", id, sorgu.KisiTip, sorgu.IlkMahalle, "SerhBeyanLehtarIDDen.xml");
                     string[] serhBeyanLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
                     if (serhBeyanLehtarIDden.Length > 0)
@@ -1788,10 +1735,8 @@ namespace Sydavel.Proxy
         {
             EklentiBilgi result = new EklentiBilgi();
             srvClient2.Eklenti[] source = null;
-            DateTime now = DateTime.Now;
             try
             {
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", ZeminId, durum, "Eklenti.xml");
                 string[] eklenti = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (eklenti.Length > 0)
@@ -1826,10 +1771,8 @@ namespace Sydavel.Proxy
         {
             MuhdesatBilgi result = new MuhdesatBilgi();
             srvClient2.Muhdesat[] source = null;
-            DateTime now = DateTime.Now;
             try
             {
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", ZeminId, durum, "Muhdesat.xml");
                 string[] muhdesat = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (muhdesat.Length > 0)
@@ -1864,10 +1807,8 @@ namespace Sydavel.Proxy
         {
             TeferruatBilgi result = new TeferruatBilgi();
             srvClient2.Teferruat[] source = null;
-            DateTime now = DateTime.Now;
             try
             {
-                _ = DateTime.Now.Subtract(now).TotalMilliseconds;
                 string fileName = string.Format("ZeminId={0}_Durum={1}_{2}", ZeminId, durum, "Teferruat.xml");
                 string[] teferuat = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (teferuat.Length > 0)
