@@ -244,7 +244,6 @@ namespace Sydavel.Proxy
         #region ZeminBulIDden
         public ResultofAnaZemin ZeminBulIDden(long ZeminId, int dahil, string trackGuid)
         {
-            string text = string.Format("TasinmazId={0}_ZeminBulIDden", ZeminId);
             Sydavel.Proxy.srvClient2.Tasinmaz tasinmaz = null;
             ResultofAnaZemin resultofAnaZemin = new ResultofAnaZemin();
             try
@@ -1312,7 +1311,6 @@ namespace Sydavel.Proxy
 
         public IslemBilgi GetirSerhBeyan(int islemTip, long referans, int durum, string trackGuid)
         {
-            new MahalliBilesenKod();
             IslemBilgi result = new IslemBilgi();
             SerhBeyan[] source = null;
             try
