@@ -139,8 +139,7 @@ namespace Sydavel.Proxy
                     string[] array3 = Helper.StringtoLongDisplay(sorgu.BBNo).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     if (array3.Length > 0)
                     {
-                        string[] array4 = array3;
-                        foreach (string text3 in array4)
+                        foreach (string text3 in array3)
                         {
                             string sydavel_WEBSERVIS_asmx3 = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
                             string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx3), SearchOption.AllDirectories);
@@ -468,8 +467,7 @@ namespace Sydavel.Proxy
                         // SetKisiAdres. The result still gets the full array, including
                         // duplicates.
                         List<GercekKisiBE> allKisiList = new List<GercekKisiBE>();
-                        GercekKisiBE[] array2 = array;
-                        foreach (GercekKisiBE kisi in array2)
+                        foreach (GercekKisiBE kisi in array)
                         {
                             GercekKisiBE exist = allKisiList.Find((GercekKisiBE p) => p.ID == kisi.ID);
                             if (exist == null)
@@ -1076,8 +1074,7 @@ namespace Sydavel.Proxy
             {
                 if (mm != null)
                 {
-                    decimal[] array2 = mm;
-                    foreach (decimal mahId in array2)
+                    foreach (decimal mahId in mm)
                     {
                         Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmazByKisi = null;
 
@@ -1091,8 +1088,7 @@ namespace Sydavel.Proxy
                         
                         if (tasinmazByKisi != null)
                         {
-                            Sydavel.Proxy.srvClient2.Tasinmaz[] array3 = tasinmazByKisi;
-                            foreach (Sydavel.Proxy.srvClient2.Tasinmaz item3 in array3)
+                            foreach (Sydavel.Proxy.srvClient2.Tasinmaz item3 in tasinmazByKisi)
                             {
                                 list.Add(item3);
                             }
@@ -1117,8 +1113,7 @@ namespace Sydavel.Proxy
                         
                     if (tasinmazByKisi2 != null)
                     {
-                        Sydavel.Proxy.srvClient2.Tasinmaz[] array5 = tasinmazByKisi2;
-                        foreach (Sydavel.Proxy.srvClient2.Tasinmaz item4 in array5)
+                        foreach (Sydavel.Proxy.srvClient2.Tasinmaz item4 in tasinmazByKisi2)
                         {
                             list.Add(item4);
                         }
@@ -1245,8 +1240,7 @@ namespace Sydavel.Proxy
                     // people.
                     if ((dahil2 & SorgudaDahilEt.Irtifakhak) == SorgudaDahilEt.Irtifakhak)
                     {
-                        KisiBE[] array2 = array;
-                        foreach (KisiBE entry in array2)
+                        foreach (KisiBE entry in array)
                         {
                             if (entry is GercekKisiBE)
                             {
@@ -1289,8 +1283,7 @@ namespace Sydavel.Proxy
                     if ((dahil2 & SorgudaDahilEt.KisiAdres) == SorgudaDahilEt.KisiAdres)
                     {
                         List<GercekKisiBE> allKisiList2 = new List<GercekKisiBE>();
-                        KisiBE[] array3 = array;
-                        foreach (KisiBE entry2 in array3)
+                        foreach (KisiBE entry2 in array)
                         {
                             if (entry2 is GercekKisiBE && allKisiList2.Find((GercekKisiBE p) => p.ID == entry2.ID) == null)
                             {
@@ -1462,8 +1455,7 @@ namespace Sydavel.Proxy
             List<Sydavel.Proxy.srvClient2.Tasinmaz> tasinmazs = new List<Sydavel.Proxy.srvClient2.Tasinmaz>();
             foreach (KeyValuePair<long, Sydavel.Proxy.srvClient2.TasinmazBilgi6183[]> zemin6183List in tasinmaz6183s)
             {
-                srvClient2.TasinmazBilgi6183[] value = zemin6183List.Value;
-                foreach (Sydavel.Proxy.srvClient2.TasinmazBilgi6183 tasinmazBilgi in value)
+                foreach (Sydavel.Proxy.srvClient2.TasinmazBilgi6183 tasinmazBilgi in zemin6183List.Value)
                 {
                     if (tasinmazBilgi.Tasinmaz != null)
                     {
@@ -1477,8 +1469,7 @@ namespace Sydavel.Proxy
             BBolumdeYuzolcumYok(tasinmazs, TapuBolumDurum.Aktif);
             foreach (KeyValuePair<long, srvClient2.TasinmazBilgi6183[]> zemin6183List2 in tasinmaz6183s)
             {
-                srvClient2.TasinmazBilgi6183[] value2 = zemin6183List2.Value;
-                kisiZemin6183Bilgi.Data.AddRange(translator.Translate(value2, Convert.ToDecimal(zemin6183List2.Key)));
+                kisiZemin6183Bilgi.Data.AddRange(translator.Translate(zemin6183List2.Value, Convert.ToDecimal(zemin6183List2.Key)));
             }
             return kisiZemin6183Bilgi;
         }
@@ -1596,8 +1587,7 @@ namespace Sydavel.Proxy
             List<MuhdesatBE> muhdesatBEs = new List<MuhdesatBE>();
             string[] array = sorgu.KisiId.Split(new char[] { ',' });
             TapuBolumDurum durum = GetDurum(sorgu.Dahil);
-            string[] array2 = array;
-            foreach (string id in array2)
+            foreach (string id in array)
             {
                 srvClient2.Muhdesat[] array3 = null;
                 try
@@ -1643,8 +1633,7 @@ namespace Sydavel.Proxy
             KisiIslemBilgi result = new KisiIslemBilgi();
             string[] array = sorgu.KisiId.Split(new char[] { ',' });
             TapuBolumDurum durum = GetDurum(sorgu.Dahil);
-            string[] array2 = array;
-            foreach (string id in array2)
+            foreach (string id in array)
             {
                 srvClient2.Rehin[] array3 = null;
                 try
@@ -1689,8 +1678,7 @@ namespace Sydavel.Proxy
             // mm is computed but not used here.
             decimal[] mm = MahalleNullCtrl(sorgu.CheckedMahalle, sorgu.IlceKod, sorgu.IlKod);
             string[] array = sorgu.KisiId.Split(new char[] { ',' });
-            string[] array2 = array;
-            foreach (string id in array2)
+            foreach (string id in array)
             {
                 srvClient2.SerhBeyan[] source = null;
                 try
@@ -1847,8 +1835,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.adalar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1871,8 +1858,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.eklentiler).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1895,8 +1881,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.iller).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1919,8 +1904,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.muhdesatlar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1944,8 +1928,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(Helper.AppFolderPath, "*BolgeIndir.xml", SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string text in array2)
+                foreach (string text in array)
                 {
                     FileInfo fileInfo = new FileInfo(text);
                     if (fileInfo.Length > 500)
@@ -2048,8 +2031,7 @@ namespace Sydavel.Proxy
                 string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.parseller).ToString()), SearchOption.AllDirectories);
                 if (array.Length > 0)
                 {
-                    string[] array2 = array;
-                    foreach (string inputFile in array2)
+                    foreach (string inputFile in array)
                     {
                         FileInfo fileInfo = new FileInfo(inputFile);
                         if (fileInfo.Length > 500)
@@ -2103,8 +2085,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.tescilharicialanlar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2127,8 +2108,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yapilar).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2151,8 +2131,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yerkontrolnoktalari).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2188,8 +2167,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.irtifakhaklari).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2212,8 +2190,7 @@ namespace Sydavel.Proxy
             string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.mahalleler).ToString()), SearchOption.AllDirectories);
             if (array.Length > 0)
             {
-                string[] array2 = array;
-                foreach (string inputFile in array2)
+                foreach (string inputFile in array)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
