@@ -103,21 +103,21 @@ namespace Sydavel.Proxy
             Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmaz2 = null;
             // This prefix, made from the query text plus the flags, is used only in the error log
             // message.
-            string text = sorgu.ToString() + sorgu.Dahil;
-            string text2 = string.Empty;
+            string sorguText = sorgu.ToString() + sorgu.Dahil;
+            string methodName = string.Empty;
             // The same durum is used for both the main parcel file name and the independent unit
             // file name. It comes from GetDurum, whose result also depends on the service version.
             TapuBolumDurum durum = GetDurum(sorgu.Dahil);
             try
             {
-                text2 = "GetirAnaTasinmaz";
+                methodName = "GetirAnaTasinmaz";
                 // A failure reading the main parcel file is swallowed after a 500 ms pause. The
                 // method then continues with tasinmaz still null, so it returns an empty result
                 // instead of an error.
                 try
                 {
-                    string sydavel_WEBSERVIS_asmx1 = FileNameTasinmazSorgu(sorgu, (int)durum) + "_AnaTasinmaz.xml";
-                    string[] anaTasinmazList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx1), SearchOption.AllDirectories);
+                    string anaTasinmazFileName = FileNameTasinmazSorgu(sorgu, (int)durum) + "_AnaTasinmaz.xml";
+                    string[] anaTasinmazList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", anaTasinmazFileName), SearchOption.AllDirectories);
                     if (anaTasinmazList.Length > 0)
                     {
                         tasinmaz = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(anaTasinmazList[0]);
@@ -133,16 +133,16 @@ namespace Sydavel.Proxy
                 if (tasinmaz != null && tasinmaz.Length > 0)
                 {
                     list.AddRange(tasinmaz);
-                    text2 = "GetirBagimsizBolum";
+                    methodName = "GetirBagimsizBolum";
                     // The file name does not depend on the comma-separated BBNo items, so the
                     // file is read in the first loop pass only and its units are added once.
-                    string[] array3 = Helper.StringtoLongDisplay(sorgu.BBNo).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (array3.Length > 0)
+                    string[] bbNoList = Helper.StringtoLongDisplay(sorgu.BBNo).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (bbNoList.Length > 0)
                     {
-                        foreach (string text3 in array3)
+                        foreach (string bbNo in bbNoList)
                         {
-                            string sydavel_WEBSERVIS_asmx3 = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
-                            string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx3), SearchOption.AllDirectories);
+                            string bagimsizFileName = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
+                            string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", bagimsizFileName), SearchOption.AllDirectories);
                             if (bbolumList.Length > 0)
                             {
                                 tasinmaz2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(bbolumList[0]);
@@ -159,8 +159,8 @@ namespace Sydavel.Proxy
                     }
                     else
                     {
-                        string sydavel_WEBSERVIS_asmx4 = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
-                        string[] bbolumList2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", sydavel_WEBSERVIS_asmx4), SearchOption.AllDirectories);
+                        string bagimsizFileName = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
+                        string[] bbolumList2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", bagimsizFileName), SearchOption.AllDirectories);
                         if (bbolumList2.Length > 0)
                         {
                             tasinmaz2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(bbolumList2[0]);
@@ -176,7 +176,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + text2 + " metodunda hata oluştu.", ex);
+                Helper.TextLog(sorguText + methodName + " metodunda hata oluştu.", ex);
                 // If PxyContinueOnServiceError is set, the error goes back in ZeminHata, and any
                 // records already gathered are still translated below. Otherwise the exception is
                 // rethrown.
@@ -247,8 +247,8 @@ namespace Sydavel.Proxy
             ResultofAnaZemin resultofAnaZemin = new ResultofAnaZemin();
             try
             {
-                string _WEBSERVIS_asmx = string.Format("ZeminId={0}_{1}", ZeminId, "ZeminBulIDden.xml");
-                string[] zeminIdden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("ZeminId={0}_{1}", ZeminId, "ZeminBulIDden.xml");
+                string[] zeminIdden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (zeminIdden.Length > 0)
                 {
                     // Unlike most lookups, this file holds a single record, not an array.
@@ -290,17 +290,17 @@ namespace Sydavel.Proxy
         public KisiBilgi TuzelKisiBul(TuzelKisiSorguArg sorgu)
         {
             KisiBilgi result = new KisiBilgi();
-            string text = sorgu.ToString();
-            // num is never assigned after this point. The timing written to the result is always
-            // 0, and a saved benchmark time is never undercut.
-            int num = 0;
+            string sorguText = sorgu.ToString();
+            // sureMs is never assigned after this point. The timing written to the result is
+            // always 0, and a saved benchmark time is never undercut.
+            int sureMs = 0;
             srvClient2.TuzelKisi[] product = null;
             try
             {
                 if (sorgu.ID > 0m)
                 {
-                    string _WEBSERVIS_asmx = string.Format("{0}{1}", text, "TuzelKisiIDDen.xml");
-                    string[] tuzelKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    string idFileName = string.Format("{0}{1}", sorguText, "TuzelKisiIDDen.xml");
+                    string[] tuzelKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", idFileName), SearchOption.AllDirectories);
                     if (tuzelKisiIDden.Length > 0)
                     {
                         // The ID file may hold one record or an array. If reading it as a single
@@ -315,10 +315,10 @@ namespace Sydavel.Proxy
                         }
                         catch
                         {
-                            srvClient2.TuzelKisi[] array = Helper.FromXmlPath<srvClient2.TuzelKisi[]>(tuzelKisiIDden[0]);
-                            if (array != null)
+                            srvClient2.TuzelKisi[] tuzelKisiler = Helper.FromXmlPath<srvClient2.TuzelKisi[]>(tuzelKisiIDden[0]);
+                            if (tuzelKisiler != null)
                             {
-                                product = array;
+                                product = tuzelKisiler;
                             }
                         }
 
@@ -327,8 +327,8 @@ namespace Sydavel.Proxy
                 }
                 else
                 {
-                    string _WEBSERVIS_asmx2 = string.Format("{0}{1}", text, "TuzelKisi.xml");
-                    string[] tuzelKisiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx2), SearchOption.AllDirectories);
+                    string listFileName = string.Format("{0}{1}", sorguText, "TuzelKisi.xml");
+                    string[] tuzelKisiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", listFileName), SearchOption.AllDirectories);
                     if (tuzelKisiList.Length > 0)
                     {
                         product = Helper.FromXmlPath<srvClient2.TuzelKisi[]>(tuzelKisiList[0]);
@@ -338,7 +338,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + " metodunda hata oluştu.", ex);
+                Helper.TextLog(sorguText + " metodunda hata oluştu.", ex);
                 if (Prm.PxyContinueOnServiceError)
                 {
                     ServiceInfo hata = new ServiceInfo
@@ -364,14 +364,14 @@ namespace Sydavel.Proxy
                     if (File.Exists(path))
                     {
                         TuzelKisiSorguArg benchmark = Helper.DeserializeObject<TuzelKisiSorguArg>(path);
-                        if (num < benchmark.ReferansTime)
+                        if (sureMs < benchmark.ReferansTime)
                         {
-                            sorgu.ReferansTime = num;
+                            sorgu.ReferansTime = sureMs;
                         }
                     }
                     else
                     {
-                        sorgu.ReferansTime = num;
+                        sorgu.ReferansTime = sureMs;
                     }
 
                     // A reference time of zero is replaced with 300 ms, so the saved benchmark is
@@ -389,7 +389,7 @@ namespace Sydavel.Proxy
                     result.Kisi.AddRange(source);
                 }
 
-                result.LogSureMilliSeconds.SydavelAsmx = num;
+                result.LogSureMilliSeconds.SydavelAsmx = sureMs;
             }
             return result;
         }
@@ -401,33 +401,33 @@ namespace Sydavel.Proxy
         public KisiBilgi GercekKisiBul(GercekKisiSorguArg sorgu)
         {
             KisiBilgi result = new KisiBilgi();
-            string text = sorgu.ToString();
+            string sorguText = sorgu.ToString();
             DateTime now = DateTime.Now;
             srvClient2.GercekKisi[] source = null;
-            string text2 = string.Empty;
-            int num = 0;
+            string methodName = string.Empty;
+            int sureMs = 0;
             try
             {
                 if (sorgu.ID > 0m)
                 {
-                    text2 = "_GetirGercekKisiIDDen";
-                    string _WEBSERVIS_asmx = text + "GercekKisiIDDen.xml";
-                    string[] gercekKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    methodName = "_GetirGercekKisiIDDen";
+                    string idFileName = sorguText + "GercekKisiIDDen.xml";
+                    string[] gercekKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", idFileName), SearchOption.AllDirectories);
                     if (gercekKisiIDden.Length > 0)
                     {
                         source = Helper.FromXmlPath<srvClient2.GercekKisi[]>(gercekKisiIDden[0]);
                         // Only the ID path records elapsed time, measured after the file is read.
                         // The other path records it before any file work, so it is near zero.
-                        num = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
+                        sureMs = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
                         TaklitLog(gercekKisiIDden[0]);
                     }
                 }
                 else
                 {
-                    text2 = "_GetirGercekKisi";
-                    num = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
-                    string _WEBSERVIS_asmx2 = text + "GercekKisi.xml";
-                    string[] gercekKisiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx2), SearchOption.AllDirectories);
+                    methodName = "_GetirGercekKisi";
+                    sureMs = (int)DateTime.Now.Subtract(now).TotalMilliseconds;
+                    string listFileName = sorguText + "GercekKisi.xml";
+                    string[] gercekKisiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", listFileName), SearchOption.AllDirectories);
                     if (gercekKisiList.Length > 0)
                     {
 
@@ -441,7 +441,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + text2 + " metodunda hata oluştu.", ex);
+                Helper.TextLog(sorguText + methodName + " metodunda hata oluştu.", ex);
                 if (Prm.PxyContinueOnServiceError)
                 {
                     ServiceInfo hata = new ServiceInfo
@@ -460,14 +460,14 @@ namespace Sydavel.Proxy
             {
                 if (source != null)
                 {
-                    GercekKisiBE[] array = GercekKisiTranslator.Translate(source);
-                    if (array != null)
+                    GercekKisiBE[] gercekKisiler = GercekKisiTranslator.Translate(source);
+                    if (gercekKisiler != null)
                     {
                         // allKisiList holds each ID only once, and only it is passed to
                         // SetKisiAdres. The result still gets the full array, including
                         // duplicates.
                         List<GercekKisiBE> allKisiList = new List<GercekKisiBE>();
-                        foreach (GercekKisiBE kisi in array)
+                        foreach (GercekKisiBE kisi in gercekKisiler)
                         {
                             GercekKisiBE exist = allKisiList.Find((GercekKisiBE p) => p.ID == kisi.ID);
                             if (exist == null)
@@ -482,13 +482,13 @@ namespace Sydavel.Proxy
                             SetKisiAdres(allKisiList, "");
                         }
 
-                        if (array.Length > 0)
+                        if (gercekKisiler.Length > 0)
                         {
-                            result.Kisi.AddRange(array);
+                            result.Kisi.AddRange(gercekKisiler);
                         }
                     }
 
-                    result.LogSureMilliSeconds.SydavelAsmx = num;
+                    result.LogSureMilliSeconds.SydavelAsmx = sureMs;
                 }
                 return result;
             }
@@ -513,8 +513,8 @@ namespace Sydavel.Proxy
                 // Durum segment in the file name, a raw state value from a caller therefore
                 // becomes Aktif or Hepsi.
                 TapuBolumDurum durum = GetDurum(dahil);
-                string _WEBSERVIS_asmx = string.Format("ZeminHisseId={0}_Durum={1}_{2}", ZeminHisseId, (int)durum, "RehinHisseIDDen.xml");
-                string[] rehinHisseIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("ZeminHisseId={0}_Durum={1}_{2}", ZeminHisseId, (int)durum, "RehinHisseIDDen.xml");
+                string[] rehinHisseIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (rehinHisseIDden.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Rehin[]>(rehinHisseIDden[0]);
@@ -560,8 +560,8 @@ namespace Sydavel.Proxy
             srvClient2.Il[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = "IlTum.xml";
-                string[] ilTum = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = "IlTum.xml";
+                string[] ilTum = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (ilTum.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Il[]>(ilTum[0]);
@@ -583,12 +583,12 @@ namespace Sydavel.Proxy
 
         public IlceBE[] IlceGetir(int ilId)
         {
-            string text = string.Format("ilId={0}_GetirIlceIlIDDen", ilId);
+            string errorPrefix = string.Format("ilId={0}_GetirIlceIlIDDen", ilId);
             srvClient2.Ilce[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("IlId={0}_{1}", ilId, "IlceIlIDDen.xml");
-                string[] ilceIlIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("IlId={0}_{1}", ilId, "IlceIlIDDen.xml");
+                string[] ilceIlIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (ilceIlIDden.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Ilce[]>(ilceIlIDden[0]);
@@ -597,7 +597,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + " metodunda hata oluştu.", ex);
+                Helper.TextLog(errorPrefix + " metodunda hata oluştu.", ex);
             }
 
             if (source != null)
@@ -609,12 +609,12 @@ namespace Sydavel.Proxy
 
         public KurumBE[] KurumGetir(int ilceId)
         {
-            string text = string.Format("ilceId={0}_GetirKurumIlceIDDen", ilceId);
+            string errorPrefix = string.Format("ilceId={0}_GetirKurumIlceIDDen", ilceId);
             srvClient2.Kurum[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("IlceId={0}_{1}", ilceId, "KurumIlceIDDen.xml");
-                string[] kurumIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("IlceId={0}_{1}", ilceId, "KurumIlceIDDen.xml");
+                string[] kurumIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (kurumIlceIDden.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Kurum[]>(kurumIlceIDden[0]);
@@ -623,7 +623,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + " metodunda hata oluştu.", ex);
+                Helper.TextLog(errorPrefix + " metodunda hata oluştu.", ex);
             }
 
             if (source != null)
@@ -635,12 +635,12 @@ namespace Sydavel.Proxy
 
         public MahalleBE[] MahalleGetir(int ilceId)
         {
-            string text = string.Format("ilceId={0}_GetirMahalleIlceIDDen", ilceId);
+            string errorPrefix = string.Format("ilceId={0}_GetirMahalleIlceIDDen", ilceId);
             srvClient2.Mahalle[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("IlceId={0}_{1}", ilceId, "MahalleIlceIDDen.xml");
-                string[] mahalleIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("IlceId={0}_{1}", ilceId, "MahalleIlceIDDen.xml");
+                string[] mahalleIlceIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (mahalleIlceIDden.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Mahalle[]>(mahalleIlceIDden[0]);
@@ -649,7 +649,7 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + " metodunda hata oluştu.", ex);
+                Helper.TextLog(errorPrefix + " metodunda hata oluştu.", ex);
             }
 
             if (source != null)
@@ -967,12 +967,12 @@ namespace Sydavel.Proxy
 
         private void _mZeminHisseDetay(KisiBilgi kat, int dahil, string kisiID)
         {
-            int num = 2;
+            int durum = 2;
             SorgudaDahilEt sorgudaDahilEt1 = (SorgudaDahilEt)dahil;
 
             if ((sorgudaDahilEt1 & SorgudaDahilEt.KatKaydiGecmisBolumler) == SorgudaDahilEt.KatKaydiGecmisBolumler)
             {
-                num = 0;
+                durum = 0;
             }
 
             if (!string.IsNullOrEmpty(kisiID))
@@ -986,7 +986,7 @@ namespace Sydavel.Proxy
                     {
                         if (kID == k.ID.ToString())
                         {
-                            _HisseDetay(k, num, sorgudaDahilEt1);
+                            _HisseDetay(k, durum, sorgudaDahilEt1);
                         }
                     }
                 }
@@ -995,7 +995,7 @@ namespace Sydavel.Proxy
             {
                 foreach (KisiBE k2 in kat.Kisi)
                 {
-                    _HisseDetay(k2, num, sorgudaDahilEt1);
+                    _HisseDetay(k2, durum, sorgudaDahilEt1);
                 }
             }
         }
@@ -1069,8 +1069,8 @@ namespace Sydavel.Proxy
         {
             // The lookups run once for every person and neighbourhood pair. Two IDs and three
             // neighbourhoods make six file lookups.
-            string[] array = sorgu.KisiId.Split(new char[] { ',' });
-            foreach (string id in array)
+            string[] kisiIdList = sorgu.KisiId.Split(new char[] { ',' });
+            foreach (string id in kisiIdList)
             {
                 if (mm != null)
                 {
@@ -1078,8 +1078,8 @@ namespace Sydavel.Proxy
                     {
                         Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmazByKisi = null;
 
-                        string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, mahId, (int)durum, "TMalikten.xml");
-                        string[] tasinmazMalikten = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                        string fileName = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, mahId, (int)durum, "TMalikten.xml");
+                        string[] tasinmazMalikten = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                         if (tasinmazMalikten.Length > 0)
                         {
                             tasinmazByKisi = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(tasinmazMalikten[0]);
@@ -1088,9 +1088,9 @@ namespace Sydavel.Proxy
                         
                         if (tasinmazByKisi != null)
                         {
-                            foreach (Sydavel.Proxy.srvClient2.Tasinmaz item3 in tasinmazByKisi)
+                            foreach (Sydavel.Proxy.srvClient2.Tasinmaz tasinmaz in tasinmazByKisi)
                             {
-                                list.Add(item3);
+                                list.Add(tasinmaz);
                             }
                         }
                         else if (mm != null)
@@ -1103,8 +1103,8 @@ namespace Sydavel.Proxy
                 {
                     Sydavel.Proxy.srvClient2.Tasinmaz[] tasinmazByKisi2 = null;
 
-                    string text = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, -1, (int)durum, "TMalikten.xml");
-                    string[] tasinmazMalikten2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", text), SearchOption.AllDirectories);
+                    string fileName = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, -1, (int)durum, "TMalikten.xml");
+                    string[] tasinmazMalikten2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (tasinmazMalikten2.Length > 0)
                     {
                         tasinmazByKisi2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(tasinmazMalikten2[0]);
@@ -1113,9 +1113,9 @@ namespace Sydavel.Proxy
                         
                     if (tasinmazByKisi2 != null)
                     {
-                        foreach (Sydavel.Proxy.srvClient2.Tasinmaz item4 in tasinmazByKisi2)
+                        foreach (Sydavel.Proxy.srvClient2.Tasinmaz tasinmaz in tasinmazByKisi2)
                         {
-                            list.Add(item4);
+                            list.Add(tasinmaz);
                         }
                     }
                     else if (mm != null)
@@ -1205,8 +1205,8 @@ namespace Sydavel.Proxy
                 TapuBolumDurum durum = GetDurum(dahil);
                 // The DURUM segment comes from the dahil flags. The tapuBolumSorgu argument is not
                 // used.
-                string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, (int)durum, "HisseTasinmazIDDen.xml");
-                string[] tasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, (int)durum, "HisseTasinmazIDDen.xml");
+                string[] tasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (tasinmazIDDen.Length > 0)
                 {
                     source = Helper.FromXmlPath<srvClient2.Hisse[]>(tasinmazIDDen[0]);
@@ -1232,23 +1232,23 @@ namespace Sydavel.Proxy
             if (source != null)
             {
                 SorgudaDahilEt dahil2 = (SorgudaDahilEt)dahil;
-                KisiBE[] array = KisiTranslator.TranslateZemindenHisse(source, tasinmazId);
-                if (array != null && array.Length > 0)
+                KisiBE[] kisiler = KisiTranslator.TranslateZemindenHisse(source, tasinmazId);
+                if (kisiler != null && kisiler.Length > 0)
                 {
                     // With the Irtifakhak flag, each natural person's identity fields are replaced
                     // from their own ID file. Errors there are logged and do not stop the other
                     // people.
                     if ((dahil2 & SorgudaDahilEt.Irtifakhak) == SorgudaDahilEt.Irtifakhak)
                     {
-                        foreach (KisiBE entry in array)
+                        foreach (KisiBE entry in kisiler)
                         {
                             if (entry is GercekKisiBE)
                             {
                                 Sydavel.Proxy.srvClient2.GercekKisi gercek = null;
                                 try
                                 {
-                                    string _WEBSERVIS_asmx2 = string.Format("KisiId={0}_{1}", entry.ID, "GercekKisiIDDen.xml");
-                                    string[] gercekKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx2), SearchOption.AllDirectories);
+                                    string kisiFileName = string.Format("KisiId={0}_{1}", entry.ID, "GercekKisiIDDen.xml");
+                                    string[] gercekKisiIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", kisiFileName), SearchOption.AllDirectories);
                                     if (gercekKisiIDden.Length > 0)
                                     {
                                         gercek = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.GercekKisi>(gercekKisiIDden[0]);
@@ -1283,18 +1283,18 @@ namespace Sydavel.Proxy
                     if ((dahil2 & SorgudaDahilEt.KisiAdres) == SorgudaDahilEt.KisiAdres)
                     {
                         List<GercekKisiBE> allKisiList2 = new List<GercekKisiBE>();
-                        foreach (KisiBE entry2 in array)
+                        foreach (KisiBE entry in kisiler)
                         {
-                            if (entry2 is GercekKisiBE && allKisiList2.Find((GercekKisiBE p) => p.ID == entry2.ID) == null)
+                            if (entry is GercekKisiBE && allKisiList2.Find((GercekKisiBE p) => p.ID == entry.ID) == null)
                             {
-                                allKisiList2.Add((GercekKisiBE)entry2);
+                                allKisiList2.Add((GercekKisiBE)entry);
                             }
                         }
 
                         SetKisiAdres(allKisiList2, "");
                     }
 
-                    result.Kisi.AddRange(array);
+                    result.Kisi.AddRange(kisiler);
                 }
             }
             return result;
@@ -1344,12 +1344,12 @@ namespace Sydavel.Proxy
         public AdaBilgi MahalledekiAdaListeGetir(long MahalleId)
         {
             AdaBilgi result = new AdaBilgi();
-            string text = "GetirAdaNumaralari" + MahalleId;
+            string errorPrefix = "GetirAdaNumaralari" + MahalleId;
             string[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("MId={0}_{1}", MahalleId, "AdaNumaralari.xml");
-                string[] ada = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("MId={0}_{1}", MahalleId, "AdaNumaralari.xml");
+                string[] ada = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (ada.Length > 0)
                 {
                     source = Helper.FromXmlPath<string[]>(ada[0]);
@@ -1360,10 +1360,10 @@ namespace Sydavel.Proxy
             {
                 // Errors here are always returned in Hata and never rethrown, whatever
                 // PxyContinueOnServiceError says.
-                Helper.TextLog(text + " metodunda hata oluştu." + ex.Message);
+                Helper.TextLog(errorPrefix + " metodunda hata oluştu." + ex.Message);
                 ParametreBE hata = new ParametreBE
                 {
-                    Aciklama = text + Environment.NewLine + ex.Message
+                    Aciklama = errorPrefix + Environment.NewLine + ex.Message
                 };
                 result.Hata = hata;
             }
@@ -1379,7 +1379,7 @@ namespace Sydavel.Proxy
         public ParselBilgi AdadakiParselListeGetir(long MahalleId, string adaNo)
         {
             ParselBilgi result = new ParselBilgi();
-            string text = "AdadakiParselListeGetir" + MahalleId + adaNo;
+            string errorPrefix = "AdadakiParselListeGetir" + MahalleId + adaNo;
             string[] source = null;
             try
             {
@@ -1393,10 +1393,10 @@ namespace Sydavel.Proxy
             }
             catch (Exception ex)
             {
-                Helper.TextLog(text + " metodunda hata oluştu." + ex.Message);
+                Helper.TextLog(errorPrefix + " metodunda hata oluştu." + ex.Message);
                 ParametreBE hata = new ParametreBE
                 {
-                    Aciklama = text + Environment.NewLine + ex.Message
+                    Aciklama = errorPrefix + Environment.NewLine + ex.Message
                 };
                 result.Hata = hata;
             }
@@ -1485,8 +1485,8 @@ namespace Sydavel.Proxy
             Sydavel.Proxy.srvClient2.Alan[] source = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, durum, "AlanTasinmazIDDen.xml");
-                string[] alanTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", tasinmazId, durum, "AlanTasinmazIDDen.xml");
+                string[] alanTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (alanTasinmazIDDen.Length > 0)
                 {
                     source = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Alan[]>(alanTasinmazIDDen[0]);
@@ -1519,8 +1519,8 @@ namespace Sydavel.Proxy
             Sydavel.Proxy.srvClient2.Cins[] source2 = null;
             try
             {
-                string _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", ZeminId, durum, "CinsTasinmazIDDen.xml");
-                string[] cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                string fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", ZeminId, durum, "CinsTasinmazIDDen.xml");
+                string[] cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                 if (cinsTasinmazIDDen.Length > 0)
                 {
                     source = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Cins[]>(cinsTasinmazIDDen[0]);
@@ -1530,8 +1530,8 @@ namespace Sydavel.Proxy
                 // own.
                 if (ZeminId != anaZeminId)
                 {
-                    _WEBSERVIS_asmx = string.Format("ZeminId={0}_DURUM={1}_{2}", anaZeminId, durum, "CinsTasinmazIDDen.xml");
-                    cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    fileName = string.Format("ZeminId={0}_DURUM={1}_{2}", anaZeminId, durum, "CinsTasinmazIDDen.xml");
+                    cinsTasinmazIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (cinsTasinmazIDDen.Length > 0)
                     {
                         source2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Cins[]>(cinsTasinmazIDDen[0]);
@@ -1585,20 +1585,20 @@ namespace Sydavel.Proxy
         {
             MuhdesatBilgi result = new MuhdesatBilgi();
             List<MuhdesatBE> muhdesatBEs = new List<MuhdesatBE>();
-            string[] array = sorgu.KisiId.Split(new char[] { ',' });
+            string[] kisiIdList = sorgu.KisiId.Split(new char[] { ',' });
             TapuBolumDurum durum = GetDurum(sorgu.Dahil);
-            foreach (string id in array)
+            foreach (string id in kisiIdList)
             {
-                srvClient2.Muhdesat[] array3 = null;
+                srvClient2.Muhdesat[] source = null;
                 try
                 {
                     // Only IlkMahalle is used in the file name, so these per-person lookups cover
                     // a single neighbourhood.
-                    string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MID={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "MuhdesatMalikIDDen.xml");
-                    string[] muhdesatMalikIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    string fileName = string.Format("KisiId={0}_KisiTip={1}_MID={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "MuhdesatMalikIDDen.xml");
+                    string[] muhdesatMalikIDDen = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (muhdesatMalikIDDen.Length > 0)
                     {
-                        array3 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Muhdesat[]>(muhdesatMalikIDDen[0]);
+                        source = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Muhdesat[]>(muhdesatMalikIDDen[0]);
                         TaklitLog(muhdesatMalikIDDen[0]);
                     }
                 }
@@ -1618,9 +1618,9 @@ namespace Sydavel.Proxy
                         throw;
                     }
                 }
-                if (array3 != null)
+                if (source != null)
                 {
-                    muhdesatBEs.AddRange(MuhdesatTranslator.Translate(array3, sorgu.KisiTip, long.Parse(id)));
+                    muhdesatBEs.AddRange(MuhdesatTranslator.Translate(source, sorgu.KisiTip, long.Parse(id)));
                 }
             }
 
@@ -1631,18 +1631,18 @@ namespace Sydavel.Proxy
         public KisiIslemBilgi RehinLehtarIDDen(MahalliBilesenKod sorgu)
         {
             KisiIslemBilgi result = new KisiIslemBilgi();
-            string[] array = sorgu.KisiId.Split(new char[] { ',' });
+            string[] kisiIdList = sorgu.KisiId.Split(new char[] { ',' });
             TapuBolumDurum durum = GetDurum(sorgu.Dahil);
-            foreach (string id in array)
+            foreach (string id in kisiIdList)
             {
-                srvClient2.Rehin[] array3 = null;
+                srvClient2.Rehin[] source = null;
                 try
                 {
-                    string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "RehinLehtarIDDen.xml");
-                    string[] rehinLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    string fileName = string.Format("KisiId={0}_KisiTip={1}_MId={2}_DURUM={3}_{4}", id, sorgu.KisiTip, sorgu.IlkMahalle, (int)durum, "RehinLehtarIDDen.xml");
+                    string[] rehinLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (rehinLehtarIDden.Length > 0)
                     {
-                        array3 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Rehin[]>(rehinLehtarIDden[0]);
+                        source = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Rehin[]>(rehinLehtarIDden[0]);
                         TaklitLog(rehinLehtarIDden[0]);
                     }
                 }
@@ -1663,9 +1663,9 @@ namespace Sydavel.Proxy
                         throw;
                     }
                 }
-                if (array3 != null)
+                if (source != null)
                 {
-                    IslemBilgi item = RehinTranslator.Translate(array3, sorgu.KisiTip, long.Parse(id));
+                    IslemBilgi item = RehinTranslator.Translate(source, sorgu.KisiTip, long.Parse(id));
                     result.Islemler.Add(item);
                 }
             }
@@ -1677,14 +1677,14 @@ namespace Sydavel.Proxy
             KisiIslemBilgi result = new KisiIslemBilgi();
             // mm is computed but not used here.
             decimal[] mm = MahalleNullCtrl(sorgu.CheckedMahalle, sorgu.IlceKod, sorgu.IlKod);
-            string[] array = sorgu.KisiId.Split(new char[] { ',' });
-            foreach (string id in array)
+            string[] kisiIdList = sorgu.KisiId.Split(new char[] { ',' });
+            foreach (string id in kisiIdList)
             {
                 srvClient2.SerhBeyan[] source = null;
                 try
                 {
-                    string _WEBSERVIS_asmx = string.Format("KisiId={0}_KisiTip={1}_MId={2}_{3}", id, sorgu.KisiTip, sorgu.IlkMahalle, "SerhBeyanLehtarIDDen.xml");
-                    string[] serhBeyanLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", _WEBSERVIS_asmx), SearchOption.AllDirectories);
+                    string fileName = string.Format("KisiId={0}_KisiTip={1}_MId={2}_{3}", id, sorgu.KisiTip, sorgu.IlkMahalle, "SerhBeyanLehtarIDDen.xml");
+                    string[] serhBeyanLehtarIDden = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", fileName), SearchOption.AllDirectories);
                     if (serhBeyanLehtarIDden.Length > 0)
                     {
                         source = Helper.FromXmlPath<srvClient2.SerhBeyan[]>(serhBeyanLehtarIDden[0]);
@@ -1832,10 +1832,10 @@ namespace Sydavel.Proxy
             // methods below follow the same rule. Which file counts as first depends on the order
             // Directory.GetFiles returns. If no file is large enough, null is returned rather than
             // an empty array, so callers must check for null.
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.adalar).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisAdaList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.adalar).ToString()), SearchOption.AllDirectories);
+            if (megsisAdaList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisAdaList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1855,10 +1855,10 @@ namespace Sydavel.Proxy
         public MegsisEklentiArray MegsisEklenti(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisEklentiArray megsisEklentiArray = new MegsisEklentiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.eklentiler).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisEklentiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.eklentiler).ToString()), SearchOption.AllDirectories);
+            if (megsisEklentiList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisEklentiList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1878,10 +1878,10 @@ namespace Sydavel.Proxy
         public MegsisIlArray MegsisIl(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisIlArray megsisIlArray = new MegsisIlArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.iller).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisIlList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.iller).ToString()), SearchOption.AllDirectories);
+            if (megsisIlList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisIlList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1901,10 +1901,10 @@ namespace Sydavel.Proxy
         public MegsisMuhdesatArray MegsisMuhdesat(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisMuhdesatArray megsisMuhdesatArray = new MegsisMuhdesatArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.muhdesatlar).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisMuhdesatList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.muhdesatlar).ToString()), SearchOption.AllDirectories);
+            if (megsisMuhdesatList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisMuhdesatList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -1925,12 +1925,12 @@ namespace Sydavel.Proxy
         {
             // This searches the whole application folder, Data copies included, and the file found
             // is not copied by TaklitLog.
-            string[] array = Directory.GetFiles(Helper.AppFolderPath, "*BolgeIndir.xml", SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] bolgeIndirList = Directory.GetFiles(Helper.AppFolderPath, "*BolgeIndir.xml", SearchOption.AllDirectories);
+            if (bolgeIndirList.Length > 0)
             {
-                foreach (string text in array)
+                foreach (string inputFile in bolgeIndirList)
                 {
-                    FileInfo fileInfo = new FileInfo(text);
+                    FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
                     {
                         return Helper.DeserializeObject<MegsisFeatureArray[]>(fileInfo.FullName);
@@ -2028,10 +2028,10 @@ namespace Sydavel.Proxy
                 SorgudaDahilEt sorgudaDahilEt1 = (SorgudaDahilEt)dahil;
                 // Unlike the other layer methods, every matching file above 500 bytes is merged,
                 // and none of them is copied to Data.
-                string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.parseller).ToString()), SearchOption.AllDirectories);
-                if (array.Length > 0)
+                string[] megsisParselList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.parseller).ToString()), SearchOption.AllDirectories);
+                if (megsisParselList.Length > 0)
                 {
-                    foreach (string inputFile in array)
+                    foreach (string inputFile in megsisParselList)
                     {
                         FileInfo fileInfo = new FileInfo(inputFile);
                         if (fileInfo.Length > 500)
@@ -2082,10 +2082,10 @@ namespace Sydavel.Proxy
         public MegsisTescilharicialanArray MegsisTescilharicialan(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisTescilharicialanArray megsisTescilharicialanArray = new MegsisTescilharicialanArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.tescilharicialanlar).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisTescilharicialanList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.tescilharicialanlar).ToString()), SearchOption.AllDirectories);
+            if (megsisTescilharicialanList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisTescilharicialanList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2105,10 +2105,10 @@ namespace Sydavel.Proxy
         public MegsisYapiArray MegsisYapi(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisYapiArray megsisYapiArray = new MegsisYapiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yapilar).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisYapiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yapilar).ToString()), SearchOption.AllDirectories);
+            if (megsisYapiList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisYapiList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2128,10 +2128,10 @@ namespace Sydavel.Proxy
         public MegsisYerkontrolnoktasiArray MegsisYerkontrolnoktasi(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisYerkontrolnoktasiArray megsisYerkontrolnoktasiArray = new MegsisYerkontrolnoktasiArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yerkontrolnoktalari).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisYerkontrolnoktasiList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.yerkontrolnoktalari).ToString()), SearchOption.AllDirectories);
+            if (megsisYerkontrolnoktasiList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisYerkontrolnoktasiList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2164,10 +2164,10 @@ namespace Sydavel.Proxy
         public MegsisIrtifakhakArray MegsisIrtifakhak(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisIrtifakhakArray megsisIrtifakhakArray = new MegsisIrtifakhakArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.irtifakhaklari).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisIrtifakhakList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.irtifakhaklari).ToString()), SearchOption.AllDirectories);
+            if (megsisIrtifakhakList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisIrtifakhakList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
@@ -2187,10 +2187,10 @@ namespace Sydavel.Proxy
         public MegsisMahalleArray MegsisMahalle(string wellKnownText, string attributeSorgu, int dahil, string trackGuid)
         {
             MegsisMahalleArray megsisMahalleArray = new MegsisMahalleArray();
-            string[] array = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.mahalleler).ToString()), SearchOption.AllDirectories);
-            if (array.Length > 0)
+            string[] megsisMahalleList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}.xml", (MegsisSorgudaDahilEt.mahalleler).ToString()), SearchOption.AllDirectories);
+            if (megsisMahalleList.Length > 0)
             {
-                foreach (string inputFile in array)
+                foreach (string inputFile in megsisMahalleList)
                 {
                     FileInfo fileInfo = new FileInfo(inputFile);
                     if (fileInfo.Length > 500)
