@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 using System.Threading;
 using System.Web.Services.Protocols;
 using Sydavel.Proxy.srvClient;
@@ -182,8 +181,6 @@ namespace Sydavel.Proxy
 
     private static Zemin[] RemoveNotNullAda(Zemin[] sonuc)
     {
-      StringBuilder stringBuilder = new StringBuilder();
-      int num = 0;
       List<Zemin> list = ((IEnumerable<Zemin>) sonuc).ToList<Zemin>();
       for (int index = list.Count - 1; index > -1; --index)
       {
@@ -204,11 +201,7 @@ namespace Sydavel.Proxy
         else if (zemin is KamuOrtaMaliv2)
           obj = (object) ((KamuOrtaMaliv2) zemin).Ada;
         if (obj != null && obj.ToString().Length > 0 && !obj.ToString().Equals("0"))
-        {
-          stringBuilder.Append(string.Concat(obj, (object) ","));
-          ++num;
           list.Remove(zemin);
-        }
       }
       return list.ToArray();
     }
@@ -640,7 +633,7 @@ namespace Sydavel.Proxy
       IslemBilgi islemBilgi = new IslemBilgi();
       List<IslemBE> intf = new List<IslemBE>();
       string msg1 = string.Format("referans={0}_GetirSerhBeyan", (object) referans);
-      DateTime now1 = DateTime.Now;
+      DateTime now1;
       if (tapuBolumSorgu == 24)
       {
         ZeminSBIArg args = new ZeminSBIArg();
