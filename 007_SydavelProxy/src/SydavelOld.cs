@@ -65,8 +65,8 @@ namespace Sydavel.Proxy
           TuzelKisiArg args = KisiSorgu.Translate(tuzelKisiSorguArg);
           DateTime now1 = DateTime.Now;
           TuzelKisi[] through;
-          if ((Decimal) tuzelKisiSorguArg.ID > new Decimal(0))
-            through = this.srv.TuzelKisiBulIDDen((ulong) (Decimal) tuzelKisiSorguArg.ID);
+          if (tuzelKisiSorguArg.ID > new Decimal(0))
+            through = this.srv.TuzelKisiBulIDDen((ulong) tuzelKisiSorguArg.ID);
           else
             through = this.srv.TuzelKisiBul(args);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
@@ -106,7 +106,7 @@ namespace Sydavel.Proxy
       ResultofAnaZemin anaZemin = new ResultofAnaZemin();
       string msg1 = string.Format("TasinmazId={0}_ZeminBulIDden", (object) ZeminId);
       DateTime now1 = DateTime.Now;
-      Zemin[] zeminArray = (Zemin[]) null;
+      Zemin[] zeminArray = null;
       try
       {
         zeminArray = this.srv.ZeminBulIDDenv2((ulong) ZeminId);
@@ -140,7 +140,7 @@ namespace Sydavel.Proxy
     {
       string trackGuid = sorgu.TrackGuid ?? Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.ZeminBul);
       ResultofAnaZemin anaZemin = new ResultofAnaZemin();
-      Zemin[] sonuc = (Zemin[]) null;
+      Zemin[] sonuc = null;
       try
       {
         ZeminArg args = ZeminSorgu.Translate(sorgu);
@@ -185,7 +185,7 @@ namespace Sydavel.Proxy
       for (int index = list.Count - 1; index > -1; --index)
       {
         Zemin zemin = list[index];
-        object obj = (object) null;
+        object obj = null;
         if (zemin is KatMulkiyeti)
           obj = (object) ((KatMulkiyeti) zemin).AnaTasinmaz.Ada;
         else if (zemin is AnaTasinmaz)
@@ -216,16 +216,16 @@ namespace Sydavel.Proxy
         KisiZeminArg args = KisiZeminSorgu.Translate(sorgu);
         args.KisiId = Convert.ToInt64(str);
         DateTime now1 = DateTime.Now;
-        Zemin[] zeminArray = (Zemin[]) null;
+        Zemin[] zeminArray = null;
         ResultofAnaZemin anaZemin2 = new ResultofAnaZemin();
         try
         {
-          if (sorgu.KisiTip == (short) 0)
+          if (sorgu.KisiTip == 0)
             zeminArray = this.srv.GercekKisiZeminGetir(args);
           else
             zeminArray = this.srv.TuzelKisiZeminGetir(args);
           int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_MId={2}_IlceId={3}_{4}", (object) str, (object) sorgu.KisiTip, (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, sorgu.KisiTip == (short) 0 ? (object) "GercekKisiZeminGetir.xml" : (object) "TuzelKisiZeminGetir.xml")), (object) zeminArray);
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_MId={2}_IlceId={3}_{4}", (object) str, (object) sorgu.KisiTip, (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, sorgu.KisiTip == 0 ? (object) "GercekKisiZeminGetir.xml" : (object) "TuzelKisiZeminGetir.xml")), (object) zeminArray);
         }
         catch (Exception ex)
         {
@@ -256,7 +256,7 @@ namespace Sydavel.Proxy
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
       AdaBilgi adaBilgi = new AdaBilgi();
       DateTime now1 = DateTime.Now;
-      string[] strArray = (string[]) null;
+      string[] strArray = null;
       try
       {
         strArray = this.srv.MahalledekiAdaListeGetir(MahalleId);
@@ -284,7 +284,7 @@ namespace Sydavel.Proxy
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
       ParselBilgi parselBilgi = new ParselBilgi();
       DateTime now1 = DateTime.Now;
-      TsuyParsel[] tsuyParselArray = (TsuyParsel[]) null;
+      TsuyParsel[] tsuyParselArray = null;
       try
       {
         tsuyParselArray = this.srv.AdadakiParselListeGetir(MahalleId, adaNo);
@@ -321,7 +321,7 @@ namespace Sydavel.Proxy
       tasinmazHissedarArg.TasinmazId = tasinmazId;
       DateTime now1 = DateTime.Now;
       int num = 0;
-      Kisi[] kisiArray = (Kisi[]) null;
+      Kisi[] kisiArray = null;
       List<KisiBE> kisiBeList = new List<KisiBE>();
       SorgudaDahilEt sorgudaDahilEt = (SorgudaDahilEt) dahil;
       int durum = this.GetDurum(dahil);
@@ -371,11 +371,10 @@ namespace Sydavel.Proxy
       if (kisiBeList.Count > 0 && (sorgudaDahilEt & SorgudaDahilEt.MalikAdresi) == SorgudaDahilEt.MalikAdresi)
       {
         List<GercekKisiBE> source = new List<GercekKisiBE>();
-        foreach (KisiBE kisiBe1 in kisiBeList)
+        foreach (KisiBE kisiBe in kisiBeList)
         {
-          KisiBE v = kisiBe1;
-          if (v is GercekKisiBE && source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == v.ID)) == null)
-            source.Add((GercekKisiBE) v);
+          if (kisiBe is GercekKisiBE && source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == kisiBe.ID)) == null)
+            source.Add((GercekKisiBE) kisiBe);
         }
         this.SetKisiAdres(source, trackGuid);
       }
@@ -390,12 +389,12 @@ namespace Sydavel.Proxy
       string str1 = ((object) sorgu).ToString();
       int num1 = 0;
       DateTime now1 = DateTime.Now;
-      TuzelKisi[] tuzelKisiArray = (TuzelKisi[]) null;
-      if ((Decimal) sorgu.ID > new Decimal(0))
+      TuzelKisi[] tuzelKisiArray = null;
+      if (sorgu.ID > new Decimal(0))
       {
         try
         {
-          tuzelKisiArray = this.srv.TuzelKisiBulIDDen((ulong) (Decimal) sorgu.ID);
+          tuzelKisiArray = this.srv.TuzelKisiBulIDDen((ulong) sorgu.ID);
           num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
           Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_VergiNo={1}_KisiId={2}_{3}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.VergiNo)), (object) ((KisiSorguArg) sorgu).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
         }
@@ -440,7 +439,7 @@ namespace Sydavel.Proxy
           string str2 = Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul.xml");
           if (File.Exists(str2))
           {
-            if ((double) num1 < ((TuzelKisiSorguArg) Helper.DeserializeObject<TuzelKisiSorguArg>(str2)).ReferansTime)
+            if ((double) num1 < Helper.DeserializeObject<TuzelKisiSorguArg>(str2).ReferansTime)
               sorgu.ReferansTime = (double) num1;
           }
           else
@@ -465,13 +464,13 @@ namespace Sydavel.Proxy
       KisiBilgi kisiBilgi = new KisiBilgi();
       int num1 = 0;
       DateTime now1 = DateTime.Now;
-      GercekKisi[] gercekKisiArray = (GercekKisi[]) null;
+      GercekKisi[] gercekKisiArray = null;
       string str = ((object) sorgu).ToString();
-      if ((Decimal) sorgu.ID > new Decimal(0))
+      if (sorgu.ID > new Decimal(0))
       {
         try
         {
-          gercekKisiArray = this.srv.GercekKisiBulIDDen((ulong) (Decimal) sorgu.ID);
+          gercekKisiArray = this.srv.GercekKisiBulIDDen((ulong) sorgu.ID);
           num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
           Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_Soyad={1}_TC={2}_DTarih={3}_DYer={4}_BAd={5}_AAd={6}_KisiId={7}_{8}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.Soyad)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.TCKimlikNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumTarih)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumYer)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.BabaAd)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AnaAd)), (object) ((KisiSorguArg) sorgu).ID, (object) "GercekKisiBul.xml")), (object) gercekKisiArray);
         }
@@ -516,9 +515,8 @@ namespace Sydavel.Proxy
           List<GercekKisiBE> source = new List<GercekKisiBE>();
           foreach (GercekKisiBE gercekKisiBe in gercekKisiBeArray)
           {
-            GercekKisiBE v = gercekKisiBe;
-            if (source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == ((KisiBE) v).ID)) == null)
-              source.Add(v);
+            if (source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == ((KisiBE) gercekKisiBe).ID)) == null)
+              source.Add(gercekKisiBe);
           }
           if ((((KisiSorguArg) sorgu).Dahil & 64) == 64)
             this.SetKisiAdres(source, folder);
@@ -538,7 +536,7 @@ namespace Sydavel.Proxy
       EklentiArg args = new EklentiArg();
       args.ZeminId = ZeminId;
       string msg = "ZeminId=" + (object) ZeminId + "_EklentiGetir";
-      Eklenti[] eklentiArray = (Eklenti[]) null;
+      Eklenti[] eklentiArray = null;
       DateTime now = DateTime.Now;
       try
       {
@@ -570,7 +568,7 @@ namespace Sydavel.Proxy
       string msg = "ZeminId=" + (object) ZeminId + "_MuhdesatGetir";
       MuhdesatArg muhdesatArg = new MuhdesatArg();
       muhdesatArg.ZeminId = ZeminId;
-      Muhdesat[] muhdesatArray = (Muhdesat[]) null;
+      Muhdesat[] muhdesatArray = null;
       DateTime now = DateTime.Now;
       try
       {
@@ -602,7 +600,7 @@ namespace Sydavel.Proxy
       TeferruatArg args = new TeferruatArg();
       args.ZeminId = ZeminId;
       string msg = "ZeminId=" + (object) ZeminId + "_TeferruatGetir";
-      Teferruat[] teferruatArray = (Teferruat[]) null;
+      Teferruat[] teferruatArray = null;
       DateTime now = DateTime.Now;
       try
       {
@@ -885,9 +883,8 @@ namespace Sydavel.Proxy
         durum = 0;
       if (sonuc != null && sonuc.Result.Count > 0)
       {
-        foreach (TmpAnaZemin tmpAnaZemin in sonuc.Result)
+        foreach (TmpAnaZemin ana in sonuc.Result)
         {
-          TmpAnaZemin ana = tmpAnaZemin;
           if (ana != null)
           {
             long zeminId = ana.ZeminID;
@@ -917,7 +914,7 @@ namespace Sydavel.Proxy
               KisiBilgi kisiBilgi = this.HisseTasinmazIDDen(zeminId, dahil, 25, trackGuid);
               if (kisiBilgi.Kisi.Count > 0)
               {
-                this._mZeminHisseDetay(kisiBilgi, dahil, (string) null, trackGuid);
+                this._mZeminHisseDetay(kisiBilgi, dahil, null, trackGuid);
                 ana.AnaTasinmazHissedar.AddRange((IEnumerable<KisiBE>) kisiBilgi.Kisi);
               }
               foreach (TmpAltZemin tmpAltZemin in ana.AltZemin)
@@ -925,7 +922,7 @@ namespace Sydavel.Proxy
                 KisiBilgi kat = this.HisseTasinmazIDDen(tmpAltZemin.Data.ZeminID, dahil, 26, trackGuid);
                 if (kat.Kisi.Count > 0)
                 {
-                  this._mZeminHisseDetay(kat, dahil, (string) null, trackGuid);
+                  this._mZeminHisseDetay(kat, dahil, null, trackGuid);
                   tmpAltZemin.KatMulkiyetiHissedar.AddRange((IEnumerable<KisiBE>) kat.Kisi);
                 }
                 if ((sorgudaDahilEt & SorgudaDahilEt.SerhVeBeyanlar) == SorgudaDahilEt.SerhVeBeyanlar)
@@ -986,7 +983,7 @@ namespace Sydavel.Proxy
     public IlBE[] IlGetir()
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
-      Il[] ilArray = (Il[]) null;
+      Il[] ilArray = null;
       try
       {
         ilArray = this.srv.IlGetir();
@@ -1002,14 +999,14 @@ namespace Sydavel.Proxy
           Helper.WriteObject(folder + "\\IlGetir.xml", (object) ilArray);
         return IlTranslator.Translate(ilArray);
       }
-      return (IlBE[]) null;
+      return null;
     }
 
     public IlceBE[] IlceGetir(int ilId)
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
       string msg = string.Format("ilId={0}_IlceGetir", (object) ilId);
-      Ilce[] ilceArray = (Ilce[]) null;
+      Ilce[] ilceArray = null;
       try
       {
         DateTime now = DateTime.Now;
@@ -1024,13 +1021,13 @@ namespace Sydavel.Proxy
       }
       if (ilceArray != null)
         return IlceTranslator.Translate(ilceArray);
-      return (IlceBE[]) null;
+      return null;
     }
 
     public KurumBE[] KurumGetir(int ilceId)
     {
       string str = string.Format("ilceId={0}_KurumGetir", (object) ilceId);
-      Kurum[] source = (Kurum[]) null;
+      Kurum[] source = null;
       try
       {
         DateTime now = DateTime.Now;
@@ -1045,13 +1042,13 @@ namespace Sydavel.Proxy
       }
       if (source != null)
         return KurumTranslator.Translate(source);
-      return (KurumBE[]) null;
+      return null;
     }
 
     public MahalleBE[] MahalleGetir(int kurumId)
     {
       string str = string.Format("kurumId={0}_MahalleGetir", (object) kurumId);
-      Mahalle[] source = (Mahalle[]) null;
+      Mahalle[] source = null;
       try
       {
         DateTime now = DateTime.Now;
@@ -1066,7 +1063,7 @@ namespace Sydavel.Proxy
       }
       if (source != null)
         return MahalleTranslator.Translate(source);
-      return (MahalleBE[]) null;
+      return null;
     }
 
     public ResultofAnaZemin TasinmazHaraket(long ZeminId, bool geldi, int dahil)
@@ -1277,7 +1274,7 @@ namespace Sydavel.Proxy
         RehinKisiArg rehinKisiArg = new RehinKisiArg();
         rehinKisiArg.MalikId = Convert.ToInt64(kisiId);
         rehinKisiArg.MalikTip = sorgu.KisiTip;
-        Rehin2[] rehin2Array = (Rehin2[]) null;
+        Rehin2[] rehin2Array = null;
         try
         {
           DateTime now1 = DateTime.Now;
@@ -1322,9 +1319,8 @@ namespace Sydavel.Proxy
 
     public ResultofAnaZemin RaporMatbu(ResultofAnaZemin result, string kisiId, int dahil)
     {
-      int dahil1 = dahil;
       int durum = 2;
-      if ((SorgudaDahilEt) (dahil1 & 4194304) == SorgudaDahilEt.PasiflerDahil20)
+      if ((SorgudaDahilEt) (dahil & 4194304) == SorgudaDahilEt.PasiflerDahil20)
         durum = 0;
       string trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.HasarliTask);
       int num = (dahil & 256) == 256 ? 1 : 0;
