@@ -63,17 +63,17 @@ namespace Sydavel.Proxy
         {
           TuzelKisiSorguArg tuzelKisiSorguArg = Helper.DeserializeObject<TuzelKisiSorguArg>(path);
           TuzelKisiArg args = KisiSorgu.Translate(tuzelKisiSorguArg);
-          DateTime now1 = DateTime.Now;
-          TuzelKisi[] through;
+          DateTime now = DateTime.Now;
+          TuzelKisi[] tuzelKisiArray;
           if (tuzelKisiSorguArg.ID > new Decimal(0))
-            through = this.srv.TuzelKisiBulIDDen((ulong) tuzelKisiSorguArg.ID);
+            tuzelKisiArray = this.srv.TuzelKisiBulIDDen((ulong) tuzelKisiSorguArg.ID);
           else
-            through = this.srv.TuzelKisiBul(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_KisiId={1}_{2}", (object) ReplaceInvalidFileNameChars(((KisiSorguArg) tuzelKisiSorguArg).Ad), (object) ((KisiSorguArg) tuzelKisiSorguArg).ID, (object) "TuzelKisiBul.xml")), (object) through);
-          if (through != null)
+            tuzelKisiArray = this.srv.TuzelKisiBul(args);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_KisiId={1}_{2}", (object) ReplaceInvalidFileNameChars(((KisiSorguArg) tuzelKisiSorguArg).Ad), (object) ((KisiSorguArg) tuzelKisiSorguArg).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
+          if (tuzelKisiArray != null)
           {
-            TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(through, null);
+            TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(tuzelKisiArray, null);
             if (tuzelKisiBeArray != null && tuzelKisiBeArray.Length != 0)
               kisiBilgi.Kisi.AddRange((IEnumerable<KisiBE>) tuzelKisiBeArray);
             kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) totalMilliseconds;
@@ -104,18 +104,18 @@ namespace Sydavel.Proxy
       if (string.IsNullOrEmpty(trackGuid))
         trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.ZeminBulTasinmazId);
       ResultofAnaZemin anaZemin = new ResultofAnaZemin();
-      string msg1 = string.Format("TasinmazId={0}_ZeminBulIDden", (object) ZeminId);
-      DateTime now1 = DateTime.Now;
+      string msg = string.Format("TasinmazId={0}_ZeminBulIDden", (object) ZeminId);
+      DateTime now = DateTime.Now;
       Zemin[] zeminArray = null;
       try
       {
         zeminArray = this.srv.ZeminBulIDDenv2((ulong) ZeminId);
-        int num2 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-        Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num2, (object) string.Format("ZeminId={0}_{1}", (object) ZeminId, (object) "ZeminBulIDDenv2.xml")), (object) zeminArray);
+        int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+        Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_{1}", (object) ZeminId, (object) "ZeminBulIDDenv2.xml")), (object) zeminArray);
       }
       catch (Exception ex)
       {
-        Helper.TextLog(msg1 + " metodunda hata oluştu.", ex);
+        Helper.TextLog(msg + " metodunda hata oluştu.", ex);
         if (((SourceInformation) Prm).PxyContinueOnServiceError)
           anaZemin.ZeminHata = new ParametreBE()
           {
@@ -126,12 +126,12 @@ namespace Sydavel.Proxy
       }
       if (zeminArray != null)
       {
-        ZeminBE[] anaAltZeminType = ZeminTranslator.Translate(zeminArray);
-        ResultofAnaZemin toResult = Convert2AnaAltZeminType(anaAltZeminType);
-        DateTime now2 = DateTime.Now;
-        this._mZeminDetay(toResult, dahil, trackGuid);
-        toResult.LogSureMilliSeconds.Detay = DateTime.Now.Subtract(now2).TotalMilliseconds;
-        return toResult;
+        ZeminBE[] allZeminBE = ZeminTranslator.Translate(zeminArray);
+        ResultofAnaZemin result = Convert2AnaAltZeminType(allZeminBE);
+        DateTime detayNow = DateTime.Now;
+        this._mZeminDetay(result, dahil, trackGuid);
+        result.LogSureMilliSeconds.Detay = DateTime.Now.Subtract(detayNow).TotalMilliseconds;
+        return result;
       }
       return anaZemin;
     }
@@ -144,10 +144,10 @@ namespace Sydavel.Proxy
       try
       {
         ZeminArg args = ZeminSorgu.Translate(sorgu);
-        DateTime now1 = DateTime.Now;
+        DateTime now = DateTime.Now;
         sonuc = this.srv.ZeminBul(args);
-        int num2 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-        Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num2, (object) string.Format("Ada={0}_Parsel={1}_MId={2}_IlceId={3}_{4}", (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AdaNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.ParselNo)), (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, (object) "ZeminBul.xml")), (object) sonuc);
+        int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+        Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ada={0}_Parsel={1}_MId={2}_IlceId={3}_{4}", (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AdaNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.ParselNo)), (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, (object) "ZeminBul.xml")), (object) sonuc);
       }
       catch (Exception ex)
       {
@@ -185,22 +185,22 @@ namespace Sydavel.Proxy
       for (int index = list.Count - 1; index > -1; --index)
       {
         Zemin zemin = list[index];
-        object obj = null;
+        object ada = null;
         if (zemin is KatMulkiyeti)
-          obj = (object) ((KatMulkiyeti) zemin).AnaTasinmaz.Ada;
+          ada = (object) ((KatMulkiyeti) zemin).AnaTasinmaz.Ada;
         else if (zemin is AnaTasinmaz)
-          obj = (object) ((AnaTasinmaz) zemin).Ada;
+          ada = (object) ((AnaTasinmaz) zemin).Ada;
         else if (zemin is DMH)
-          obj = (object) ((DMH) zemin).AnaTasinmaz.Ada;
+          ada = (object) ((DMH) zemin).AnaTasinmaz.Ada;
         else if (zemin is KatMulkiyetiv2)
-          obj = (object) ((KatMulkiyetiv2) zemin).AnaTasinmaz.Ada;
+          ada = (object) ((KatMulkiyetiv2) zemin).AnaTasinmaz.Ada;
         else if (zemin is AnaTasinmazv2)
-          obj = (object) ((AnaTasinmazv2) zemin).Ada;
+          ada = (object) ((AnaTasinmazv2) zemin).Ada;
         else if (zemin is KamuOrtaMali)
-          obj = (object) ((KamuOrtaMali) zemin).Ada;
+          ada = (object) ((KamuOrtaMali) zemin).Ada;
         else if (zemin is KamuOrtaMaliv2)
-          obj = (object) ((KamuOrtaMaliv2) zemin).Ada;
-        if (obj != null && obj.ToString().Length > 0 && !obj.ToString().Equals("0"))
+          ada = (object) ((KamuOrtaMaliv2) zemin).Ada;
+        if (ada != null && ada.ToString().Length > 0 && !ada.ToString().Equals("0"))
           list.Remove(zemin);
       }
       return list.ToArray();
@@ -209,29 +209,29 @@ namespace Sydavel.Proxy
     public ResultofAnaZemin TasinmazMalikBilgisinden(MahalliBilesenKod sorgu)
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.MalikBilgi);
-      string msg1 = string.Concat((object) sorgu, sorgu.KisiTip == 0 ? (object) "GercekKisiZeminGetir" : (object) "TuzelKisiZeminGetir");
-      ResultofAnaZemin anaZemin1 = new ResultofAnaZemin();
-      foreach (string str in sorgu.KisiId.Split(','))
+      string msg = string.Concat((object) sorgu, sorgu.KisiTip == 0 ? (object) "GercekKisiZeminGetir" : (object) "TuzelKisiZeminGetir");
+      ResultofAnaZemin anaZemin = new ResultofAnaZemin();
+      foreach (string kisiId in sorgu.KisiId.Split(','))
       {
         KisiZeminArg args = KisiZeminSorgu.Translate(sorgu);
-        args.KisiId = Convert.ToInt64(str);
-        DateTime now1 = DateTime.Now;
+        args.KisiId = Convert.ToInt64(kisiId);
+        DateTime now = DateTime.Now;
         Zemin[] zeminArray = null;
-        ResultofAnaZemin anaZemin2 = new ResultofAnaZemin();
+        ResultofAnaZemin kisiAnaZemin = new ResultofAnaZemin();
         try
         {
           if (sorgu.KisiTip == 0)
             zeminArray = this.srv.GercekKisiZeminGetir(args);
           else
             zeminArray = this.srv.TuzelKisiZeminGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_MId={2}_IlceId={3}_{4}", (object) str, (object) sorgu.KisiTip, (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, sorgu.KisiTip == 0 ? (object) "GercekKisiZeminGetir.xml" : (object) "TuzelKisiZeminGetir.xml")), (object) zeminArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_MId={2}_IlceId={3}_{4}", (object) kisiId, (object) sorgu.KisiTip, (object) sorgu.IlkMahalle, (object) sorgu.IlceKod, sorgu.KisiTip == 0 ? (object) "GercekKisiZeminGetir.xml" : (object) "TuzelKisiZeminGetir.xml")), (object) zeminArray);
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1 + " metodunda hata oluştu.", ex);
+          Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
-            anaZemin2.ZeminHata = new ParametreBE()
+            kisiAnaZemin.ZeminHata = new ParametreBE()
             {
               Aciklama = ex.Message
             };
@@ -240,28 +240,28 @@ namespace Sydavel.Proxy
         }
         if (zeminArray != null)
         {
-          ZeminBE[] allZeminBE = ZeminTranslator.mTranslateEskiServis(zeminArray, Convert.ToInt64(str));
+          ZeminBE[] allZeminBE = ZeminTranslator.mTranslateEskiServis(zeminArray, Convert.ToInt64(kisiId));
           ResultofAnaZemin result = Convert2AnaAltZeminType(allZeminBE);
           this._mZeminDetay(result, sorgu.Dahil, folder);
-          anaZemin1.Result.AddRange((IEnumerable<TmpAnaZemin>) result.Result);
+          anaZemin.Result.AddRange((IEnumerable<TmpAnaZemin>) result.Result);
           if (result.ZeminHata != null)
-            anaZemin1.ZeminHata = result.ZeminHata;
+            anaZemin.ZeminHata = result.ZeminHata;
         }
       }
-      return anaZemin1;
+      return anaZemin;
     }
 
     public AdaBilgi MahalledekiAdaListeGetir(long MahalleId)
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
       AdaBilgi adaBilgi = new AdaBilgi();
-      DateTime now1 = DateTime.Now;
-      string[] strArray = null;
+      DateTime now = DateTime.Now;
+      string[] adaNoArray = null;
       try
       {
-        strArray = this.srv.MahalledekiAdaListeGetir(MahalleId);
-        int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-        Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("MahalleId={0}_{1}", (object) MahalleId, (object) "MahalledekiAdaListeGetir.xml")), (object) strArray);
+        adaNoArray = this.srv.MahalledekiAdaListeGetir(MahalleId);
+        int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+        Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("MahalleId={0}_{1}", (object) MahalleId, (object) "MahalledekiAdaListeGetir.xml")), (object) adaNoArray);
       }
       catch (Exception ex)
       {
@@ -274,8 +274,8 @@ namespace Sydavel.Proxy
         else
           throw;
       }
-      if (strArray != null)
-        adaBilgi.AdaNo = strArray;
+      if (adaNoArray != null)
+        adaBilgi.AdaNo = adaNoArray;
       return adaBilgi;
     }
 
@@ -283,13 +283,13 @@ namespace Sydavel.Proxy
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General);
       ParselBilgi parselBilgi = new ParselBilgi();
-      DateTime now1 = DateTime.Now;
+      DateTime now = DateTime.Now;
       TsuyParsel[] tsuyParselArray = null;
       try
       {
         tsuyParselArray = this.srv.AdadakiParselListeGetir(MahalleId, adaNo);
-        int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-        Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("MahalleId={0}_AdaNo={1}_{2}", (object) MahalleId, (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) adaNo)), (object) "AdadakiParselListeGetir.xml")), (object) tsuyParselArray);
+        int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+        Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("MahalleId={0}_AdaNo={1}_{2}", (object) MahalleId, (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) adaNo)), (object) "AdadakiParselListeGetir.xml")), (object) tsuyParselArray);
       }
       catch (Exception ex)
       {
@@ -313,14 +313,14 @@ namespace Sydavel.Proxy
       int tapuBolumSorgu,
       string trackGuid)
     {
-      string str1 = "";
+      string msg = "";
       if (string.IsNullOrEmpty(trackGuid))
         trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.KisiHisseTasinmazId);
       KisiBilgi kisiBilgi = new KisiBilgi();
       TasinmazHissedarArg tasinmazHissedarArg = new TasinmazHissedarArg();
       tasinmazHissedarArg.TasinmazId = tasinmazId;
-      DateTime now1 = DateTime.Now;
-      int num = 0;
+      DateTime now = DateTime.Now;
+      int totalMilliseconds = 0;
       Kisi[] kisiArray = null;
       List<KisiBE> kisiBeList = new List<KisiBE>();
       SorgudaDahilEt sorgudaDahilEt = (SorgudaDahilEt) dahil;
@@ -329,29 +329,29 @@ namespace Sydavel.Proxy
       {
         if (durum == 0)
         {
-          str1 = string.Format("MalikGetirTum({0})", (object) tasinmazId);
+          msg = string.Format("MalikGetirTum({0})", (object) tasinmazId);
           MalikTum[] malikTumArray = this.srv.MalikGetirTum(tasinmazHissedarArg);
-          num = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "MalikGetirTum.xml")), (object) malikTumArray);
+          totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "MalikGetirTum.xml")), (object) malikTumArray);
           if (malikTumArray != null)
             kisiBeList.AddRange((IEnumerable<KisiBE>) MalikTumTranslator.Translate(malikTumArray, tasinmazId));
         }
         else
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           if (tapuBolumSorgu == 25)
           {
-            str1 = string.Format("AnaTasinmazHissedarGetir({0})", (object) tasinmazId);
+            msg = string.Format("AnaTasinmazHissedarGetir({0})", (object) tasinmazId);
             kisiArray = this.srv.AnaTasinmazHissedarGetir(tasinmazHissedarArg);
-            num = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-            Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "AnaTasinmazHissedarGetir.xml")), (object) kisiArray);
+            totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+            Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "AnaTasinmazHissedarGetir.xml")), (object) kisiArray);
           }
           else
           {
-            str1 = string.Format("KatMulkiyetiHissedarGetir({0})", (object) tasinmazId);
+            msg = string.Format("KatMulkiyetiHissedarGetir({0})", (object) tasinmazId);
             kisiArray = this.srv.KatMulkiyetiHissedarGetir(tasinmazHissedarArg);
-            num = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-            Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "KatMulkiyetiHissedarGetir.xml")), (object) kisiArray);
+            totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+            Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_{1}", (object) tasinmazId, (object) "KatMulkiyetiHissedarGetir.xml")), (object) kisiArray);
           }
           if (kisiArray != null)
             kisiBeList.AddRange((IEnumerable<KisiBE>) KisiTranslator.TranslateZemindenHisse(kisiArray, tasinmazId));
@@ -359,7 +359,7 @@ namespace Sydavel.Proxy
       }
       catch (Exception ex)
       {
-        Helper.TextLog(str1 + " metodunda hata oluştu.", ex);
+        Helper.TextLog(msg + " metodunda hata oluştu.", ex);
         if (((SourceInformation) Prm).PxyContinueOnServiceError)
           kisiBilgi.Hata = new ServiceInfo()
           {
@@ -370,13 +370,13 @@ namespace Sydavel.Proxy
       }
       if (kisiBeList.Count > 0 && (sorgudaDahilEt & SorgudaDahilEt.MalikAdresi) == SorgudaDahilEt.MalikAdresi)
       {
-        List<GercekKisiBE> source = new List<GercekKisiBE>();
+        List<GercekKisiBE> gercekKisiler = new List<GercekKisiBE>();
         foreach (KisiBE kisiBe in kisiBeList)
         {
-          if (kisiBe is GercekKisiBE && source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == kisiBe.ID)) == null)
-            source.Add((GercekKisiBE) kisiBe);
+          if (kisiBe is GercekKisiBE && gercekKisiler.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == kisiBe.ID)) == null)
+            gercekKisiler.Add((GercekKisiBE) kisiBe);
         }
-        this.SetKisiAdres(source, trackGuid);
+        this.SetKisiAdres(gercekKisiler, trackGuid);
       }
       kisiBilgi.Kisi = kisiBeList;
       return kisiBilgi;
@@ -386,21 +386,21 @@ namespace Sydavel.Proxy
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.KisiTuzelKisiAra);
       KisiBilgi kisiBilgi = new KisiBilgi();
-      string str1 = ((object) sorgu).ToString();
-      int num1 = 0;
-      DateTime now1 = DateTime.Now;
+      string msg = ((object) sorgu).ToString();
+      int totalMilliseconds = 0;
+      DateTime now = DateTime.Now;
       TuzelKisi[] tuzelKisiArray = null;
       if (sorgu.ID > new Decimal(0))
       {
         try
         {
           tuzelKisiArray = this.srv.TuzelKisiBulIDDen((ulong) sorgu.ID);
-          num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_VergiNo={1}_KisiId={2}_{3}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.VergiNo)), (object) ((KisiSorguArg) sorgu).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
+          totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_VergiNo={1}_KisiId={2}_{3}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.VergiNo)), (object) ((KisiSorguArg) sorgu).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
         }
         catch (Exception ex)
         {
-          Helper.TextLog(str1 + " metodunda hata oluştu.", ex);
+          Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             kisiBilgi.Hata = new ServiceInfo()
             {
@@ -416,12 +416,12 @@ namespace Sydavel.Proxy
         {
           TuzelKisiArg args = KisiSorgu.Translate(sorgu);
           tuzelKisiArray = this.srv.TuzelKisiBul(args);
-          num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_VergiNo={1}_KisiId={2}_{3}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.VergiNo)), (object) ((KisiSorguArg) sorgu).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
+          totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_VergiNo={1}_KisiId={2}_{3}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.VergiNo)), (object) ((KisiSorguArg) sorgu).ID, (object) "TuzelKisiBul.xml")), (object) tuzelKisiArray);
         }
         catch (Exception ex)
         {
-          Helper.TextLog(str1 + " metodunda hata oluştu.", ex);
+          Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             kisiBilgi.Hata = new ServiceInfo()
             {
@@ -433,26 +433,26 @@ namespace Sydavel.Proxy
       }
       if (tuzelKisiArray != null)
       {
-        TuzelKisiBE[] source = TuzelKisiTranslator.Translate(tuzelKisiArray, null);
-        if (source != null && source.Length != 0)
+        TuzelKisiBE[] tuzelKisiBeArray = TuzelKisiTranslator.Translate(tuzelKisiArray, null);
+        if (tuzelKisiBeArray != null && tuzelKisiBeArray.Length != 0)
         {
-          string str2 = Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul.xml");
-          if (File.Exists(str2))
+          string path = Path.Combine(Helper.AppFolderPath, "BenchMarkTuzelKisiBul.xml");
+          if (File.Exists(path))
           {
-            if ((double) num1 < Helper.DeserializeObject<TuzelKisiSorguArg>(str2).ReferansTime)
-              sorgu.ReferansTime = (double) num1;
+            if ((double) totalMilliseconds < Helper.DeserializeObject<TuzelKisiSorguArg>(path).ReferansTime)
+              sorgu.ReferansTime = (double) totalMilliseconds;
           }
           else
-            sorgu.ReferansTime = (double) num1;
+            sorgu.ReferansTime = (double) totalMilliseconds;
           if (sorgu.ReferansTime == 0.0)
             sorgu.ReferansTime = 300.0;
           ((KisiSorguArg) sorgu).ID = (Decimal) tuzelKisiArray[0].ID;
           ((KisiSorguArg) sorgu).Ad = tuzelKisiArray[0].Ad;
           sorgu.SicilNo = tuzelKisiArray[0].SicilNo;
           sorgu.VergiNo = tuzelKisiArray[0].VergiNo;
-          Helper.SerializeObject(str2, (object) sorgu);
-          kisiBilgi.Kisi.AddRange((IEnumerable<KisiBE>) source);
-          kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) num1;
+          Helper.SerializeObject(path, (object) sorgu);
+          kisiBilgi.Kisi.AddRange((IEnumerable<KisiBE>) tuzelKisiBeArray);
+          kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) totalMilliseconds;
         }
       }
       return kisiBilgi;
@@ -462,21 +462,21 @@ namespace Sydavel.Proxy
     {
       string folder = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.KisiTuzelKisiAra);
       KisiBilgi kisiBilgi = new KisiBilgi();
-      int num1 = 0;
-      DateTime now1 = DateTime.Now;
+      int totalMilliseconds = 0;
+      DateTime now = DateTime.Now;
       GercekKisi[] gercekKisiArray = null;
-      string str = ((object) sorgu).ToString();
+      string msg = ((object) sorgu).ToString();
       if (sorgu.ID > new Decimal(0))
       {
         try
         {
           gercekKisiArray = this.srv.GercekKisiBulIDDen((ulong) sorgu.ID);
-          num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_Soyad={1}_TC={2}_DTarih={3}_DYer={4}_BAd={5}_AAd={6}_KisiId={7}_{8}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.Soyad)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.TCKimlikNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumTarih)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumYer)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.BabaAd)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AnaAd)), (object) ((KisiSorguArg) sorgu).ID, (object) "GercekKisiBul.xml")), (object) gercekKisiArray);
+          totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_Soyad={1}_TC={2}_DTarih={3}_DYer={4}_BAd={5}_AAd={6}_KisiId={7}_{8}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.Soyad)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.TCKimlikNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumTarih)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumYer)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.BabaAd)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AnaAd)), (object) ((KisiSorguArg) sorgu).ID, (object) "GercekKisiBul.xml")), (object) gercekKisiArray);
         }
         catch (Exception ex)
         {
-          Helper.TextLog(str + " metodunda hata oluştu.", ex);
+          Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             kisiBilgi.Hata = new ServiceInfo()
             {
@@ -492,12 +492,12 @@ namespace Sydavel.Proxy
         try
         {
           gercekKisiArray = this.srv.GercekKisiBul(args);
-          num1 = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) num1, (object) string.Format("Ad={0}_Soyad={1}_TC={2}_DTarih={3}_DYer={4}_BAd={5}_AAd={6}_KisiId={7}_{8}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.Soyad)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.TCKimlikNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumTarih)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumYer)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.BabaAd)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AnaAd)), (object) ((KisiSorguArg) sorgu).ID, (object) "GercekKisiBul.xml")), (object) gercekKisiArray);
+          totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("Ad={0}_Soyad={1}_TC={2}_DTarih={3}_DYer={4}_BAd={5}_AAd={6}_KisiId={7}_{8}", (object) SydavelOld.ReplaceInvalidFileNameChars(((KisiSorguArg) sorgu).Ad), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.Soyad)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.TCKimlikNo)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumTarih)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.DogumYer)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.BabaAd)), (object) SydavelOld.ReplaceInvalidFileNameChars(Convert.ToString((object) sorgu.AnaAd)), (object) ((KisiSorguArg) sorgu).ID, (object) "GercekKisiBul.xml")), (object) gercekKisiArray);
         }
         catch (Exception ex)
         {
-          Helper.TextLog(str + " metodunda hata oluştu.", ex);
+          Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             kisiBilgi.Hata = new ServiceInfo()
             {
@@ -512,18 +512,18 @@ namespace Sydavel.Proxy
         GercekKisiBE[] gercekKisiBeArray = GercekKisiTranslator.Translate(gercekKisiArray);
         if (gercekKisiBeArray != null)
         {
-          List<GercekKisiBE> source = new List<GercekKisiBE>();
+          List<GercekKisiBE> gercekKisiler = new List<GercekKisiBE>();
           foreach (GercekKisiBE gercekKisiBe in gercekKisiBeArray)
           {
-            if (source.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == ((KisiBE) gercekKisiBe).ID)) == null)
-              source.Add(gercekKisiBe);
+            if (gercekKisiler.Find((Predicate<GercekKisiBE>) (p => ((KisiBE) p).ID == ((KisiBE) gercekKisiBe).ID)) == null)
+              gercekKisiler.Add(gercekKisiBe);
           }
           if ((((KisiSorguArg) sorgu).Dahil & 64) == 64)
-            this.SetKisiAdres(source, folder);
+            this.SetKisiAdres(gercekKisiler, folder);
           if (gercekKisiBeArray.Length != 0)
             kisiBilgi.Kisi.AddRange((IEnumerable<KisiBE>) gercekKisiBeArray);
         }
-        kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) num1;
+        kisiBilgi.LogSureMilliSeconds.SydavelAsmx = (double) totalMilliseconds;
       }
       return kisiBilgi;
     }
@@ -629,25 +629,25 @@ namespace Sydavel.Proxy
       if (string.IsNullOrEmpty(trackGuid))
         trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.KisiHisseTasinmazId);
       IslemBilgi islemBilgi = new IslemBilgi();
-      List<IslemBE> intf = new List<IslemBE>();
-      string msg1 = string.Format("referans={0}_GetirSerhBeyan", (object) referans);
-      DateTime now1;
+      List<IslemBE> islemler = new List<IslemBE>();
+      string msg = string.Format("referans={0}_GetirSerhBeyan", (object) referans);
+      DateTime now;
       if (tapuBolumSorgu == 24)
       {
         ZeminSBIArg args = new ZeminSBIArg();
         args.ZeminId = referans;
-        now1 = DateTime.Now;
+        now = DateTime.Now;
         try
         {
           Serh[] serhArray = this.srv.ZeminSerhGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 27, (object) durum, (object) "ZeminSerhGetir.xml")), (object) serhArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 27, (object) durum, (object) "ZeminSerhGetir.xml")), (object) serhArray);
           if (serhArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.Zemin));
+            islemler.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.Zemin));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -658,17 +658,17 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Beyan[] beyanArray = this.srv.ZeminBeyanGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          string path = trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 28, (object) durum, (object) "ZeminBeyanGetir.xml"));
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          string path = trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 28, (object) durum, (object) "ZeminBeyanGetir.xml"));
           Helper.WriteObject(path, (object) beyanArray);
           if (beyanArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.Zemin));
+            islemler.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.Zemin));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -679,16 +679,16 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Irtifak[] irtifakArray = this.srv.ZeminIrtifakGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 29, (object) durum, (object) "ZeminIrtifakGetir.xml")), (object) irtifakArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 29, (object) durum, (object) "ZeminIrtifakGetir.xml")), (object) irtifakArray);
           if (irtifakArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.Zemin));
+            islemler.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.Zemin));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -702,18 +702,18 @@ namespace Sydavel.Proxy
       {
         KisiSBIArg args = new KisiSBIArg();
         args.ZeminHisseId = referans;
-        now1 = DateTime.Now;
+        now = DateTime.Now;
         try
         {
           Serh[] serhArray = this.srv.GercekKisiSerhGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 30, (object) durum, (object) "GercekKisiSerhGetir.xml")), (object) serhArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 30, (object) durum, (object) "GercekKisiSerhGetir.xml")), (object) serhArray);
           if (serhArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -724,16 +724,16 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Beyan[] beyanArray = this.srv.GercekKisiBeyanGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 31, (object) durum, (object) "GercekKisiBeyanGetir.xml")), (object) beyanArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 31, (object) durum, (object) "GercekKisiBeyanGetir.xml")), (object) beyanArray);
           if (beyanArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -744,16 +744,16 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Irtifak[] irtifakArray = this.srv.GercekKisiIrtifakGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 32, (object) durum, (object) "GercekKisiIrtifakGetir.xml")), (object) irtifakArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 32, (object) durum, (object) "GercekKisiIrtifakGetir.xml")), (object) irtifakArray);
           if (irtifakArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -764,18 +764,18 @@ namespace Sydavel.Proxy
         }
         try
         {
-          ZeminHisseRehinArg args1 = new ZeminHisseRehinArg();
-          args1.ZeminHisseId = referans;
-          now1 = DateTime.Now;
-          Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(args1);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 13, (object) durum, (object) "ZeminHisseRehinGetirv2.xml")), (object) rehinArray);
+          ZeminHisseRehinArg rehinArgs = new ZeminHisseRehinArg();
+          rehinArgs.ZeminHisseId = referans;
+          now = DateTime.Now;
+          Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(rehinArgs);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 13, (object) durum, (object) "ZeminHisseRehinGetirv2.xml")), (object) rehinArray);
           if (rehinArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) RehinTranslator.Translate(rehinArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) RehinTranslator.Translate(rehinArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -789,18 +789,18 @@ namespace Sydavel.Proxy
       {
         KisiSBIArg args = new KisiSBIArg();
         args.ZeminHisseId = referans;
-        now1 = DateTime.Now;
+        now = DateTime.Now;
         try
         {
           Serh[] serhArray = this.srv.TuzelKisiSerhGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 33, (object) durum, (object) "TuzelKisiSerhGetir.xml")), (object) serhArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 33, (object) durum, (object) "TuzelKisiSerhGetir.xml")), (object) serhArray);
           if (serhArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) SerhTranslator.Translate(serhArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -811,16 +811,16 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Beyan[] beyanArray = this.srv.TuzelKisiBeyanGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 34, (object) durum, (object) "TuzelKisiBeyanGetir.xml")), (object) beyanArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 34, (object) durum, (object) "TuzelKisiBeyanGetir.xml")), (object) beyanArray);
           if (beyanArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) BeyanTranslator.Translate(beyanArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -831,16 +831,16 @@ namespace Sydavel.Proxy
         }
         try
         {
-          now1 = DateTime.Now;
+          now = DateTime.Now;
           Irtifak[] irtifakArray = this.srv.TuzelKisiIrtifakGetir(args);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 35, (object) durum, (object) "TuzelKisiIrtifakGetir.xml")), (object) irtifakArray);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 35, (object) durum, (object) "TuzelKisiIrtifakGetir.xml")), (object) irtifakArray);
           if (irtifakArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) IrtifakTranslator.Translate(irtifakArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -851,18 +851,18 @@ namespace Sydavel.Proxy
         }
         try
         {
-          ZeminHisseRehinArg args2 = new ZeminHisseRehinArg();
-          args2.ZeminHisseId = referans;
-          now1 = DateTime.Now;
-          Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(args2);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 13, (object) durum, (object) "ZeminHisseRehinGetirv2.xml")), (object) rehinArray);
+          ZeminHisseRehinArg rehinArgs = new ZeminHisseRehinArg();
+          rehinArgs.ZeminHisseId = referans;
+          now = DateTime.Now;
+          Rehin[] rehinArray = this.srv.ZeminHisseRehinGetirv2(rehinArgs);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(trackGuid + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("ZeminHisseId={0}_IslemTip={1}_DURUM={2}_{3}", (object) referans, (object) 13, (object) durum, (object) "ZeminHisseRehinGetirv2.xml")), (object) rehinArray);
           if (rehinArray != null)
-            intf.AddRange((IEnumerable<IslemBE>) RehinTranslator.Translate(rehinArray, IslemTip.ZeminHisse));
+            islemler.AddRange((IEnumerable<IslemBE>) RehinTranslator.Translate(rehinArray, IslemTip.ZeminHisse));
         }
         catch (Exception ex)
         {
-          Helper.TextLog(msg1, ex);
+          Helper.TextLog(msg, ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
             islemBilgi.Hata = new ServiceInfo()
             {
@@ -1026,43 +1026,43 @@ namespace Sydavel.Proxy
 
     public KurumBE[] KurumGetir(int ilceId)
     {
-      string str = string.Format("ilceId={0}_KurumGetir", (object) ilceId);
-      Kurum[] source = null;
+      string msg = string.Format("ilceId={0}_KurumGetir", (object) ilceId);
+      Kurum[] kurumArray = null;
       try
       {
         DateTime now = DateTime.Now;
-        source = this.srv.KurumGetir(ilceId);
+        kurumArray = this.srv.KurumGetir(ilceId);
         int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
-        Helper.WriteObject(Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General) + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("IlceId={0}_{1}", (object) ilceId, (object) "KurumGetir.xml")), (object) source);
+        Helper.WriteObject(Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General) + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("IlceId={0}_{1}", (object) ilceId, (object) "KurumGetir.xml")), (object) kurumArray);
       }
       catch (Exception ex)
       {
-        Helper.TextLog(str + " metodunda hata oluştu.", ex);
+        Helper.TextLog(msg + " metodunda hata oluştu.", ex);
         throw;
       }
-      if (source != null)
-        return KurumTranslator.Translate(source);
+      if (kurumArray != null)
+        return KurumTranslator.Translate(kurumArray);
       return null;
     }
 
     public MahalleBE[] MahalleGetir(int kurumId)
     {
-      string str = string.Format("kurumId={0}_MahalleGetir", (object) kurumId);
-      Mahalle[] source = null;
+      string msg = string.Format("kurumId={0}_MahalleGetir", (object) kurumId);
+      Mahalle[] mahalleArray = null;
       try
       {
         DateTime now = DateTime.Now;
-        source = this.srv.MahalleGetir(kurumId);
+        mahalleArray = this.srv.MahalleGetir(kurumId);
         int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
-        Helper.WriteObject(Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General) + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KurumId={0}_{1}", (object) kurumId, (object) "MahalleGetir.xml")), (object) source);
+        Helper.WriteObject(Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.General) + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KurumId={0}_{1}", (object) kurumId, (object) "MahalleGetir.xml")), (object) mahalleArray);
       }
       catch (Exception ex)
       {
-        Helper.TextLog(str + " metodunda hata oluştu.", ex);
+        Helper.TextLog(msg + " metodunda hata oluştu.", ex);
         throw;
       }
-      if (source != null)
-        return MahalleTranslator.Translate(source);
+      if (mahalleArray != null)
+        return MahalleTranslator.Translate(mahalleArray);
       return null;
     }
 
@@ -1277,10 +1277,10 @@ namespace Sydavel.Proxy
         Rehin2[] rehin2Array = null;
         try
         {
-          DateTime now1 = DateTime.Now;
+          DateTime now = DateTime.Now;
           rehin2Array = this.srv.RehinGetirKisiLehine(rehinKisiArg);
-          int totalMilliseconds = (int) DateTime.Now.Subtract(now1).TotalMilliseconds;
-          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now1.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_{2}", (object) kisiId, (object) sorgu.KisiTip, (object) "RehinGetirKisiLehine.xml")), (object) rehin2Array);
+          int totalMilliseconds = (int) DateTime.Now.Subtract(now).TotalMilliseconds;
+          Helper.WriteObject(folder + "\\" + string.Format("{0}#{1}#{2}", (object) now.ToString("HHmmss"), (object) totalMilliseconds, (object) string.Format("KisiId={0}_KisiTip={1}_{2}", (object) kisiId, (object) sorgu.KisiTip, (object) "RehinGetirKisiLehine.xml")), (object) rehin2Array);
         }
         catch (Exception ex)
         {
@@ -1323,19 +1323,19 @@ namespace Sydavel.Proxy
       if ((SorgudaDahilEt) (dahil & 4194304) == SorgudaDahilEt.PasiflerDahil20)
         durum = 0;
       string trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.HasarliTask);
-      int num = (dahil & 256) == 256 ? 1 : 0;
+      int kmRapordaAnaSBIGorunsun = (dahil & 256) == 256 ? 1 : 0;
       foreach (TmpAnaZemin tmpAnaZemin in result.Result)
       {
         if (tmpAnaZemin.Checked)
           this.SetRaporFieldsofAna(tmpAnaZemin, dahil, durum, kisiId, trackGuid);
-        else if (num != 0)
+        else if (kmRapordaAnaSBIGorunsun != 0)
           this.SetRaporFieldsofAna(tmpAnaZemin, dahil, durum, kisiId, trackGuid, true);
         foreach (TmpAltZemin tmpAltZemin in tmpAnaZemin.AltZemin)
         {
           if (tmpAltZemin.Checked)
             this.SetRaporFieldsofBBolum(tmpAltZemin, dahil, durum, kisiId, trackGuid);
         }
-        if (num != 0)
+        if (kmRapordaAnaSBIGorunsun != 0)
           this.SetKMRapordaAnaSBIGorunsun(tmpAnaZemin);
       }
       return result;
@@ -1349,16 +1349,16 @@ namespace Sydavel.Proxy
         {
           foreach (TmpAltZemin tmpAltZemin in ana.AltZemin)
           {
-            bool flag = false;
+            bool ayniYevmiyeVar = false;
             foreach (IslemBE islem in tmpAltZemin.Islem)
             {
               if (islem.TesisIslem != null && islem.TesisIslem.YevmiyeNo == islemBe.TesisIslem.YevmiyeNo)
               {
-                flag = true;
+                ayniYevmiyeVar = true;
                 break;
               }
             }
-            if (!flag)
+            if (!ayniYevmiyeVar)
               tmpAltZemin.Islem.Add(islemBe);
           }
         }
