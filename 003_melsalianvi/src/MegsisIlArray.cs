@@ -112,10 +112,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -145,10 +145,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -175,10 +175,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -205,10 +205,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -235,10 +235,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -265,10 +265,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -295,10 +295,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -325,10 +325,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -355,10 +355,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -385,10 +385,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
@@ -415,10 +415,10 @@ namespace melsalia.nvi
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 if (ServiceData != null)
-                    num = ServiceData.Length;
-                return num;
+                    count = ServiceData.Length;
+                return count;
             }
         }
 
