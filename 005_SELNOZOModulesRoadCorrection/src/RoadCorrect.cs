@@ -65,8 +65,8 @@ namespace SELNOZO.Modules.RoadCorrection
 				int _startRelRoadMiddle = -1;
 				// Walks backwards from the picked segment to the chain start; if nothing connects
 				// before it, the picked segment is the start.
-				Coor _startCor;
-				NetcadObjectEx _startRoadMiddle = FindFirstRoadMiddle(_roadMiddle, _roadObjId, _roadMiddleId, out _startRelRoadMiddle, out _startCor);
+				bool _startReversed;
+				NetcadObjectEx _startRoadMiddle = FindFirstRoadMiddle(_roadMiddle, _roadObjId, _roadMiddleId, out _startRelRoadMiddle, out _startReversed);
 				if(_startRoadMiddle.IsEmpty)
 				{
 					_startRoadMiddle = _roadMiddle;
@@ -81,7 +81,6 @@ namespace SELNOZO.Modules.RoadCorrection
 					NetcadObjectEx _retobj = new NetcadObjectEx();
 
 					// The chain starts at the free end of the first segment, which may be its last vertex.
-					bool _startReversed = Math.Abs(_startRoadMiddle.P[0].C.Distance(_startCor)) >= 0.0000001;
 					for(int i = 0; i < _startRoadMiddle.P.Num; i++)
 					{
 						_resPoly.Add(_startReversed ? _startRoadMiddle.P[_startRoadMiddle.P.Num - 1 - i] : _startRoadMiddle.P[i]);
@@ -96,12 +95,12 @@ namespace SELNOZO.Modules.RoadCorrection
 
 						// Each step looks for an unused segment of the same road touching the last
 						// vertex of the previous one, until none remains.
-						_retobj = GetRelated(_searchCor, roadMiddleTable, _roadObjId, _usedRoadMiddles, out _newRelRoadMid);
+						bool _reversed;
+						_retobj = GetRelated(_searchCor, roadMiddleTable, _roadObjId, _usedRoadMiddles, out _newRelRoadMid, out _reversed);
 						if(!_retobj.IsEmpty)
 						{
 							_prevRelRoadMid = _newRelRoadMid;
 							_usedRoadMiddles.Add(_prevRelRoadMid);
-							bool _reversed = Math.Abs(_retobj.P[0].C.Distance(_searchCor)) >= 0.0000001;
 							for(int i = 0; i < _retobj.P.Num; i++)
 							{
 								// Vertices are appended in chain order; a segment matched by its end
@@ -158,9 +157,10 @@ namespace SELNOZO.Modules.RoadCorrection
 		/// <summary>
 		/// pCor ile objesi başlangıç yada bitişi aynı olanı findeder
 		/// </summary>
-		NetcadObjectEx GetRelated(Coor pCor, INetcadTable pTable, int pRoadObjId, List<int> pUsedRoadMiddles, out int relatedRoadMiddleId)
+		NetcadObjectEx GetRelated(Coor pCor, INetcadTable pTable, int pRoadObjId, List<int> pUsedRoadMiddles, out int relatedRoadMiddleId, out bool matchedAtEnd)
 		{
 			relatedRoadMiddleId = -1;
+			matchedAtEnd = false;
 			var _retNetObj = new NetcadObjectEx();
 			var _point = new Netcad.Topology.Geometries.Point(pCor.X, pCor.Y);
 			// A 1-unit buffer only prefilters candidates; a match needs an endpoint within 1e-7 of
@@ -191,6 +191,7 @@ namespace SELNOZO.Modules.RoadCorrection
 							Coor _fn = _relOrtaHat.P[_relOrtaHat.P.Num - 1].C;
 							if(Math.Abs(_fn.Distance(pCor)) < 0.0000001)
 							{
+								matchedAtEnd = true;
 								_retNetObj = _relOrtaHat;
 								relatedRoadMiddleId = Convert.ToInt32(pTable.Current[OBJECTID_COLUMN]);
 								break;
@@ -209,9 +210,10 @@ namespace SELNOZO.Modules.RoadCorrection
 			return _retNetObj;
 		}
 
-		NetcadObjectEx FindFirstRoadMiddle(NetcadObjectEx pNetObj, int pRoadObjId, int roadMiddleId, out int newRelRoadMiddleId, out Coor startCor)
+		NetcadObjectEx FindFirstRoadMiddle(NetcadObjectEx pNetObj, int pRoadObjId, int roadMiddleId, out int newRelRoadMiddleId, out bool startReversed)
 		{
 			newRelRoadMiddleId = -1;
+			startReversed = false;
 			NetcadObjectEx ret = new NetcadObjectEx();
 			using(INetcadTable pRoadTab = DataHelperFactory.Instance.GetTable(ROADMIDDLE_TAB_NAME))
 			{
@@ -219,17 +221,19 @@ namespace SELNOZO.Modules.RoadCorrection
 				List<int> _doneObjIds = new List<int>();
 				_doneObjIds.Add(roadMiddleId);
 				int _newRelRoadMidId = -1;
-				startCor = pNetObj.P[0].C;
+				Coor _searchCor = pNetObj.P[0].C;
 				do
 				{
 					// Searches from the free end of the current segment to move towards the
-					// chain start, which startCor holds at the end.
-					_retobj = GetRelated(startCor, pRoadTab, pRoadObjId, _doneObjIds, out _newRelRoadMidId);
+					// chain start. A segment met at its first vertex runs against the chain.
+					bool _matchedAtEnd;
+					_retobj = GetRelated(_searchCor, pRoadTab, pRoadObjId, _doneObjIds, out _newRelRoadMidId, out _matchedAtEnd);
 					if(!_retobj.IsEmpty)
 					{
 						newRelRoadMiddleId = _newRelRoadMidId;
 						ret = _retobj;
-						startCor = Math.Abs(_retobj.P[0].C.Distance(startCor)) < 0.0000001 ? _retobj.P[_retobj.P.Num - 1].C : _retobj.P[0].C;
+						startReversed = !_matchedAtEnd;
+						_searchCor = startReversed ? _retobj.P[_retobj.P.Num - 1].C : _retobj.P[0].C;
 					}
 					// -1 is also added when nothing is found; this is harmless because the loop
 					// then ends.
