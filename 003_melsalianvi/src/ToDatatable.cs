@@ -503,7 +503,9 @@ namespace melsalia.nvi
                     // Top-level parcels are their own main parcel.
                     dr["AnaZeminID"] = x.ZeminID;
                     
-                    // Place fields are left DBNull when the reference is missing.
+                    // With no neighbourhood, place data and parcel number are copied from the
+                    // first unit instead. Place fields are left DBNull when the reference is still
+                    // missing.
                     if (x.MahKoy == null)
                     {
                         SetAna(item);
@@ -514,15 +516,7 @@ namespace melsalia.nvi
                         dr["Ilce"] = x.Ilce.Ad; }
                     if (x.Kurum != null) {
                         dr["Kurum"] = x.Kurum.Ad; }
-                    // With no neighbourhood, place data and parcel number are copied from the
-                    // first unit instead. SetAna has already run above, before Il, Ilce and Kurum
-                    // were read, so this call only repeats it when the first unit gave no
-                    // neighbourhood either.
-                    if (x.MahKoy == null)
-                    {
-                        SetAna(item);
-                    }
-                    else {                        
+                    if (x.MahKoy != null) {
                             // IlceKod and MahalleKod are set only when MahKoy is present, given or
                             // copied by SetAna; otherwise they stay DBNull.
                             dr["IlceKod"] = x.MahKoy.IlceRef;

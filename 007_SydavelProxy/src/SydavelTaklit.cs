@@ -135,42 +135,18 @@ namespace Sydavel.Proxy
                     list.AddRange(tasinmaz);
                     methodName = "GetirBagimsizBolum";
                     // The file name does not depend on the comma-separated BBNo items, so the
-                    // file is read in the first loop pass only and its units are added once.
-                    string[] bbNoList = Helper.StringtoLongDisplay(sorgu.BBNo).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (bbNoList.Length > 0)
+                    // file is read once and its units are added once.
+                    string bagimsizFileName = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
+                    string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", bagimsizFileName), SearchOption.AllDirectories);
+                    if (bbolumList.Length > 0)
                     {
-                        foreach (string bbNo in bbNoList)
+                        tasinmaz2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(bbolumList[0]);
+                        if (tasinmaz2 != null && tasinmaz2.Length > 0)
                         {
-                            string bagimsizFileName = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
-                            string[] bbolumList = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", bagimsizFileName), SearchOption.AllDirectories);
-                            if (bbolumList.Length > 0)
-                            {
-                                tasinmaz2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(bbolumList[0]);
-                                if (tasinmaz2 != null && tasinmaz2.Length > 0)
-                                {
-                                    list.AddRange(tasinmaz2);
-                                }
-
-                                TaklitLog(bbolumList[0]);
-                            }
-
-                            break;
+                            list.AddRange(tasinmaz2);
                         }
-                    }
-                    else
-                    {
-                        string bagimsizFileName = FileNameBBolumSorgu(sorgu, (int)durum) + "_BagimsizBolum.xml";
-                        string[] bbolumList2 = Directory.GetFiles(this.mLogSourceDirectory, string.Format("*{0}", bagimsizFileName), SearchOption.AllDirectories);
-                        if (bbolumList2.Length > 0)
-                        {
-                            tasinmaz2 = Helper.FromXmlPath<Sydavel.Proxy.srvClient2.Tasinmaz[]>(bbolumList2[0]);
-                            if (tasinmaz2 != null && tasinmaz2.Length > 0)
-                            {
-                                list.AddRange(tasinmaz2);
-                            }
 
-                            TaklitLog(bbolumList2[0]);
-                        }
+                        TaklitLog(bbolumList[0]);
                     }
                 }
             }
