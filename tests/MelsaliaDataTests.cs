@@ -220,9 +220,11 @@ namespace Backend.Tests
                 {
                     YapiKullanmaIzin = new YapiKullanmaIzinBilgi { BelgeNo = "K-2025-3", BelgeOnayTarih = new DateTime(2025, 6, 2), KullanmaVerilisAmacKod = new ParametreBE { Kod = 1 }, ParselKullanmaAmac = "KONUT" },
                     KonutOzellikList = new List<KonutOzellikBilgi> { new KonutOzellikBilgi { OdaSayi = 3, DaireSayi = 8 } },
-                    MimariProjeMuellif = new MimariProjeMuellifBilgi { Ad = "CAN", Soyad = "DEMİR", OdaSicilNo = "M-55" }
+                    MimariProjeMuellif = new MimariProjeMuellifBilgi { Ad = "CAN", Soyad = "DEMİR", OdaSicilNo = "M-55" },
+                    YapiMuteahhit = new YapiMuteahhitBilgi { Ad = "EMİN", Soyad = "ÖZ", VergiKimlikNo = "2220001111" }
                 };
                 Belge(izinBelge, "900002");
+                izinBelge.YapiSahip.VergiKimlikNo = "1110002222";
                 int izinId = new MelsaliaYapiKullanim(db, user) { Belge = izinBelge }.Kaydet();
 
                 DataTable ruhsat = Rows(db, "select * from YAPI_RUHSATI");
@@ -241,6 +243,8 @@ namespace Backend.Tests
                 DataTable izin = Rows(db, "select * from YAPI_KULL_IZIN_BELGESI");
                 Assert.Equal("K-2025-3", izin.Rows[0]["YKIB_NO"]);
                 Assert.Equal(izinId.ToString(), izin.Rows[0]["YAPI_KULL_IZIN_BELG_ID"].ToString());
+                Assert.Equal("1110002222", izin.Rows[0]["YKIB_YAPI_SAH_VERG_D_SICILNO"]);
+                Assert.Equal("2220001111", izin.Rows[0]["YKIB_MUT_VERGI_SICILNO"]);
                 Assert.Equal("8", Rows(db, "select KO_DAIRE_SAY from KONUT_OZELLIK where YAPI_KULL_IZIN_BELG_ID = " + izinId).Rows[0][0].ToString());
                 Assert.Equal("3", Rows(db, "select YKIB_PARS_KULL_AMACI from YKIB_YR_BILGI where YKIB_ID = " + izinId).Rows[0][0].ToString());
                 Assert.Equal("1", Rows(db, "select YYUKA_ID from YKIB_YAPI_UNITE_KULLANIM_AMACI where YAPI_KULL_IZIN_BELG_ID = " + izinId).Rows[0][0].ToString());

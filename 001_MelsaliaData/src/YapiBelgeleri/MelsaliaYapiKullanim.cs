@@ -103,7 +103,7 @@ namespace Melsalia.Data.YapiBelgeleri
                 dr["YKIB_MUT_KUR_SICILNO"] = belge.OdaSicilNo;
                 dr["YKIB_MUT_SIG_SICILNO"] = belge.SigortaSicilNo;
                 dr["YKIB_MUT_VERG_DAIRESI"] = VergiDaireKod(belge.VergiDaire);
-                dr["YKIB_YAPI_SAH_VERG_D_SICILNO"] = belge.VergiKimlikNo;
+                dr["YKIB_MUT_VERGI_SICILNO"] = belge.VergiKimlikNo;
                 dr["YKIB_MUT_SOZ_TRH"] = Helper.BringDate(belge.SozlesmeTarih);
                 dr["YKIB_MUT_SOZ_NO"] = belge.SozlesmeNo;
                 dr["YKIB_MUT_KARNE_NO"] = belge.YetkiBelgeNo;
