@@ -156,9 +156,12 @@ namespace Sydavel.Proxy
                         zeminKimlik6183.Ada = zeminKimlik.Ada;
                         zeminKimlik6183.Alan = zeminKimlik.Yuzolcum;
                         zeminKimlik6183.CiltNo = zeminKimlik.CiltNo;
-                        // In this overload Durum takes its code and text from HisseDurum, and no
-                        // separate HisseDurum is set.
                         zeminKimlik6183.Durum = new melsalia.nvi.ParametreBE()
+                        {
+                            Kod = (int)zeminKimlik.TapuBolumDurum,
+                            Aciklama = zeminKimlik.TapuBolumDurum.ToString()
+                        };
+                        zeminKimlik6183.HisseDurum = new melsalia.nvi.ParametreBE()
                         {
                             Kod = (int)item.HisseDurum,
                             Aciklama = item.HisseDurum.ToString()
