@@ -82,7 +82,7 @@ namespace Sydavel.Proxy
                             // has already been written, so it stays without results.
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (KisiBE k in kisi.Kisi)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -148,7 +148,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (KisiBE k in kisi.Kisi)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -216,7 +216,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient.MalikTum k in kisi)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -292,7 +292,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient.Kisi k in kisi)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -356,7 +356,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient.Kisi k in kisi)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -437,7 +437,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient2.Hisse k in hisse)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -530,7 +530,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient2.GercekKisi k in result)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -614,7 +614,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient.GercekKisi k in result)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -696,7 +696,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient2.TuzelKisi k in result)
                             {
                                 INetcadRow rk = resL.NewRow();
@@ -768,7 +768,7 @@ namespace Sydavel.Proxy
                         {
                             if (resL == null)
                                 return;
-                            AutoNumber(_db, reqL);
+                            AutoNumber(_db, resL);
                             foreach (srvClient.TuzelKisi k in result)
                             {
                                 INetcadRow rk = resL.NewRow();
