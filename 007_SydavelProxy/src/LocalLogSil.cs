@@ -109,7 +109,7 @@ namespace Sydavel.Proxy
                                 // keeps the request log but writes no result rows.
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
                                 foreach (var netCadProp in kisi)
                                 {
                                     /// alýnan deðer niteliði
@@ -149,6 +149,7 @@ namespace Sydavel.Proxy
                                     TableReqRes.Rows.Add(drreq);
                                     /* döngü sonu */
                                 }
+                                TableReqRes.Update();
                             }
                         }
                     }
@@ -200,7 +201,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
 
                                 foreach (var netCadProp in kisi)
                                 {
@@ -215,9 +216,7 @@ namespace Sydavel.Proxy
                                     // EdinmeSebep.
                                     if (netCadProp.HisseBilgi != null && netCadProp.HisseBilgi.Islem != null)
                                     {
-                                        // Here the journal date is written as received, without
-                                        // TarihTranslator.
-                                        drreq["EDINMETARIH"] = netCadProp.HisseBilgi.Islem.YevmiyeTarih;
+                                        drreq["EDINMETARIH"] = TarihTranslator.Translate(netCadProp.HisseBilgi.Islem.YevmiyeTarih);
                                         drreq["YEVMIYENO"] = netCadProp.HisseBilgi.Islem.YevmiyeNo;
                                         drreq["EDINMESEBEP"] = netCadProp.HisseBilgi.EdinmeSebep;
                                         drreq["HISSEPAY"] = netCadProp.HisseBilgi.HissePay;
@@ -228,6 +227,7 @@ namespace Sydavel.Proxy
                                     TableReqRes.Rows.Add(drreq);
                                     /* döngü sonu */
                                 }
+                                TableReqRes.Update();
                             }
                         }
                     }
@@ -280,7 +280,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
                                 foreach (var netCadProp in kisi)
                                 {
                                     /// alýnan deðer niteliði
@@ -327,6 +327,7 @@ namespace Sydavel.Proxy
                                     TableReqRes.Rows.Add(drreq);
                                     /* döngü sonu */
                                 }
+                                TableReqRes.Update();
                             }
                         }
                     }
@@ -378,7 +379,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
                                 foreach (var netCadProp in hisse)
                                 {
                                     /// alýnan deðer niteliði
@@ -411,6 +412,7 @@ namespace Sydavel.Proxy
                                     TableReqRes.Rows.Add(drreq);
                                     /* döngü sonu */
                                 }
+                                TableReqRes.Update();
                             }
                         }
                     }
@@ -505,7 +507,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
 
                                 foreach (var netCadProp in result)
                                 {
@@ -597,7 +599,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
 
                                 foreach (var netCadProp in result)
                                 {
@@ -613,10 +615,8 @@ namespace Sydavel.Proxy
                                     if (!string.IsNullOrEmpty(netCadProp.TCKimlikNo)) drreq["TCNO"] = netCadProp.TCKimlikNo;
 
                                     drreq["DOGYER"] = netCadProp.DogumYeri;
-                                    // This check reads the Yil part of the service's date object,
-                                    // but the whole object is what gets stored in DOGTAR.
                                     if (netCadProp.DogumTarih != null && netCadProp.DogumTarih.Yil > 1753)
-                                        drreq["DOGTAR"] = netCadProp.DogumTarih;
+                                        drreq["DOGTAR"] = TarihTranslator.Translate(netCadProp.DogumTarih);
                                     drreq["ANAAD"] = netCadProp.AnaAdi;
                                     drreq["BABAAD"] = netCadProp.BabaAdi;
                                     /* döngü sonu */
@@ -692,7 +692,7 @@ namespace Sydavel.Proxy
                             {
                                 if (TableReqRes == null) return;
                                 /// satýr ekle
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
 
                                 foreach (var netCadProp in result)
                                 {
@@ -774,7 +774,7 @@ namespace Sydavel.Proxy
                             using (var TableReqRes = _db.Tables["TK_RESLOG_KISI"].Clone<Netcad.Data.INetcadTable>())
                             {
                                 if (TableReqRes == null) return;
-                                AutoNumber(_db, TableKon);
+                                AutoNumber(_db, TableReqRes);
                                 
                                 foreach (var netCadProp in result)
                                 {
