@@ -101,5 +101,17 @@ namespace Backend.Tests
             Assert.Equal("Etlik", ana.MahKoy.Ad);
             Assert.Empty(taklit.ZeminBulIDden(78, 0, "").Result);
         }
+
+        [Fact]
+        public void SydavelOldAddsItsCertificateCheckOnceHoweverManyAreMade()
+        {
+            var prm = new ServerProxyProperty { KurumGuid = Guid.NewGuid().ToString(), KurumAsmxAdres = "http://127.0.0.1:1/" };
+            new SydavelOld(prm);
+            int handlers = System.Net.ServicePointManager.ServerCertificateValidationCallback.GetInvocationList().Length;
+
+            new SydavelOld(prm);
+
+            Assert.Equal(handlers, System.Net.ServicePointManager.ServerCertificateValidationCallback.GetInvocationList().Length);
+        }
     }
 }

@@ -18,6 +18,11 @@ namespace Sydavel.Proxy
     private readonly wsSydavelWebServiceV2 srv;
     private readonly Megsis bcWfs;
 
+    static SydavelOld()
+    {
+      ServicePointManager.ServerCertificateValidationCallback += (RemoteCertificateValidationCallback) ((sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
+    }
+
     public SydavelOld(ServerProxyProperty user) : base(user)
     {
       Guid kullaniciKod = new Guid(Prm.KurumGuid);
@@ -25,7 +30,6 @@ namespace Sydavel.Proxy
       oturumBilgisi.KullaniciKod = kullaniciKod;
       this.srv = new wsSydavelWebServiceV2();
       this.srv.OturumBilgi = user;
-      ServicePointManager.ServerCertificateValidationCallback += (RemoteCertificateValidationCallback) ((sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
       this.srv.Url = Prm.KurumAsmxAdres;
       this.srv.OturumBilgisiValue = oturumBilgisi;
       this.srv.Timeout = ProtocolMaxTimeOut;
@@ -217,7 +221,6 @@ namespace Sydavel.Proxy
         args.KisiId = Convert.ToInt64(kisiId);
         DateTime now = DateTime.Now;
         Zemin[] zeminArray = null;
-        ResultofAnaZemin kisiAnaZemin = new ResultofAnaZemin();
         try
         {
           if (sorgu.KisiTip == 0)
@@ -231,7 +234,7 @@ namespace Sydavel.Proxy
         {
           Helper.TextLog(msg + " metodunda hata oluştu.", ex);
           if (((SourceInformation) Prm).PxyContinueOnServiceError)
-            kisiAnaZemin.ZeminHata = new ParametreBE()
+            anaZemin.ZeminHata = new ParametreBE()
             {
               Aciklama = ex.Message
             };
@@ -629,7 +632,7 @@ namespace Sydavel.Proxy
       if (string.IsNullOrEmpty(trackGuid))
         trackGuid = Helper.CreateGuidFolder(((SourceInformation) Prm).AppName, this.ProviderName, string.Format("{0}#{1}#{2}", (object) ((SourceInformation) Prm).Ip, (object) ((SourceInformation) Prm).UserName, (object) ((SourceInformation) Prm).IdAuth), SourceUI.KisiHisseTasinmazId);
       IslemBilgi islemBilgi = new IslemBilgi();
-      List<IslemBE> islemler = new List<IslemBE>();
+      List<IslemBE> islemler = islemBilgi.Islem;
       string msg = string.Format("referans={0}_GetirSerhBeyan", (object) referans);
       DateTime now;
       if (tapuBolumSorgu == 24)
