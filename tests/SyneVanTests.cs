@@ -245,13 +245,15 @@ namespace Backend.Tests
                 src.DataHelper.ExecuteNonQuery("INSERT INTO MIS_ADRES (SICIL_NO, KAPI_NO, IC_KAPI_NO) VALUES (1, '12', '3')");
                 db.DataHelper.ExecuteNonQuery("INSERT INTO GEOKAPI (OBJECTID, KAPI_NO) VALUES (3, '12')");
                 db.DataHelper.ExecuteNonQuery("INSERT INTO BBOLUM (OBJECTID, KAPI_ID, IC_KAPI_NO) VALUES (31, 3, '3')");
-                db.DataHelper.ExecuteNonQuery("INSERT INTO KIMLIK (KIMLIK_ID, KISI_TC_KIMLIK_NO, ADI) VALUES (7, '23456789012', 'ESKİ')");
+                db.DataHelper.ExecuteNonQuery("INSERT INTO KIMLIK (KIMLIK_ID, KISI_TC_KIMLIK_NO, ADI, KISI_DYERI) VALUES (7, '23456789012', 'ESKİ', 'SİVAS')");
 
                 new MIStoMelsaliaKimlikEkle(src, db).Ekle("MIS", null);
 
                 DataTable kimlik = Rows(db, "SELECT KIMLIK_ID, KISI_TC_KIMLIK_NO, ADI, KISI_DTARIHI FROM KIMLIK ORDER BY KIMLIK_ID");
                 Assert.Equal(new[] { "ZEYNEP", "AHMET" }, kimlik.Rows.Cast<DataRow>().Select(r => (string)r["ADI"]));
                 Assert.Equal(7L, Convert.ToInt64(kimlik.Rows[0]["KIMLIK_ID"]));
+                // The update keeps what the mapping does not cover.
+                Assert.Equal("SİVAS", Rows(db, "SELECT KISI_DYERI FROM KIMLIK WHERE KIMLIK_ID = 7").Rows[0][0]);
                 Assert.Equal(new DateTime(1970, 5, 4), Convert.ToDateTime(kimlik.Rows[1]["KISI_DTARIHI"]));
                 DataTable bag = Rows(db, "SELECT KIMLIK_ID, BBOLUM_ID FROM KIMLIK_BBOLUM");
                 Assert.Equal(Convert.ToInt64(kimlik.Rows[1]["KIMLIK_ID"]), Convert.ToInt64(bag.Rows.Cast<DataRow>().Single()["KIMLIK_ID"]));

@@ -1,5 +1,6 @@
 using System;
 using Netcad.Data;
+using Netcad.Data.Filtering;
 using System.Data;
 using System.Xml;
 using System.ComponentModel;
@@ -166,12 +167,19 @@ namespace SyneVan
                                     if (res != null)
                                     {
                                         // An existing key turns the insert into an update of that
-                                        // record. The update is flushed immediately, one row at a
-                                        // time.
+                                        // record: the stored record is read and only the fields
+                                        // that this row filled in are written over it. The update
+                                        // is flushed immediately, one row at a time.
                                         destRow[lDestTable.PrimaryKey.Columns[0]] = res;
-                                        DataRow drEski = lDestTable.Rows.Add(destRow.ItemArray);
-                                        drEski.AcceptChanges();
-                                        drEski.SetModified();
+                                        object[] yeniDegerler = destRow.ItemArray;
+                                        lDestTable.Criteria.Clear();
+                                        lDestTable.Criteria.AddBinaryOperator(lDestTable.PrimaryKey.Columns[0], OgcBinaryOperatorType.Equal, res);
+                                        lDestTable.RetrieveData();
+                                        lDestTable.Criteria.Clear();
+                                        DataRow drEski = lDestTable.Rows[0];
+                                        for (int i = 0; i < yeniDegerler.Length; i++)
+                                            if (yeniDegerler[i] != DBNull.Value)
+                                                drEski[i] = yeniDegerler[i];
                                         lDestTable.Update();
                                         lDestTable.Clear();
                                         if (xmlRTable != null)
